@@ -1,0 +1,78 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Amazonaws.Services.Cognitosync.Model.Transform {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.services.cognitosync.model.transform']/class[@name='DeleteDatasetResultJsonUnmarshaller']"
+	[global::Android.Runtime.Register ("com/amazonaws/services/cognitosync/model/transform/DeleteDatasetResultJsonUnmarshaller", DoNotGenerateAcw=true)]
+	public class DeleteDatasetResultJsonUnmarshaller : global::Java.Lang.Object {
+		internal new static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get {
+				return _members;
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		protected override global::System.Type ThresholdType {
+			get {
+				return _members.ManagedPeerType;
+			}
+		}
+
+		protected DeleteDatasetResultJsonUnmarshaller (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.amazonaws.services.cognitosync.model.transform']/class[@name='DeleteDatasetResultJsonUnmarshaller']/constructor[@name='DeleteDatasetResultJsonUnmarshaller' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe DeleteDatasetResultJsonUnmarshaller () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Returns early when a peer was bound beforehand, so no duplicate Java object is made.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				// The handle is set before FinishCreateInstance so the Java constructor can call
+				// back into this object.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// This JNI path must match the Register attribute above.
+		/// </summary>
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/amazonaws/services/cognitosync/model/transform/DeleteDatasetResultJsonUnmarshaller", typeof (DeleteDatasetResultJsonUnmarshaller));
+
+		/// <summary>
+		/// Each read calls the Java static getInstance; nothing is cached on the managed side.
+		/// </summary>
+		public static unsafe global::Com.Amazonaws.Services.Cognitosync.Model.Transform.DeleteDatasetResultJsonUnmarshaller Instance {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.amazonaws.services.cognitosync.model.transform']/class[@name='DeleteDatasetResultJsonUnmarshaller']/method[@name='getInstance' and count(parameter)=0]"
+			[Register ("getInstance", "()Lcom/amazonaws/services/cognitosync/model/transform/DeleteDatasetResultJsonUnmarshaller;", "GetGetInstanceHandler")]
+			get {
+				const string __id = "getInstance.()Lcom/amazonaws/services/cognitosync/model/transform/DeleteDatasetResultJsonUnmarshaller;";
+				try {
+					// The id string must match the Java name and signature exactly, or lookup
+					// throws.
+					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+					// The local reference passes to the wrapper, which may reuse an existing
+					// wrapper; a null Java result gives null.
+					return global::Java.Lang.Object.GetObject<global::Com.Amazonaws.Services.Cognitosync.Model.Transform.DeleteDatasetResultJsonUnmarshaller> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+	}
+}

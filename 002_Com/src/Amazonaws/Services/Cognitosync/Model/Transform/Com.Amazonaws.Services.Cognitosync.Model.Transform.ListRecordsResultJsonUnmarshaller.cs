@@ -1,0 +1,77 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Amazonaws.Services.Cognitosync.Model.Transform {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.services.cognitosync.model.transform']/class[@name='ListRecordsResultJsonUnmarshaller']"
+	[global::Android.Runtime.Register ("com/amazonaws/services/cognitosync/model/transform/ListRecordsResultJsonUnmarshaller", DoNotGenerateAcw=true)]
+	public class ListRecordsResultJsonUnmarshaller : global::Java.Lang.Object {
+		internal new static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get {
+				return _members;
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		protected override global::System.Type ThresholdType {
+			get {
+				return _members.ManagedPeerType;
+			}
+		}
+
+		protected ListRecordsResultJsonUnmarshaller (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.amazonaws.services.cognitosync.model.transform']/class[@name='ListRecordsResultJsonUnmarshaller']/constructor[@name='ListRecordsResultJsonUnmarshaller' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe ListRecordsResultJsonUnmarshaller () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Returns early when a peer was bound beforehand, so no duplicate Java object is made.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				// The wrapper takes over the local reference returned by the constructor call.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// This JNI path must match the Register attribute above.
+		/// </summary>
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/amazonaws/services/cognitosync/model/transform/ListRecordsResultJsonUnmarshaller", typeof (ListRecordsResultJsonUnmarshaller));
+
+		/// <summary>
+		/// Each read calls the Java static getInstance; nothing is cached on the managed side.
+		/// </summary>
+		public static unsafe global::Com.Amazonaws.Services.Cognitosync.Model.Transform.ListRecordsResultJsonUnmarshaller Instance {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.amazonaws.services.cognitosync.model.transform']/class[@name='ListRecordsResultJsonUnmarshaller']/method[@name='getInstance' and count(parameter)=0]"
+			[Register ("getInstance", "()Lcom/amazonaws/services/cognitosync/model/transform/ListRecordsResultJsonUnmarshaller;", "GetGetInstanceHandler")]
+			get {
+				const string __id = "getInstance.()Lcom/amazonaws/services/cognitosync/model/transform/ListRecordsResultJsonUnmarshaller;";
+				try {
+					// The id string must match the Java name and signature exactly, or lookup
+					// throws.
+					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+					// The local reference passes to the wrapper, which may reuse an existing
+					// wrapper; a null Java result gives null.
+					return global::Java.Lang.Object.GetObject<global::Com.Amazonaws.Services.Cognitosync.Model.Transform.ListRecordsResultJsonUnmarshaller> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+	}
+}
