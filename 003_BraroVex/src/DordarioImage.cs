@@ -15,14 +15,16 @@ namespace BraroVex
         public enum FilterMode
         {
             SrcIn = 1,
-            SrcAtop = 2
+            SrcAtop = 2,
+            ColorAndGrayscale = 3
         }
 
         public enum FitSizeFlags
         {
             None = 0,
             FitWidth = 1,
-            FitHeight = 2
+            FitHeight = 2,
+            Fill = 3
         }
 
         /// <summary>
@@ -128,6 +130,13 @@ namespace BraroVex
                             aHeight = heightConstraint;
                             aWidth = heightConstraint * (aWidth / imageHeight);
                         }
+                        break;
+                    // Fill stretches the image to both constraints where they are bounded.
+                    case FitSizeFlags.Fill:
+                        if (!double.IsInfinity(widthConstraint))
+                            aWidth = widthConstraint;
+                        if (!double.IsInfinity(heightConstraint))
+                            aHeight = heightConstraint;
                         break;
                 }
                 return new SizeRequest(new Size(aWidth, aHeight));
