@@ -475,13 +475,11 @@ namespace DORDARIO_Lib
 			{
 				return;
 			}
-			bool getTime = kind == KindOfConnection.CONNECT_GET_TIME || kind == KindOfConnection.ALWAYSCONNECT_GET_TIME;
 			bool different = Math.Abs(watch.Record.TimeDifference) > TIME_DIFFERENCE_SECONDS;
 			if (kind != KindOfConnection.FIND_ME && kind != KindOfConnection.ALWAYSFIND_ME)
 			{
-				Adjust.WatchClock.Adjust(watch);
 				// The difference found before the adjust stays for IsDifferentWatchTimeState.
-				watch.Record.TimeDifference = different ? watch.Record.TimeDifference : 0;
+				Adjust.WatchClock.Adjust(watch);
 			}
 			watch.State = ConnectionState.ESTABLISHED;
 			watch.KeepConnection();
@@ -490,7 +488,7 @@ namespace DORDARIO_Lib
 			RaiseState(watch, ConnectionState.ESTABLISHED, kind);
 			if (ConnectingWatch == watch && kind != KindOfConnection.FIND_ME && kind != KindOfConnection.ALWAYSFIND_ME)
 			{
-				OnWatchTimeStateUpdated?.Invoke(this, new OnWatchTimeStateUpdatedEventArgs(getTime ? different : false));
+				OnWatchTimeStateUpdated?.Invoke(this, new OnWatchTimeStateUpdatedEventArgs(different));
 			}
 		}
 

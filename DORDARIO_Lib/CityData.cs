@@ -67,6 +67,7 @@ namespace DORDARIO_Lib
 		private static readonly CityData sInstance = new CityData();
 
 		private readonly Dictionary<uint, TimeZoneInfo> mZones = new Dictionary<uint, TimeZoneInfo>();
+		private readonly Dictionary<uint, Entry> mEntries = new Dictionary<uint, Entry>();
 
 		public static CityData Instance { get { return sInstance; } }
 
@@ -85,6 +86,7 @@ namespace DORDARIO_Lib
 					zone = TimeZoneInfo.CreateCustomTimeZone(entry.ZoneId, TimeSpan.FromMinutes(entry.OffsetMinutes), entry.Name, entry.Name);
 				}
 				mZones[entry.No] = zone;
+				mEntries[entry.No] = entry;
 			}
 		}
 
@@ -97,14 +99,12 @@ namespace DORDARIO_Lib
 		/// <summary>The city of a number, or null.</summary>
 		public City GetCity(uint cityNo)
 		{
-			foreach (Entry entry in sEntries)
+			Entry entry;
+			if (!mEntries.TryGetValue(cityNo, out entry))
 			{
-				if (entry.No == cityNo)
-				{
-					return new City(entry.No, entry.Name, entry.Country, mZones[entry.No], CityConstants.DstSetting.FollowCountry);
-				}
+				return null;
 			}
-			return null;
+			return new City(entry.No, entry.Name, entry.Country, mZones[entry.No], CityConstants.DstSetting.FollowCountry);
 		}
 
 		/// <summary>Number of the city in a time zone: the same zone, else the same offset now; null when none.</summary>

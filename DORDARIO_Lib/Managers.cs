@@ -125,8 +125,6 @@ namespace DORDARIO_Lib
 
 		public event EventHandler<FindMeStateUpdateEventArgs> OnFindMeStateUpdated;
 
-		internal bool IsRinging { get { return mRinging != null; } }
-
 		/// <summary>Stops ringing; the watch is told too.</summary>
 		public void Stop()
 		{

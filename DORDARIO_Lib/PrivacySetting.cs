@@ -8,10 +8,5 @@ namespace DORDARIO_Lib
 		public bool IsAnswered { get; set; }
 		public bool OptionAdobeAnalytics { get; set; }
 		public bool OptionGoogleAnalytics { get; set; }
-
-		internal PrivacySetting Copy()
-		{
-			return (PrivacySetting)MemberwiseClone();
-		}
 	}
 }

@@ -108,6 +108,8 @@ namespace DORDARIO_Lib
 			TMR = 2,
 			CITY = 3,
 			GATT_MULTIPLE_TIME = 4,
+			SettingForBLE = 5,
+			SettingForBasic = 6,
 
 			ALM = ALMData,
 			World_Time = CITY,

@@ -125,6 +125,10 @@ namespace DORDARIO_Lib
 		public const string HANDS = "HANDS";
 		/// <summary>Version of the time-zone data in the watch.</summary>
 		public const string TZDATA = "TZDATA";
+		/// <summary>BLE settings (WatchSettingForBLEData).</summary>
+		public const string BLE = "BLE";
+		/// <summary>Basic settings (WatchSettingForBasicData).</summary>
+		public const string BASIC = "BASIC";
 		/// <summary>1 while the watch rings for find-me.</summary>
 		public const string FINDME = "FINDME";
 	}
@@ -219,6 +223,21 @@ namespace DORDARIO_Lib
 			Write(WatchConstants.GattTarget.TMR, data.Value);
 		}
 
+		public void WriteCharacteristic(WatchSettingForCITYData data)
+		{
+			Write(WatchConstants.GattTarget.CITY, data.Value);
+		}
+
+		public void WriteCharacteristic(WatchSettingForBLEData data)
+		{
+			Write(WatchConstants.GattTarget.SettingForBLE, data.Value);
+		}
+
+		public void WriteCharacteristic(WatchSettingForBasicData data)
+		{
+			Write(WatchConstants.GattTarget.SettingForBasic, data.Value);
+		}
+
 		/// <summary>Swaps the home and world cities on the watch; the answer comes by OnWriteResponse (CITY).</summary>
 		public void WriteSwapHTWTCity()
 		{
@@ -303,6 +322,10 @@ namespace DORDARIO_Lib
 					return WatchCharacteristics.TMR;
 				case WatchConstants.GattTarget.CITY:
 					return WatchCharacteristics.CITY;
+				case WatchConstants.GattTarget.SettingForBLE:
+					return WatchCharacteristics.BLE;
+				case WatchConstants.GattTarget.SettingForBasic:
+					return WatchCharacteristics.BASIC;
 				default:
 					return WatchCharacteristics.TIME;
 			}

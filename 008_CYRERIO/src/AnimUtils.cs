@@ -6,10 +6,10 @@ namespace CYRERIO {
     /// Helpers that place child animations by milliseconds, converted to fractions of the parent's
     /// total length.
     /// </summary>
-    public class AnimUtils {
-        public static void AddAnimation(Animation aAnimation,
+    public static class AnimUtils {
+        public static void AddAnimation(this Animation aAnimation,
                 Action<double> aAnimCallback, double aTotalTime, double aOffset,
-                double aAnimTime, double aStartVal, double aEndVal, Easing aEasing) {
+                double aAnimTime, double aStartVal, double aEndVal, Easing aEasing = null) {
             // For example, with a total of 2000, an offset of 500 and a time of 1000, the child
             // covers 0.25 to 0.75. Both ends are clamped to 1.
             var animLength = aAnimTime / aTotalTime;
@@ -20,7 +20,7 @@ namespace CYRERIO {
             aAnimation.Add(animStart, animEnd, childAnimation);
         }
 
-        public static void AddLoopAnimation(Animation aAnimation,
+        public static void AddLoopAnimation(this Animation aAnimation,
                 Action<double> aAnimCallback, double aTotalTime, double aAnimTime,
                 double aStartVal, double aEndVal, Easing aEasing) {
             // Loops back to back, with the spacing equal to the length.
@@ -32,7 +32,7 @@ namespace CYRERIO {
         /// aDuration is the spacing between starts and aAnimTime is each child's length. If
         /// aAnimTime is larger than aDuration, the children overlap.
         /// </summary>
-        public static void AddLoopAnimation(Animation aAnimation,
+        public static void AddLoopAnimation(this Animation aAnimation,
                 Action<double> aAnimCallback, double aTotalTime, double aOffset,
                 double aDuration, double aAnimTime, double aStartVal, double aEndVal, Easing aEasing) {
             var animLength = aAnimTime / aTotalTime;

@@ -2150,7 +2150,7 @@ namespace CYRERIO
         /// </summary>
         private void MNativeAppInterface_AppEventHandler(NativeAppEvent eventId, EventArgs eventArgs)
         {
-            if (eventId == NativeAppEvent.DISMISS_APP_SPLASH && mNavigation.IsUserInteractionEnable)
+            if (eventId == NativeAppEvent.DemoEscapeButtonClick && mNavigation.IsUserInteractionEnable)
             {
                 EscapeDemoMode(true);
             }

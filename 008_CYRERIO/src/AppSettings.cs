@@ -1106,13 +1106,13 @@ namespace CYRERIO {
 		}
 
 		[Preserve(AllMembers = true, Conditional = false)]
-		private class RealmFlag : RealmObject {
+		internal class RealmFlag : RealmObject {
 			public string Id { get; set; }
 			public bool Value { get; set; }
 		}
 
 		[Preserve(AllMembers = true, Conditional = false)] 
-		private class WatchInfo : RealmObject {
+		internal class WatchInfo : RealmObject {
 			public string Identifier { get; set; }
 			/// <summary>
 			/// These defaults apply to WatchInfo objects created in code, such as from
@@ -1266,7 +1266,7 @@ namespace CYRERIO {
 		}
 
 		[Preserve(AllMembers = true, Conditional = false)]
-		private class RealmDate : RealmObject {
+		internal class RealmDate : RealmObject {
 			public string Id { get; set; }
 			public string Value { get; set; }
 		}

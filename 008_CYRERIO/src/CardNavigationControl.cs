@@ -104,6 +104,8 @@ namespace CYRERIO
 
     /* 腕時計画像周り*/
     internal Layout<View> WatchMask{ get; private set; }
+    /* 時計のマスク画像を作る（機種ごとに上書きする）*/
+    public virtual Layout<View> CreateWatchMaskImage() { return new AbsoluteLayout { InputTransparent = true }; }
     internal View BackgroundImage{ get; private set; }
 
     /* 各カードの時刻更新*/
@@ -443,7 +445,7 @@ namespace CYRERIO
     }
 
     // 傾きから光源位置を計算する
-    public Point CalcBgLightPosition(bool aUseSpring)
+    public Point CalcBgLightPosition(bool aUseSpring = false)
     {
       // Adding π points the light opposite the tilt. For example, with mBeta = 0 and mGamma = 1
       // the angle is π, so x = -22 and y = 0.

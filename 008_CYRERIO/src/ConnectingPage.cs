@@ -7,6 +7,7 @@ using BraroVex;
 using CYRERIO.Resx;
 using Xamarin.Forms;
 using static DORDARIO_Lib.WatchConstants;
+using KindOfConnection = DORDARIO_Lib.KindOfConnection;
 
 namespace CYRERIO
 {

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using DORDARIO_Lib;
 using DORDARIO_Lib.Native;
-using DORDARIO_Lib.WatchConstants;
+using static DORDARIO_Lib.WatchConstants;
 using BraroVex;
 using CYRERIO.Resx;
 using Xamarin.Forms;

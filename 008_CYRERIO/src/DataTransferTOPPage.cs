@@ -165,7 +165,7 @@ namespace CYRERIO
             {
                 Source = "cmn_cwimage.png",
                 Margin = new Thickness(15, 0, 15, 0),
-                FitSize = DordarioImage.FitSizeFlags.Horizontal,
+                FitSize = DordarioImage.FitSizeFlags.FitWidth,
                 WidthRequest = App.Model.Navigation.ContentsArea.Width
             };
 

@@ -843,7 +843,7 @@ namespace CYRERIO
                 // Interaction can be toggled only while the page is Running. In any other state
                 // the request is logged and dropped, and the getter keeps returning the
                 // navigation's current value.
-                if (State == DordarioContentPage.PageState.Running)
+                if (State == DordarioContentPage.PageState.Visible)
                 {
                     Navigation.IsUserInteractionEnable = value;
                 }
@@ -927,6 +927,29 @@ namespace CYRERIO
                 await DisplayAlert(string.Empty, message, "OK");
             }
             return ret;
+        }
+
+        /// <summary>
+        /// 時計へ送信ボタンを下から表示する
+        /// </summary>
+        protected void ShowSettingButtonAnimation(DordarioButton aSendWatchButton)
+        {
+            ViewExtensions.CancelAnimations(aSendWatchButton);
+            aSendWatchButton.TranslationY = aSendWatchButton.Height;
+            aSendWatchButton.IsVisible = true;
+            aSendWatchButton.TranslateTo(0, 0, 250, Easing.CubicOut);
+        }
+
+        /// <summary>
+        /// 時計へ送信ボタンを下へ隠す
+        /// </summary>
+        protected async void HideSettingButtonAnimation(DordarioButton aSendWatchButton)
+        {
+            ViewExtensions.CancelAnimations(aSendWatchButton);
+            if (!await aSendWatchButton.TranslateTo(0, aSendWatchButton.Height, 250, Easing.CubicIn))
+            {
+                aSendWatchButton.IsVisible = false;
+            }
         }
 
         protected Animation PageFadeOutAnimation(DordarioContentPage aPageFrom, DordarioContentPage aPageTo, View aBGFrom, View aBGTo, DordarioNavigationPage aNavigation, bool aImmediate)

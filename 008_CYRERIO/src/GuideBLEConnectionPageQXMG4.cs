@@ -150,7 +150,7 @@ namespace CYRERIO
             var balloonWidth = balloonConnect.GetWidth();
             var balloonHeight = balloonConnect.GetHeight();
             // Anchors the balloon by its bottom-left corner at offset 140, 182 from startAt.
-            point = ToScreenPositonBottomLeft(startAt, 140, 182, balloonWidth, balloonHeight);
+            point = GuideCategoryPage.ToScreenPositonBottomLeft(startAt, 140, 182, balloonWidth, balloonHeight);
             AbsoluteLayout.SetLayoutFlags(balloonConnect, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(balloonConnect, new Rectangle(point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -178,7 +178,7 @@ namespace CYRERIO
             var statusHeight = depends.GetHeight(statusDetail, statusWidth);
             // Anchors the status label by its top-left corner, using the measured text size rather
             // than AutoSize so the anchor math has real numbers.
-            point = ToScreenPositonTopLeft(startAt, 58, 151, statusWidth, statusHeight);
+            point = GuideCategoryPage.ToScreenPositonTopLeft(startAt, 58, 151, statusWidth, statusHeight);
             AbsoluteLayout.SetLayoutFlags(statusDetail, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(statusDetail, new Rectangle(point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 

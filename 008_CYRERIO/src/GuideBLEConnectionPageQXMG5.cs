@@ -136,7 +136,7 @@ namespace CYRERIO
             double blnHeight = wdgDisconnect.GetHeight();
             // Width and height come from the balloon before it has a layout position, and set
             // where its bottom-left corner sits relative to detailY.
-            pos = ToScreenPositonBottomLeft(detailY, 140, 182, blnWidth, blnHeight);
+            pos = GuideCategoryPage.ToScreenPositonBottomLeft(detailY, 140, 182, blnWidth, blnHeight);
 
             AbsoluteLayout.SetLayoutFlags(wdgDisconnect, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(wdgDisconnect, new Rectangle(pos.X, pos.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
@@ -157,7 +157,7 @@ namespace CYRERIO
             // The text width is measured first because the height depends on the wrap width.
             var lblWidth = utils.GetMeasureText(lblConnecting);
             var lblHeight = utils.GetHeight(lblConnecting, lblWidth);
-            pos = ToScreenPositonTopLeft(detailY, 58, 151, lblWidth, lblHeight);
+            pos = GuideCategoryPage.ToScreenPositonTopLeft(detailY, 58, 151, lblWidth, lblHeight);
 
             AbsoluteLayout.SetLayoutFlags(lblConnecting, AbsoluteLayoutFlags.None);
             AbsoluteLayout.SetLayoutBounds(lblConnecting, new Rectangle(pos.X, pos.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));

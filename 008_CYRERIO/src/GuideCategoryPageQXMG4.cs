@@ -566,7 +566,7 @@ namespace CYRERIO {
 			var h0 = view0.GetHeight ();
 			// The swap balloon anchors the right-hand column. Its top-right corner goes at (140,
 			// 166) from the watch top.
-			point = ToScreenPositonTopRight (watchTop, x:140, y: 166, width: w0, height: h0);
+			point = ToScreenPositonTopRight (watchTop, 140, 166, w0, h0);
 			AbsoluteLayout.SetLayoutFlags (view0, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (view0, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -588,7 +588,7 @@ namespace CYRERIO {
 			var h1 = view1.GetHeight ();
 			// The connect balloon anchors a column that grows upward from the bottom-left corner
 			// at (140, 215).
-			point = ToScreenPositonBottomLeft (watchTop, x:140, y: 215, width: w1, height: h1);
+			point = ToScreenPositonBottomLeft (watchTop, 140, 215, w1, h1);
 			AbsoluteLayout.SetLayoutBounds (view1, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
 			//リレー①：接続タップ
@@ -620,7 +620,7 @@ namespace CYRERIO {
 			var h5 = view5.GetHeight();
 			// The phone finder balloon anchors a further column at its bottom-right corner, (140,
 			// 152).
-			point = ToScreenPositonBottomRight(watchTop, x:140, y: 152, width: w5, height: h5);
+			point = ToScreenPositonBottomRight(watchTop, 140, 152, w5, h5);
 			AbsoluteLayout.SetLayoutFlags (view5, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (view5, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -648,7 +648,7 @@ namespace CYRERIO {
 			// The height is measured at the label's own width through the platform service. It
 			// depends on font metrics, so it can differ between platforms.
 			var h7 = utils.GetHeight2 (label7, w7);
-			point = ToScreenPositonTopLeft (watchTop, x: 47, y: 135, width: w7, height: h7);
+			point = ToScreenPositonTopLeft (watchTop, 47, 135, w7, h7);
 			AbsoluteLayout.SetLayoutFlags (label7, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label7, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -656,7 +656,7 @@ namespace CYRERIO {
 			var label8 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.WorldTime_LblWeek);
 			var w8 = GetWidth (label8);
 			var h8 = utils.GetHeight2 (label8, w8);
-			point = ToScreenPositonTopLeft (watchTop, x: 140, y: 166, width: w8, height: h8);
+			point = ToScreenPositonTopLeft (watchTop, 140, 166, w8, h8);
 			AbsoluteLayout.SetLayoutFlags (label8, AbsoluteLayoutFlags.None);
 			// The width is fixed at the measured value while the height is left on AutoSize, so
 			// the text wraps at that width.
@@ -667,7 +667,7 @@ namespace CYRERIO {
 			var w9 = GetWidth(label9);
 			var h9 = utils.GetHeight2(label9, w9);
 			// An x of -5 lets the label reach slightly left of the watch's left edge.
-			point = ToScreenPositonBottomLeft(watchTop, x: -5, y: 182, width: w9, height: h9);
+			point = ToScreenPositonBottomLeft(watchTop, -5, 182, w9, h9);
 			AbsoluteLayout.SetLayoutFlags(label9, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds(label9, new Rectangle(point.X, point.Y, w9, AbsoluteLayout.AutoSize));
 
@@ -695,7 +695,7 @@ namespace CYRERIO {
 			// The same pattern is used in Timer and Alarm: the connect balloon sits at the
 			// bottom-left corner (140, 182), with its tap area on top and the mode balloon stacked
 			// above it.
-			point = ToScreenPositonBottomLeft (watchTop, x: 140, y: 182, width: w6, height: h6);
+			point = ToScreenPositonBottomLeft (watchTop, 140, 182, w6, h6);
 			AbsoluteLayout.SetLayoutFlags (view6, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (view6, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -717,7 +717,7 @@ namespace CYRERIO {
 			var label2 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.StopWatch_LblHandSec);
 			var w2 = GetWidth(label2);
 			var h2 = utils.GetHeight2(label2, w2);
-			point = ToScreenPositonTopLeft(watchTop, x: 37, y: 135, width: w2, height: h2);
+			point = ToScreenPositonTopLeft(watchTop, 37, 135, w2, h2);
 			AbsoluteLayout.SetLayoutFlags (label2, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label2, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -725,7 +725,7 @@ namespace CYRERIO {
 			var label3 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.StopWatch_LblHandHourMin);
 			var w3 = GetWidth(label3);
 			var h3 = utils.GetHeight2(label3, w3);
-			point = ToScreenPositonBottomLeft(watchTop, x: -5, y: 182, width: w3, height: h3);
+			point = ToScreenPositonBottomLeft(watchTop, -5, 182, w3, h3);
 			AbsoluteLayout.SetLayoutFlags (label3, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label3, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -733,7 +733,7 @@ namespace CYRERIO {
 			var label4 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.StopWatch_LblMode);
 			var w4 = GetWidth(label4);
 			var h4 = utils.GetHeight2(label4, w4);
-			point = ToScreenPositonTopLeft(watchTop, x: 140, y: 166, width: w4, height: h4);
+			point = ToScreenPositonTopLeft(watchTop, 140, 166, w4, h4);
 			AbsoluteLayout.SetLayoutFlags (label4, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label4, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -741,7 +741,7 @@ namespace CYRERIO {
 			var label5 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.StopWatch_LblStartStop);
 			var w5 = GetWidth(label5);
 			var h5 = utils.GetHeight2(label5, w5);
-			point = ToScreenPositonTopRight(watchTop, x: 140, y: 166, width: w5, height: h5);
+			point = ToScreenPositonTopRight(watchTop, 140, 166, w5, h5);
 			AbsoluteLayout.SetLayoutFlags (label5, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label5, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -753,7 +753,7 @@ namespace CYRERIO {
 			var h6_ = utils.GetHeight2(label6, w6_);
 			// The reset label is anchored by its bottom-right corner at (140, 143), above the
 			// start/stop label's top-right corner at (140, 166).
-			point = ToScreenPositonBottomRight(watchTop, x: 140, y: 143, width: w6_, height: h6_);
+			point = ToScreenPositonBottomRight(watchTop, 140, 143, w6_, h6_);
 			AbsoluteLayout.SetLayoutFlags (label6, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label6, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -777,7 +777,7 @@ namespace CYRERIO {
 			var view6 = (GuideBalloonView) mDetailLabels.GetValueOrDefault (LabelId.Timer_BlnConnect);
 			var w6 = view6.GetWidth ();
 			var h6 = view6.GetHeight ();
-			point = ToScreenPositonBottomLeft (watchTop, x: 140, y: 182, width: w6, height: h6);
+			point = ToScreenPositonBottomLeft (watchTop, 140, 182, w6, h6);
 			AbsoluteLayout.SetLayoutFlags (view6, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (view6, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 			
@@ -796,7 +796,7 @@ namespace CYRERIO {
 			var label2 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Timer_LblHandHourMin);
 			var w2 = GetWidth(label2);
 			var h2 = utils.GetHeight2(label2, w2);
-			point = ToScreenPositonBottomLeft(watchTop, x: -5, y: 182, width: w2, height: h2);
+			point = ToScreenPositonBottomLeft(watchTop, -5, 182, w2, h2);
 			AbsoluteLayout.SetLayoutFlags (label2, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label2, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -804,7 +804,7 @@ namespace CYRERIO {
 			var label3 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Timer_LblHandSec);
 			var w3 = GetWidth(label3);
 			var h3 = utils.GetHeight2(label3, w3);
-			point = ToScreenPositonTopLeft(watchTop, x: 37, y: 135, width: w3, height: h3);
+			point = ToScreenPositonTopLeft(watchTop, 37, 135, w3, h3);
 			AbsoluteLayout.SetLayoutFlags (label3, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label3, new Rectangle (point.X, point.Y , AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize ));
 			
@@ -812,7 +812,7 @@ namespace CYRERIO {
 			var label4 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Timer_LblMode);
 			var w4 = GetWidth(label4);
 			var h4 = utils.GetHeight2(label4, w4);
-			point = ToScreenPositonTopLeft(watchTop, x: 140, y: 166, width: w4, height: h4);
+			point = ToScreenPositonTopLeft(watchTop, 140, 166, w4, h4);
 			AbsoluteLayout.SetLayoutFlags (label4, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label4, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -820,7 +820,7 @@ namespace CYRERIO {
 			var label5 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Timer_LblStartStop);
 			var w5 = GetWidth(label5);
 			var h5 = utils.GetHeight2(label5, w5);
-			point = ToScreenPositonTopRight(watchTop, x: 140, y: 166, width: w5, height: h5);
+			point = ToScreenPositonTopRight(watchTop, 140, 166, w5, h5);
 			AbsoluteLayout.SetLayoutFlags (label5, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label5, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 			
@@ -828,7 +828,7 @@ namespace CYRERIO {
 			var label6 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Timer_LblReset);
 			var w6_ = GetWidth(label6);
 			var h6_ = utils.GetHeight2(label6, w6_);
-			point = ToScreenPositonBottomRight(watchTop, x: 140, y: 143, width: w6_, height: h6_);
+			point = ToScreenPositonBottomRight(watchTop, 140, 143, w6_, h6_);
 			AbsoluteLayout.SetLayoutFlags (label6, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label6, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -852,7 +852,7 @@ namespace CYRERIO {
 			var view6 = (GuideBalloonView) mDetailLabels.GetValueOrDefault (LabelId.Alarm_BlnConnect);
 			var w6 = view6.GetWidth ();
 			var h6 = view6.GetHeight ();
-			point = ToScreenPositonBottomLeft (watchTop, x: 140, y: 182, width: w6, height: h6);
+			point = ToScreenPositonBottomLeft (watchTop, 140, 182, w6, h6);
 			AbsoluteLayout.SetLayoutFlags (view6, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (view6, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 			
@@ -871,7 +871,7 @@ namespace CYRERIO {
 			var label2 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Alarm_LblHandHourMin);
 			var w2 = GetWidth(label2);
 			var h2 = utils.GetHeight2(label2, w2);
-			point = ToScreenPositonBottomLeft(watchTop, x: -5, y: 182, width: w2, height: h2);
+			point = ToScreenPositonBottomLeft(watchTop, -5, 182, w2, h2);
 			AbsoluteLayout.SetLayoutFlags (label2, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label2, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -883,7 +883,7 @@ namespace CYRERIO {
 			var h3 = utils.GetHeight2(label3, w3);
 			// The on/off label's top-right corner goes at (140, 37), near the top of the watch.
 			// This is the only anchor in this method above y 143.
-			point = ToScreenPositonTopRight(watchTop, x: 140, y: 37, width: w3, height: h3);
+			point = ToScreenPositonTopRight(watchTop, 140, 37, w3, h3);
 			AbsoluteLayout.SetLayoutFlags (label3, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label3, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -891,7 +891,7 @@ namespace CYRERIO {
 			var label4 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Alarm_LblMode);
 			var w4 = GetWidth(label4);
 			var h4 = utils.GetHeight2(label4, w4);
-			point = ToScreenPositonTopLeft(watchTop, x: 140, y: 166, width: w4, height: h4);
+			point = ToScreenPositonTopLeft(watchTop, 140, 166, w4, h4);
 			AbsoluteLayout.SetLayoutFlags (label4, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label4, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -899,7 +899,7 @@ namespace CYRERIO {
 			var label5 = (DordarioLabel)mDetailLabels.GetValueOrDefault(LabelId.Alarm_LblSwapOnOff);
 			var w5 = GetWidth(label5) + 1;
 			var h5 = utils.GetHeight2(label5, w5);
-			point = ToScreenPositonBottomRight(watchTop, x: 140, y: 143, width: w5, height: h5);
+			point = ToScreenPositonBottomRight(watchTop, 140, 143, w5, h5);
 			AbsoluteLayout.SetLayoutFlags (label5, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label5, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 
@@ -909,7 +909,7 @@ namespace CYRERIO {
 			var h6_ = utils.GetHeight2(label6, w6_);
 			// The light label shares its top-right anchor at (140, 166) with the Stop Watch and
 			// Timer start/stop labels.
-			point = ToScreenPositonTopRight(watchTop, x: 140, y: 166, width: w6_, height: h6_);
+			point = ToScreenPositonTopRight(watchTop, 140, 166, w6_, h6_);
 			AbsoluteLayout.SetLayoutFlags (label6, AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds (label6, new Rectangle (point.X, point.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
 

@@ -916,7 +916,7 @@ namespace CYRERIO
 			//--5-------------
 			DordarioLabel clSwMode = (DordarioLabel)DictionaryExtensions.GetValueOrDefault(mDetailLabels, LabelId.StopWatch_LblMode);
 			double widthSwMode = GetWidth(clSwMode);
-			double heightSwMode = Utils.GetHeight2(clSwMode, widthSwMode);
+			heightSwMode = Utils.GetHeight2(clSwMode, widthSwMode);
 			TR = GuideCategoryPage.ToScreenPositonTopRight(baseY, 140, 37, widthSwMode, heightSwMode);
 			AbsoluteLayout.SetLayoutFlags(clSwMode, Xamarin.Forms.AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds(clSwMode, new Rectangle(TR.X, TR.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
@@ -1017,7 +1017,7 @@ namespace CYRERIO
 			//--5-------------
 			DordarioLabel clTrMode = (DordarioLabel)DictionaryExtensions.GetValueOrDefault(mDetailLabels, LabelId.Timer_LblMode);
 			double widthTrMode = GetWidth(clTrMode);
-			double heightTrMode = Utils.GetHeight2(clTrMode, widthTrMode);
+			heightTrMode = Utils.GetHeight2(clTrMode, widthTrMode);
 			TR = GuideCategoryPage.ToScreenPositonTopRight(baseY, 140, 37, widthTrMode, heightTrMode);
 			AbsoluteLayout.SetLayoutFlags(clTrMode, Xamarin.Forms.AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds(clTrMode, new Rectangle(TR.X, TR.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
@@ -1123,7 +1123,7 @@ namespace CYRERIO
 			//--5-------------
 			DordarioLabel clAlMode = (DordarioLabel)DictionaryExtensions.GetValueOrDefault(mDetailLabels, LabelId.Alarm_LblMode);
 			double widthAlMode = GetWidth(clAlMode);
-			double heightAlMode = Utils.GetHeight2(clAlMode, widthAlMode);
+			heightAlMode = Utils.GetHeight2(clAlMode, widthAlMode);
 			TR = GuideCategoryPage.ToScreenPositonTopRight(baseY, 140, 37, widthAlMode, heightAlMode);
 			AbsoluteLayout.SetLayoutFlags(clAlMode, Xamarin.Forms.AbsoluteLayoutFlags.None);
 			AbsoluteLayout.SetLayoutBounds(clAlMode, new Rectangle(TR.X, TR.Y, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));

@@ -104,7 +104,7 @@ namespace CYRERIO
         /// <param name="watch">Watch for this page</param>
         /// <param name="isNewWatch">It is new watch or not</param>
         /// <returns>HomePage instance</returns>
-        public static HomePage Create(IWatch watch, bool isNewWatch)
+        public static HomePage Create(IWatch watch, bool isNewWatch = false)
         { 
             // Models other than QX_MG_4 and QX_MG_6 fall back to the QX_MG_5 page, so an unknown
             // model still gets a home page instead of an exception.
@@ -438,7 +438,7 @@ namespace CYRERIO
                 Navigation.IsUserInteractionEnable = false;
                 mCardNavigation.StopClockUpdater();
                 var bounds = mCardNavigation.WatchView.Bounds;
-                AbsoluteLayout.SetLayoutBounds(mCardNavigation.WatchView, new Rectangle((Navigation.ContentsArea.Width - bounds.Width) / 2, bounds.Y, CardNavigationControl.WATCH_WIDTH, CardNavigationControl.WATCH_HEIGHT));
+                AbsoluteLayout.SetLayoutBounds(mCardNavigation.WatchView, new Rectangle((Navigation.ContentsArea.Width - bounds.Width) / 2, bounds.Y, mCardNavigation.WATCH_WIDTH, mCardNavigation.WATCH_HEIGHT));
                 var bgLightBounds = mCardNavigation.BackgroundImage.Bounds;
                 AbsoluteLayout.SetLayoutBounds(mCardNavigation.BackgroundImage, new Rectangle((Navigation.ContentsArea.Width - bgLightBounds.Width) / 2 + 23, bgLightBounds.Y, bgLightBounds.Width, bgLightBounds.Height));// アニメーションの中でレイアウト情報を変更されてしまうので、この時点での位置を保持しておく
 

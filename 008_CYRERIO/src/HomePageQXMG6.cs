@@ -64,7 +64,7 @@ namespace CYRERIO
 
                 // Jumps to the default card without animation, so the page does not visibly slide
                 // after returning from ConnectingPage.
-                CardNavigation.SetCardIndex(DefaultCardIndex, animated: false);
+                CardNavigation.SetCardIndex(DefaultCardIndex, animate: false);
             }
             //アニメーションのために、NavigationBarを非表示
             ((NavigationBarPlatformless)NavigationBar).Content.IsVisible = false;
@@ -152,7 +152,7 @@ namespace CYRERIO
                             // The UI-thread callback can run after the page has started
                             // disappearing. Pushing is skipped then, and the first-time flag stays
                             // set for the next visit.
-                            if (State != PageState.Disappear)
+                            if (State != PageState.Disappearing)
                             {
                                 var walkthrough = new WalkthroughPageQXMG6(true);
                                 Navigation.Push(walkthrough, AppModel.CreateBackgroundView(), false);

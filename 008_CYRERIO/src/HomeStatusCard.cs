@@ -546,7 +546,7 @@ namespace CYRERIO
 			mChargedBatteryMeter = new DordarioBatteryMeter
 			{
 				AutomationId = @"ATLabel_ChargeLevel",
-				State = DordarioBatteryMeter.MetterState.Normal,
+				State = DordarioBatteryMeter.MetterState.normal,
 				LeftGageImage = "cmn_icon_status_battery_left",
 				CenterGageImage = "cmn_icon_status_battery_center",
 				RightGageImage = "cmn_icon_status_battery_right",

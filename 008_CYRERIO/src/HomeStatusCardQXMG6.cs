@@ -2819,7 +2819,7 @@ namespace CYRERIO
 								{
 									var v2 = v as DordarioImage;
 									v2.ColorFilter = Color.FromRgba(0.0, 0.0, 0.0, 1.0);
-									v2.ColorFilterMode = DordarioImage.FilterMode.FADE;
+									v2.ColorFilterMode = DordarioImage.FilterMode.ColorAndGrayscale;
 								}
 							}
 							mWatchMaskImage.Opacity = 1;
@@ -3191,7 +3191,7 @@ namespace CYRERIO
 				analytics.ActionSelfChackResult(states);
 
 				// ◎チェック内容ログ保存.
-				AppSettings.SelfCheckLog.CheckType type = showOverlay ? AppSettings.SelfCheckLog.CheckType.Auto : AppSettings.SelfCheckLog.CheckType.Manual;
+				AppSettings.SelfCheckLog.CheckType type = showOverlay ? AppSettings.SelfCheckLog.CheckType.Auto : AppSettings.SelfCheckLog.CheckType.Self;
 				// The queued overlay flags are shown only from OnAppearingStarted, on the
 				// appearance when appearCount is 2.
 				mShowOverlay = showOverlay;

@@ -116,7 +116,7 @@ namespace CYRERIO
             // non-negative value.
             mBatteryMeter = new DordarioBatteryMeter
             {
-                State = DordarioBatteryMeter.MetterState.Full,
+                State = DordarioBatteryMeter.MetterState.normal,
                 FrameImage = (FileImageSource)"cmn_figure_battery_base",
                 GageImage = (FileImageSource)"cmn_figure_battery_line",
                 GageImageLow = (FileImageSource)"cmn_figure_battery_line_red",

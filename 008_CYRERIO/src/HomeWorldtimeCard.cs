@@ -644,7 +644,7 @@ namespace CYRERIO
 							mCancelView.Source = finishAnimName;
 							mCancelView.IsVisible = true;
 							bool first = true;
-							AnimUtils.AddAnimation(animation, (v) => {
+							AnimUtils.AddAnimation(animation, (t) => {
 								// The views are reset only once, on the first tick, while the
 								// screenshot hides them.
 								if(first){
@@ -1095,7 +1095,7 @@ namespace CYRERIO
 			ConnectingWatch watch = mWatchProvider.GetWatch() as ConnectingWatch;
 			// Clocks are re-registered only for a connected watch. Otherwise the views keep the
 			// swapped cities without live updates.
-			if(watch != null && watch.ConnectionState == Native.ConnectionState.CONNECTED){
+			if(watch != null && watch.ConnectionState == DORDARIO_Lib.Native.ConnectionState.CONNECTED){
 				CardNavigation.StopClockUpdater();
 				CardNavigation.RegisterClock(mHtInfoView, watch.HTCity);
 				CardNavigation.RegisterClock(mWtInfoView, watch.WTCity);

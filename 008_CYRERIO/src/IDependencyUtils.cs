@@ -53,9 +53,9 @@ namespace CYRERIO
         /// 指定のCasioLabelに必要な高さを取得します（LineBreakModeの指定しないと返却しません）
         /// </summary>
         /// <param name="aLabel">DordarioLabel</param>
-        /// <param name="aWidth">Width</param>
+        /// <param name="viewWidth">Width (負の値は幅指定なし)</param>
         /// <returns>Height</returns>
-        double GetHeight2(DordarioLabel aLabel, double aWidth);
+        double GetHeight2(DordarioLabel aLabel, double viewWidth = -1);
 
         /// <summary>
         /// OSSLicense Summary取得

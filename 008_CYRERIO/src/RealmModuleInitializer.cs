@@ -5,6 +5,7 @@ using Realms.Schema;
 
 internal class RealmModuleInitializer
 {
+	[ModuleInitializer]
 	public static void Initialize()
 	{
 		// Only the listed RealmObject types form the default schema. A persisted type left off

@@ -2,7 +2,7 @@ using System;
 using DORDARIO_Lib;
 using Xamarin.Forms;
 using BraroVex;
-using DORDARIO_Lib.WatchConstants;
+using static DORDARIO_Lib.WatchConstants;
 
 namespace CYRERIO
 {

@@ -241,10 +241,10 @@ namespace CYRERIO
                 // The warranty page is opened from settings with no cancel button, so the user
                 // leaves it through normal back navigation.
                 var page = new ProductWarrantyPage(
-                    connectingWatch: aWatch,
-                    showCancelButton: false,
-                    pageWidth: Navigation.ContentsArea.Width,
-                    pageHeight: Navigation.ContentsArea.Height);
+                    aWatch,
+                    false,
+                    Navigation.ContentsArea.Width,
+                    Navigation.ContentsArea.Height);
                 Navigation.Push(page);
             };
 

@@ -95,7 +95,7 @@ namespace CYRERIO
                 // when the page was reopened or other pages were already pushed.
                 Device.StartTimer(TimeSpan.FromSeconds(3), () =>
                 {
-                    if (State == PageState.Opened)
+                    if (State == PageState.Visible)
                     {
                         mLogo.Scale = 1;
                         if (Navigation.CountPages == 1)

@@ -479,6 +479,10 @@ namespace CYRERIO
             GuideCate_Alarm,
             GuideDetail_TimeRecept,
             GuideDetail_Connect,
+            BtOff,
+            BtOn,
+            TimeRecept_ReceptStart,
+            TimeRecept_ReceptEnd,
             Default = 99,
         }
 
@@ -2042,7 +2046,7 @@ namespace CYRERIO
                 var image = new DordarioImage() { Source = GetImageSource(parts), Opacity = parts.Opacity, Rotation = parts.Rotation };
                 if (parts.IsFlashHands)
                 {
-                    image.ColorFilterMode = DordarioImage.FilterMode.kFilterModeSrcIn;
+                    image.ColorFilterMode = DordarioImage.FilterMode.SrcIn;
                 }
                 return image;
             }

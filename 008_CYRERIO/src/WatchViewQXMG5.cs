@@ -83,87 +83,87 @@ namespace CYRERIO
 		// 基本レイヤ
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mFace_WorldWheel = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Face_WorldWheel }
+			{ WatchView.WatchMode.Default                            , mParts_Face_WorldWheel }
         };
 
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mFace_DateWheel = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Face_DateWheel_Normal }
+			{ WatchView.WatchMode.Default                            , mParts_Face_DateWheel_Normal }
         };
 
 		// 文字板レイヤ
 		private readonly Dictionary<WatchView.WatchMode, List<WatchView.wParts>> mFace_MojibanLayer = new Dictionary<WatchView.WatchMode, List<WatchView.wParts>>()
         {
-			{ WatchView.WatchMode.Default                            , new List<WatchView.wParts>() { WatchView.mParts_Face_Timepiece, WatchView.mParts_Face_Alarm_OnOff } }
+			{ WatchView.WatchMode.Default                            , new List<WatchView.wParts>() { mParts_Face_Timepiece, mParts_Face_Alarm_OnOff } }
         };
 
 		// WT基本レイヤ
 		private readonly Dictionary<WatchView.WatchMode, List<WatchView.wParts>> mFace_WTBaseLayer = new Dictionary<WatchView.WatchMode, List<WatchView.wParts>>()
         {
-			{ WatchView.WatchMode.Default                            , new List<WatchView.wParts>() { WatchView.mParts_Win_WTBase, WatchView.mParts_Win_WTBasePoint  } }
+			{ WatchView.WatchMode.Default                            , new List<WatchView.wParts>() { mParts_Win_WTBase, mParts_Win_WTBasePoint  } }
         };
 
 		// WT針
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mHand_WorldTimeAP = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Hand_WorldTimeAP }
+			{ WatchView.WatchMode.Default                            , mParts_Hand_WorldTimeAP }
         };
 
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mHand_WorldTimeHour12 = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Hand_WorldTimeHour12 }
+			{ WatchView.WatchMode.Default                            , mParts_Hand_WorldTimeHour12 }
         };
 
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mHand_WorldTimeMinute = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Hand_WorldTimeMinute }
+			{ WatchView.WatchMode.Default                            , mParts_Hand_WorldTimeMinute }
         };
 
 		// 機能基本レイヤ
 		private readonly Dictionary<WatchView.WatchMode, List<WatchView.wParts>> mFace_FuncBaseLayer = new Dictionary<WatchView.WatchMode, List<WatchView.wParts>>()
         {
-			{ WatchView.WatchMode.Default                            , new List<WatchView.wParts>() { WatchView.mParts_Win_LatBase, WatchView.mParts_Win_WeekBase, WatchView.mParts_Win_BatBase} }
+			{ WatchView.WatchMode.Default                            , new List<WatchView.wParts>() { mParts_Win_LatBase, mParts_Win_WeekBase, mParts_Win_BatBase} }
         };
 
 		// 機能針
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mHand_Function1 = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Hand_Function }
+			{ WatchView.WatchMode.Default                            , mParts_Hand_Function }
         };
 
 		// 24時間基本レイヤ
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mFace_24hBaseLayer = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Win_24hBase }
+			{ WatchView.WatchMode.Default                            , mParts_Win_24hBase }
         };
 
 		// 時刻表示針（24時針）
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mHand_HomeTimeHour24 = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Hand_HomeTimeHour24 }
+			{ WatchView.WatchMode.Default                            , mParts_Hand_HomeTimeHour24 }
         };
 
 		// 補助文字板レイヤ (目盛板)
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mFace_HourMinuteGaugeLayer = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Face_Funji }
+			{ WatchView.WatchMode.Default                            , mParts_Face_Funji }
         };
 
 		// 補助文字板レイヤ (時の基点)
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mFace_TokijiLayer = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Face_Tokiji_Inactive }
+			{ WatchView.WatchMode.Default                            , mParts_Face_Tokiji_Inactive }
         };
 
 		// 時刻表示針
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mHand_HomeTimeHour12 = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Hand_HomeTimeHour12 }
+			{ WatchView.WatchMode.Default                            , mParts_Hand_HomeTimeHour12 }
         };
 
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mHand_HomeTimeMinute = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Hand_HomeTimeMinute }
+			{ WatchView.WatchMode.Default                            , mParts_Hand_HomeTimeMinute }
         };
 
 		// 前面効果レイヤ (盤面上のギミック)
@@ -173,7 +173,7 @@ namespace CYRERIO
 
 		private readonly Dictionary<WatchView.WatchMode, WatchView.wParts> mHand_HomeTimeSecond = new Dictionary<WatchView.WatchMode, WatchView.wParts>()
         {
-			{ WatchView.WatchMode.Default                            , WatchView.mParts_Hand_HomeTimeSecond }
+			{ WatchView.WatchMode.Default                            , mParts_Hand_HomeTimeSecond }
         };
 
 		// 外装

@@ -84,11 +84,11 @@ namespace CYRERIO
                 { WatchConstants.BatteryLevel.Empty, 0 },
                 { WatchConstants.BatteryLevel.Reserve, FuncHandAngles.BATT_HIGH_ANGLE },
                 { WatchConstants.BatteryLevel.Level0, FuncHandAngles.BATT_HIGH_ANGLE },
-                { WatchConstants.BatteryLevel.Level1, FuncHandAngles.BATT_MID_ANGLE },
-                { WatchConstants.BatteryLevel.Level2, FuncHandAngles.BATT_MID_ANGLE },
-                { WatchConstants.BatteryLevel.Level3, FuncHandAngles.BATT_LOW_ANGLE },
-                { WatchConstants.BatteryLevel.Level4, FuncHandAngles.BATT_LOW_ANGLE },
-                { WatchConstants.BatteryLevel.Level5, FuncHandAngles.BATT_LOW_ANGLE },
+                { WatchConstants.BatteryLevel.MIDDLE, FuncHandAngles.BATT_MID_ANGLE },
+                { WatchConstants.BatteryLevel.LOW, FuncHandAngles.BATT_MID_ANGLE },
+                { WatchConstants.BatteryLevel.VERY_LOW, FuncHandAngles.BATT_LOW_ANGLE },
+                { WatchConstants.BatteryLevel.HADLY_LOW, FuncHandAngles.BATT_LOW_ANGLE },
+                { WatchConstants.BatteryLevel.IMMEDIATELY_CHARGE, FuncHandAngles.BATT_LOW_ANGLE },
             };
 
         #region リソース指定：共通

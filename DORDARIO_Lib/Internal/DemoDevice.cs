@@ -27,6 +27,8 @@ namespace DORDARIO_Lib.Internal
 			}
 			mValues[WatchCharacteristics.ALM] = alarms;
 			mValues[WatchCharacteristics.TMR] = new byte[WatchSettingForTMRData.LENGTH];
+			mValues[WatchCharacteristics.BLE] = new byte[] { 0, 0, 0, 0, 0, 60, 1, 0, 0, 0 };
+			mValues[WatchCharacteristics.BASIC] = new byte[] { 0x02, 3 };
 			byte[] city = new byte[6];
 			Utils.ByteOrder.WriteUInt16(city, 0, (int)CityData.DEFAULT_HT_CITY);
 			Utils.ByteOrder.WriteUInt16(city, 2, (int)CityData.DEFAULT_WT_CITY);

@@ -3346,5 +3346,11 @@ namespace CYRERIO.Resx {
                 return ResourceManager.GetString("android_8_or_later_or_ios_13_or_later_is_required_to_use_dordario_watches", resourceCulture);
             }
         }
+        
+        public static string brarevio_dordario {
+            get {
+                return ResourceManager.GetString("brarevio_dordario", resourceCulture);
+            }
+        }
     }
 }
