@@ -140,12 +140,23 @@ namespace Android.App
 			StartActivity (intent);
 		}
 
+		/// <summary>
+		/// Asks for permissions: the host's prompt (HostSwitches.PermissionPrompt) answers, else the
+		/// permissions already granted stand; the answer comes later on the main thread, as on a phone.
+		/// </summary>
 		public void RequestPermissions (string[] permissions, int requestCode)
 		{
-			var results = new Android.Content.PM.Permission [permissions.Length];
-			for (int i = 0; i < permissions.Length; i++)
-				results [i] = CheckSelfPermission (permissions [i]);
-			OnRequestPermissionsResult (requestCode, permissions, results);
+			Action answer = () => {
+				var results = new Android.Content.PM.Permission [permissions.Length];
+				for (int i = 0; i < permissions.Length; i++)
+					results [i] = CheckSelfPermission (permissions [i]);
+				OnRequestPermissionsResult (requestCode, permissions, results);
+			};
+			var prompt = HostSwitches.PermissionPrompt;
+			if (prompt != null)
+				prompt (this, permissions, answer);
+			else
+				Looper.MainLooper.Post (answer);
 		}
 
 		public void RunOnUiThread (Action action) => Looper.MainLooper.Post (action);

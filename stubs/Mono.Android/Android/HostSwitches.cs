@@ -73,6 +73,12 @@ namespace Android.App
 		/// <summary>Names the activity that would handle an intent; null when none would.</summary>
 		public static Func<Intent, ComponentName> ActivityResolver { get; set; }
 
+		/// <summary>
+		/// Shows the permission question for an activity's RequestPermissions; the host grants or
+		/// refuses (GrantedPermissions), then calls the answer action on the main thread.
+		/// </summary>
+		public static Action<Activity, string[], Action> PermissionPrompt { get; set; }
+
 		/// <summary>Notifications currently posted, by id.</summary>
 		public static readonly Dictionary<int, Notification> PostedNotifications = new Dictionary<int, Notification> ();
 

@@ -31,10 +31,18 @@ namespace Xamarin.Forms.Platform.Android
 			ShowMainPage ();
 		}
 
+		/// <summary>
+		/// Raised once for each element when it first gets rendered: where a renderer would start
+		/// platform work for a custom control (the host plays those renderers).
+		/// </summary>
+		public static event Action<VisualElement> ElementRendered;
+
 		static void EnablePlatform (Element element)
 		{
-			if (element is VisualElement visual)
+			if (element is VisualElement visual && !visual.IsPlatformEnabled) {
 				visual.IsPlatformEnabled = true;
+				ElementRendered?.Invoke (visual);
+			}
 			foreach (Element child in ((IElementController) element).LogicalChildren)
 				EnablePlatform (child);
 		}
