@@ -281,10 +281,10 @@ namespace AdobeAnalytics.Android
                     MobilePrivacyStatus newStatus = MobilePrivacyStatus.Unknown;
                     switch (newPrivacyStatus)
                     {
-                        case PrivacyStatus.OptIn:
+                        case PrivacyStatus.OPTED_IN:
                             newStatus = MobilePrivacyStatus.OptIn;
                             break;
-                        case PrivacyStatus.OptOut:
+                        case PrivacyStatus.OPTED_OUT:
                             newStatus = MobilePrivacyStatus.OptOut;
                             break;
                         // Any other value is sent as Unknown.

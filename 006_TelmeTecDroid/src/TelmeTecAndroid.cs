@@ -54,7 +54,7 @@ namespace TelmeTec.Droid
                     return Com.Dordario.Eventlogger.DordarioEventLog.LogLevel.Debug;
                 case DordarioEventLogLevel.Info:
                     return Com.Dordario.Eventlogger.DordarioEventLog.LogLevel.Info;
-                case DordarioEventLogLevel.Warn:
+                case DordarioEventLogLevel.Warning:
                     return Com.Dordario.Eventlogger.DordarioEventLog.LogLevel.Warn;
                 case DordarioEventLogLevel.Error:
                     return Com.Dordario.Eventlogger.DordarioEventLog.LogLevel.Error;
@@ -264,7 +264,7 @@ namespace TelmeTec.Droid
                     }
                     else if (level == Com.Dordario.Eventlogger.DordarioEventLog.LogLevel.Warn.Level)
                     {
-                        eventLog.Level = DordarioEventLogLevel.Warn;
+                        eventLog.Level = DordarioEventLogLevel.Warning;
                     }
                     else if (level == Com.Dordario.Eventlogger.DordarioEventLog.LogLevel.Error.Level)
                     {

@@ -44,6 +44,14 @@ namespace CYRERIO
 			BuildContent();
 		}
 
+		protected override void OnAppearingFinished()
+		{
+			base.OnAppearingFinished();
+			// The Bluetooth handlers of AppModel stay silent until the answers are given, so the
+			// page asks for the Bluetooth-off popup itself.
+			App.Model.ShowBluetoothOffPopupIfNeedFromPP();
+		}
+
 		protected override void OnDisappearingStarted()
 		{
 			if (mLoadingOverlay != null)
@@ -97,9 +105,9 @@ namespace CYRERIO
 			{
 				Title = AppResources.privacy_notice;
 				bool isAnswered = AppModel.PrivacySetting.IsAnswered;
-				mAnalysisSwitch = CreateOptionSwitch("ATSwitch_Analysis", !isAnswered || AppModel.PrivacySetting.OptionAdobeAnalytics);
-				mInformationSwitch = CreateOptionSwitch("ATSwitch_Information", !isAnswered || AppSettings.Instance.IsOptionPermitExtra);
-				mMarketingSwitch = CreateOptionSwitch("ATSwitch_Marketing", !isAnswered || AppSettings.Instance.IsOptionPermitMarketing);
+				mAnalysisSwitch = CreateOptionSwitch("ATSwitch_Analysis", isAnswered && AppModel.PrivacySetting.OptionAdobeAnalytics);
+				mInformationSwitch = CreateOptionSwitch("ATSwitch_Information", isAnswered && AppSettings.Instance.IsOptionPermitExtra);
+				mMarketingSwitch = CreateOptionSwitch("ATSwitch_Marketing", isAnswered && AppSettings.Instance.IsOptionPermitMarketing);
 
 				var group = new StackLayout { Style = SettingsStyle.SettingGroupStyle(theme) };
 				group.Children.Add(new DordarioSeparator());

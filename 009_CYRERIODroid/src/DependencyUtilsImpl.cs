@@ -23,6 +23,7 @@ using CYRERIO.Resx;
 using Xamarin.Forms;
 using static Android.Graphics.Paint;
 using AndroidResource = Android.Resource;
+using Activity = Android.App.Activity;
 
 namespace CYRERIO.Droid
 {
@@ -1064,7 +1065,7 @@ namespace CYRERIO.Droid
         {
             // The demo mode page needs the draw-over-other-apps permission, which is granted
             // automatically before API 23 (M).
-            return global::Android.OS.Build.VERSION.SdkInt < global::Android.OS.BuildVersionCodes.M ? true : Settings.CanDrawOverlays(Xamarin.Forms.Forms.Context);
+            return global::Android.OS.Build.VERSION.SdkInt < global::Android.OS.BuildVersionCodes.M ? true : Android.Provider.Settings.CanDrawOverlays(Xamarin.Forms.Forms.Context);
         }
 
         public void LunchPermissionPageForDemoMode(System.Action callback)

@@ -11,6 +11,7 @@ using DORDARIO_Lib.Droid;
 using BraroVex;
 using CYRERIO.Resx;
 using Xamarin.Forms.Platform.Android;
+using Activity = Android.App.Activity;
 
 namespace CYRERIO.Droid
 {
@@ -223,16 +224,16 @@ namespace CYRERIO.Droid
         {
             switch (cmd)
             {
-                case NativeAppCommand.CANCEL_ESCAPE_DEMO_MODE:
+                case NativeAppCommand.StartDemoEscapeButton:
                     StartDemoEscapeButton();
                     break;
-                case NativeAppCommand.RESET_ESCAPE_DEMO_MODE:
+                case NativeAppCommand.StopDemoEscapeButton:
                     StopDemoEscapeButton();
                     break;
-                case NativeAppCommand.LAUNCH_BLUETOOTH_SETTINGS:
+                case NativeAppCommand.LaunchBluetoothSettings:
                     LaunchBluetoothSettings();
                     break;
-                case NativeAppCommand.LAUNCH_LOCATION_SOURCE_SETTINGS:
+                case NativeAppCommand.LaunchLocationSourceSettings:
                     LaunchLocationSourceSettings();
                     break;
             }
@@ -412,7 +413,7 @@ namespace CYRERIO.Droid
         {
             if (AppEventHandler != null)
             {
-                AppEventHandler.Invoke(NativeAppEvent.DEMO_ESCAPE_BUTTON_CLICKED, null);
+                AppEventHandler.Invoke(NativeAppEvent.DemoEscapeButtonClick, null);
             }
         }
 

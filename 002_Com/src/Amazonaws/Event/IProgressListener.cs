@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Amazonaws.Event {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.amazonaws.event']/interface[@name='ProgressListener']"

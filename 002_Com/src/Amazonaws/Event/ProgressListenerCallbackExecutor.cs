@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Amazonaws.Event {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.event']/class[@name='ProgressListenerCallbackExecutor']"

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Amazonaws.Internal
 {
     [Register("com/amazonaws/internal/SdkInputStream", DoNotGenerateAcw = true)]
-    public abstract class SdkInputStream : Java.IO.InputStream, IMetricAware, IJavaObject, IDisposable
+    public abstract unsafe class SdkInputStream : Java.IO.InputStream, IMetricAware, IJavaObject, IDisposable
     {
         internal static readonly JniPeerMembers _members = new XAPeerMembers("com/amazonaws/internal/SdkInputStream", typeof(SdkInputStream));
 

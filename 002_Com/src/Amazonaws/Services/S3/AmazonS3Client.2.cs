@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Amazonaws.Services.S3
 {
-	public partial class AmazonS3Client : global::Com.Amazonaws.Services.AmazonWebServiceClient, global::Com.Amazonaws.Services.S3.IAmazonS3, global::Com.Amazonaws.Services.S3.Internal.IS3DirectSpi
+	public partial class AmazonS3Client : global::Com.Amazonaws.AmazonWebServiceClient, global::Com.Amazonaws.Services.S3.IAmazonS3, global::Com.Amazonaws.Services.S3.Internal.IS3DirectSpi
 	{
 #pragma warning disable 0169
 		/// <summary>

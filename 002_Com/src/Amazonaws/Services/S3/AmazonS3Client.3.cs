@@ -8,7 +8,6 @@ using Com.Amazonaws.Services.S3.Model;
 using Java.Util;
 using Com.Amazonaws.Auth;
 using Android.Views;
-using Com.Amazonaws.Services.S3.Transfer;
 
 namespace Com.Amazonaws.Services.S3 {
 	public partial class AmazonS3Client : global::Com.Amazonaws.AmazonWebServiceClient, global::Com.Amazonaws.Services.S3.IAmazonS3, global::Com.Amazonaws.Services.S3.Internal.IS3DirectSpi {

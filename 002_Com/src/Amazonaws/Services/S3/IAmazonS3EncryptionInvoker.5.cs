@@ -15,15 +15,12 @@ using Java.Util;
 
 using Com.Amazonaws.Services.S3.Model;
 using Com.Amazonaws.Services.S3.Internal;
-using Com.Amazonaws.Services.S3.Model.Transform;
-using Com.Amazonaws.Services.S3.Transfer;
 
 using Com.Amazonaws.Internal;
 using Com.Amazonaws.Mobileconnectors.S3.Transferutility;
 
 using Com.Amazonaws.Regions;
 using Com.Amazonaws.Auth;
-using Com.Amazonaws.Retry;
 
 namespace Com.Amazonaws.Services.S3
 {

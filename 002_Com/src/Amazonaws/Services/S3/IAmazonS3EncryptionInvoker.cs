@@ -2,7 +2,6 @@ using System;
 
 using Android.Runtime;
 using Com.Amazonaws.Services.S3.Model;
-using Com.Amazonaws.Services.S3.Transfer;
 
 namespace Com.Amazonaws.Services.S3
 {
@@ -24,73 +23,6 @@ namespace Com.Amazonaws.Services.S3
         /// JNI parameter signature, with '/' and ';' turned into '_'. getRegion, getRegionName and
         /// the first getS3AccountOwner have no suffix because they take no parameters.
         /// </summary>
-        private static Delegate cb_getRegion;
-        private IntPtr id_getRegion;
-        private static Delegate cb_getRegionName;
-        private IntPtr id_getRegionName;
-        private static Delegate cb_getS3AccountOwner;
-        private IntPtr id_getS3AccountOwner;
-        /// <summary>
-        /// Lcom_amazonaws_services_s3_model_AbortMultipartUploadRequest_ stands for
-        /// Lcom/amazonaws/services/s3/model/AbortMultipartUploadRequest;, a single object
-        /// parameter. Only parameter types are spelled out; the return type is not part of the
-        /// name.
-        /// </summary>
-        private static Delegate cb_abortMultipartUpload_Lcom_amazonaws_services_s3_model_AbortMultipartUploadRequest_;
-        private IntPtr id_abortMultipartUpload_Lcom_amazonaws_services_s3_model_AbortMultipartUploadRequest_;
-        private static Delegate cb_changeObjectStorageClass_Ljava_lang_String_Ljava_lang_String_Lcom_amazonaws_services_s3_model_StorageClass_;
-        private IntPtr id_changeObjectStorageClass_Ljava_lang_String_Ljava_lang_String_Lcom_amazonaws_services_s3_model_StorageClass_;
-        private static Delegate cb_completeMultipartUpload_Lcom_amazonaws_services_s3_model_CompleteMultipartUploadRequest_;
-        private IntPtr id_completeMultipartUpload_Lcom_amazonaws_services_s3_model_CompleteMultipartUploadRequest_;
-        /// <summary>
-        /// copyObject has two overloads, one request object and four Strings, so it needs two
-        /// pairs. JNI tells overloads apart only by signature, and a single pair could hold the
-        /// handle for just one of them.
-        /// </summary>
-        private static Delegate cb_copyObject_Lcom_amazonaws_services_s3_model_CopyObjectRequest_;
-        private IntPtr id_copyObject_Lcom_amazonaws_services_s3_model_CopyObjectRequest_;
-        private static Delegate cb_copyObject_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-        private IntPtr id_copyObject_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-        private static Delegate cb_copyPart_Lcom_amazonaws_services_s3_model_CopyPartRequest_;
-        private IntPtr id_copyPart_Lcom_amazonaws_services_s3_model_CopyPartRequest_;
-        private static Delegate cb_createBucket_Lcom_amazonaws_services_s3_model_CreateBucketRequest_;
-        private IntPtr id_createBucket_Lcom_amazonaws_services_s3_model_CreateBucketRequest_;
-        /// <summary>
-        /// There are four createBucket overloads: a request, one String, a String with a model
-        /// Region, and two Strings. The distinct suffixes are what keep the four pairs apart.
-        /// </summary>
-        private static Delegate cb_createBucket_Ljava_lang_String_;
-        private IntPtr id_createBucket_Ljava_lang_String_;
-        /// <summary>
-        /// This Region is com/amazonaws/services/s3/model/Region. The one taken by setRegion
-        /// further down is com/amazonaws/regions/Region, a different type with the same simple
-        /// name, so the two must not be swapped.
-        /// </summary>
-        private static Delegate cb_createBucket_Ljava_lang_String_Lcom_amazonaws_services_s3_model_Region_;
-        private IntPtr id_createBucket_Ljava_lang_String_Lcom_amazonaws_services_s3_model_Region_;
-        private static Delegate cb_createBucket_Ljava_lang_String_Ljava_lang_String_;
-        private IntPtr id_createBucket_Ljava_lang_String_Ljava_lang_String_;
-        private static Delegate cb_deleteBucket_Lcom_amazonaws_services_s3_model_DeleteBucketRequest_;
-        private IntPtr id_deleteBucket_Lcom_amazonaws_services_s3_model_DeleteBucketRequest_;
-        private static Delegate cb_deleteBucket_Ljava_lang_String_;
-        private IntPtr id_deleteBucket_Ljava_lang_String_;
-        private static Delegate cb_deleteBucketAnalyticsConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketAnalyticsConfigurationRequest_;
-        private IntPtr id_deleteBucketAnalyticsConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketAnalyticsConfigurationRequest_;
-        private static Delegate cb_deleteBucketAnalyticsConfiguration_Ljava_lang_String_Ljava_lang_String_;
-        private IntPtr id_deleteBucketAnalyticsConfiguration_Ljava_lang_String_Ljava_lang_String_;
-        private static Delegate cb_deleteBucketCrossOriginConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketCrossOriginConfigurationRequest_;
-        private IntPtr id_deleteBucketCrossOriginConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketCrossOriginConfigurationRequest_;
-        private static Delegate cb_deleteBucketCrossOriginConfiguration_Ljava_lang_String_;
-        private IntPtr id_deleteBucketCrossOriginConfiguration_Ljava_lang_String_;
-        private static Delegate cb_deleteBucketInventoryConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketInventoryConfigurationRequest_;
-        private IntPtr id_deleteBucketInventoryConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketInventoryConfigurationRequest_;
-        private static Delegate cb_deleteBucketInventoryConfiguration_Ljava_lang_String_Ljava_lang_String_;
-        private IntPtr id_deleteBucketInventoryConfiguration_Ljava_lang_String_Ljava_lang_String_;
-        private static Delegate cb_deleteBucketLifecycleConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketLifecycleConfigurationRequest_;
-        private IntPtr id_deleteBucketLifecycleConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketLifecycleConfigurationRequest_;
-        private static Delegate cb_deleteBucketLifecycleConfiguration_Ljava_lang_String_;
-        private IntPtr id_deleteBucketLifecycleConfiguration_Ljava_lang_String_;
-        private static Delegate cb_deleteBucketMetricsConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketMetricsConfigurationRequest_;
         private IntPtr id_deleteBucketMetricsConfiguration_Lcom_amazonaws_services_s3_model_DeleteBucketMetricsConfigurationRequest_;
         private static Delegate cb_deleteBucketMetricsConfiguration_Ljava_lang_String_Ljava_lang_String_;
         private IntPtr id_deleteBucketMetricsConfiguration_Ljava_lang_String_Ljava_lang_String_;
@@ -117,38 +49,6 @@ namespace Com.Amazonaws.Services.S3
         private static Delegate cb_deleteObjectTagging_Lcom_amazonaws_services_s3_model_DeleteObjectTaggingRequest_;
         private IntPtr id_deleteObjectTagging_Lcom_amazonaws_services_s3_model_DeleteObjectTaggingRequest_;
         private static Delegate cb_deleteObjects_Lcom_amazonaws_services_s3_model_DeleteObjectsRequest_;
-        private IntPtr id_deleteObjects_Lcom_amazonaws_services_s3_model_DeleteObjectsRequest_;
-        private static Delegate cb_deleteVersion_Lcom_amazonaws_services_s3_model_DeleteVersionRequest_;
-        private IntPtr id_deleteVersion_Lcom_amazonaws_services_s3_model_DeleteVersionRequest_;
-        private static Delegate cb_deleteVersion_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-        private IntPtr id_deleteVersion_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-        /// <summary>
-        /// The requester-pays methods take only the bucket name as a String, so each has a single
-        /// pair.
-        /// </summary>
-        private static Delegate cb_disableRequesterPays_Ljava_lang_String_;
-        private IntPtr id_disableRequesterPays_Ljava_lang_String_;
-        private static Delegate cb_doesBucketExist_Ljava_lang_String_;
-        private IntPtr id_doesBucketExist_Ljava_lang_String_;
-        private static Delegate cb_doesObjectExist_Ljava_lang_String_Ljava_lang_String_;
-        private IntPtr id_doesObjectExist_Ljava_lang_String_Ljava_lang_String_;
-        private static Delegate cb_enableRequesterPays_Ljava_lang_String_;
-        private IntPtr id_enableRequesterPays_Ljava_lang_String_;
-        private static Delegate cb_generatePresignedUrl_Lcom_amazonaws_services_s3_model_GeneratePresignedUrlRequest_;
-        private IntPtr id_generatePresignedUrl_Lcom_amazonaws_services_s3_model_GeneratePresignedUrlRequest_;
-        /// <summary>
-        /// Ljava_util_Date_ is a java.util.Date, not a .NET DateTime. The four-argument form in the
-        /// next pair adds com/amazonaws/HttpMethod after it.
-        /// </summary>
-        private static Delegate cb_generatePresignedUrl_Ljava_lang_String_Ljava_lang_String_Ljava_util_Date_;
-        private IntPtr id_generatePresignedUrl_Ljava_lang_String_Ljava_lang_String_Ljava_util_Date_;
-        private static Delegate cb_generatePresignedUrl_Ljava_lang_String_Ljava_lang_String_Ljava_util_Date_Lcom_amazonaws_HttpMethod_;
-        private IntPtr id_generatePresignedUrl_Ljava_lang_String_Ljava_lang_String_Ljava_util_Date_Lcom_amazonaws_HttpMethod_;
-        private static Delegate cb_getBucketAccelerateConfiguration_Lcom_amazonaws_services_s3_model_GetBucketAccelerateConfigurationRequest_;
-        private IntPtr id_getBucketAccelerateConfiguration_Lcom_amazonaws_services_s3_model_GetBucketAccelerateConfigurationRequest_;
-        private static Delegate cb_getBucketAccelerateConfiguration_Ljava_lang_String_;
-        private IntPtr id_getBucketAccelerateConfiguration_Ljava_lang_String_;
-        private static Delegate cb_getBucketAcl_Lcom_amazonaws_services_s3_model_GetBucketAclRequest_;
         private IntPtr id_getBucketAcl_Lcom_amazonaws_services_s3_model_GetBucketAclRequest_;
         private static Delegate cb_getBucketAcl_Ljava_lang_String_;
         private IntPtr id_getBucketAcl_Ljava_lang_String_;
@@ -170,29 +70,6 @@ namespace Com.Amazonaws.Services.S3
         private IntPtr id_getBucketLifecycleConfiguration_Ljava_lang_String_;
         private static Delegate cb_getBucketLocation_Lcom_amazonaws_services_s3_model_GetBucketLocationRequest_;
         private IntPtr id_getBucketLocation_Lcom_amazonaws_services_s3_model_GetBucketLocationRequest_;
-        private static Delegate cb_getBucketLocation_Ljava_lang_String_;
-        private IntPtr id_getBucketLocation_Ljava_lang_String_;
-        private static Delegate cb_getBucketLoggingConfiguration_Lcom_amazonaws_services_s3_model_GetBucketLoggingConfigurationRequest_;
-        private IntPtr id_getBucketLoggingConfiguration_Lcom_amazonaws_services_s3_model_GetBucketLoggingConfigurationRequest_;
-        private static Delegate cb_getBucketLoggingConfiguration_Ljava_lang_String_;
-        private IntPtr id_getBucketLoggingConfiguration_Ljava_lang_String_;
-        private static Delegate cb_getBucketMetricsConfiguration_Lcom_amazonaws_services_s3_model_GetBucketMetricsConfigurationRequest_;
-        private IntPtr id_getBucketMetricsConfiguration_Lcom_amazonaws_services_s3_model_GetBucketMetricsConfigurationRequest_;
-        private static Delegate cb_getBucketMetricsConfiguration_Ljava_lang_String_Ljava_lang_String_;
-        private IntPtr id_getBucketMetricsConfiguration_Ljava_lang_String_Ljava_lang_String_;
-        private static Delegate cb_getBucketNotificationConfiguration_Lcom_amazonaws_services_s3_model_GetBucketNotificationConfigurationRequest_;
-        private IntPtr id_getBucketNotificationConfiguration_Lcom_amazonaws_services_s3_model_GetBucketNotificationConfigurationRequest_;
-        private static Delegate cb_getBucketNotificationConfiguration_Ljava_lang_String_;
-        private IntPtr id_getBucketNotificationConfiguration_Ljava_lang_String_;
-        private static Delegate cb_getBucketPolicy_Lcom_amazonaws_services_s3_model_GetBucketPolicyRequest_;
-        private IntPtr id_getBucketPolicy_Lcom_amazonaws_services_s3_model_GetBucketPolicyRequest_;
-        private static Delegate cb_getBucketPolicy_Ljava_lang_String_;
-        private IntPtr id_getBucketPolicy_Ljava_lang_String_;
-        private static Delegate cb_getBucketReplicationConfiguration_Lcom_amazonaws_services_s3_model_GetBucketReplicationConfigurationRequest_;
-        private IntPtr id_getBucketReplicationConfiguration_Lcom_amazonaws_services_s3_model_GetBucketReplicationConfigurationRequest_;
-        private static Delegate cb_getBucketReplicationConfiguration_Ljava_lang_String_;
-        private IntPtr id_getBucketReplicationConfiguration_Ljava_lang_String_;
-        private static Delegate cb_getBucketTaggingConfiguration_Lcom_amazonaws_services_s3_model_GetBucketTaggingConfigurationRequest_;
         private IntPtr id_getBucketTaggingConfiguration_Lcom_amazonaws_services_s3_model_GetBucketTaggingConfigurationRequest_;
         private static Delegate cb_getBucketTaggingConfiguration_Ljava_lang_String_;
         private IntPtr id_getBucketTaggingConfiguration_Ljava_lang_String_;
@@ -341,7 +218,6 @@ namespace Com.Amazonaws.Services.S3
         /// com/amazonaws/services/s3/model/analytics/AnalyticsConfiguration, and the inventory and
         /// metrics pairs below have the same shape.
         /// </summary>
-        private static Delegate cb_setBucketAnalyticsConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_analytics_AnalyticsConfiguration_;
         private IntPtr id_setBucketAnalyticsConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_analytics_AnalyticsConfiguration_;
         private static Delegate cb_setBucketCrossOriginConfiguration_Lcom_amazonaws_services_s3_model_SetBucketCrossOriginConfigurationRequest_;
         private IntPtr id_setBucketCrossOriginConfiguration_Lcom_amazonaws_services_s3_model_SetBucketCrossOriginConfigurationRequest_;
@@ -367,27 +243,16 @@ namespace Com.Amazonaws.Services.S3
         private IntPtr id_setBucketMetricsConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_metrics_MetricsConfiguration_;
         private static Delegate cb_setBucketNotificationConfiguration_Lcom_amazonaws_services_s3_model_SetBucketNotificationConfigurationRequest_;
         private IntPtr id_setBucketNotificationConfiguration_Lcom_amazonaws_services_s3_model_SetBucketNotificationConfigurationRequest_;
-        private static Delegate cb_setBucketNotificationConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_BucketNotificationConfiguration_;
         private IntPtr id_setBucketNotificationConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_BucketNotificationConfiguration_;
-        private static Delegate cb_setBucketPolicy_Lcom_amazonaws_services_s3_model_SetBucketPolicyRequest_;
         private IntPtr id_setBucketPolicy_Lcom_amazonaws_services_s3_model_SetBucketPolicyRequest_;
-        private static Delegate cb_setBucketPolicy_Ljava_lang_String_Ljava_lang_String_;
         private IntPtr id_setBucketPolicy_Ljava_lang_String_Ljava_lang_String_;
-        private static Delegate cb_setBucketReplicationConfiguration_Lcom_amazonaws_services_s3_model_SetBucketReplicationConfigurationRequest_;
         private IntPtr id_setBucketReplicationConfiguration_Lcom_amazonaws_services_s3_model_SetBucketReplicationConfigurationRequest_;
-        private static Delegate cb_setBucketReplicationConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_BucketReplicationConfiguration_;
         private IntPtr id_setBucketReplicationConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_BucketReplicationConfiguration_;
-        private static Delegate cb_setBucketTaggingConfiguration_Lcom_amazonaws_services_s3_model_SetBucketTaggingConfigurationRequest_;
         private IntPtr id_setBucketTaggingConfiguration_Lcom_amazonaws_services_s3_model_SetBucketTaggingConfigurationRequest_;
-        private static Delegate cb_setBucketTaggingConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_BucketTaggingConfiguration_;
         private IntPtr id_setBucketTaggingConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_BucketTaggingConfiguration_;
-        private static Delegate cb_setBucketVersioningConfiguration_Lcom_amazonaws_services_s3_model_SetBucketVersioningConfigurationRequest_;
         private IntPtr id_setBucketVersioningConfiguration_Lcom_amazonaws_services_s3_model_SetBucketVersioningConfigurationRequest_;
-        private static Delegate cb_setBucketWebsiteConfiguration_Lcom_amazonaws_services_s3_model_SetBucketWebsiteConfigurationRequest_;
         private IntPtr id_setBucketWebsiteConfiguration_Lcom_amazonaws_services_s3_model_SetBucketWebsiteConfigurationRequest_;
-        private static Delegate cb_setBucketWebsiteConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_BucketWebsiteConfiguration_;
         private IntPtr id_setBucketWebsiteConfiguration_Ljava_lang_String_Lcom_amazonaws_services_s3_model_BucketWebsiteConfiguration_;
-        private static Delegate cb_setObjectAcl_Lcom_amazonaws_services_s3_model_SetObjectAclRequest_;
         private IntPtr id_setObjectAcl_Lcom_amazonaws_services_s3_model_SetObjectAclRequest_;
         /// <summary>
         /// setObjectAcl has five forms: a request, and two or three Strings followed by either ACL

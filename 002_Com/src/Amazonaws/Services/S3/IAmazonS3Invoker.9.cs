@@ -6,7 +6,6 @@ namespace Com.Amazonaws.Services.S3 {
 
 	internal partial class IAmazonS3Invoker : global::Java.Lang.Object, global::Com.Amazonaws.Services.S3.IAmazonS3 {
 
-		static Delegate cb_listBucketInventoryConfigurations_Lcom_amazonaws_services_s3_model_ListBucketInventoryConfigurationsRequest_;
 		/// <summary>
 		/// Entry point that Java reaches through JNI when it calls
 		/// listBucketInventoryConfigurations on this object. Both incoming handles belong to the

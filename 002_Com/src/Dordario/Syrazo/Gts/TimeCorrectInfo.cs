@@ -7,7 +7,7 @@ namespace Com.Dordario.Syrazo.Gts
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dordario.syrazo.gts']/class[@name='TimeCorrectInfo']"
 	[Register ("com/dordario/syrazo/gts/TimeCorrectInfo", DoNotGenerateAcw=true)]
-	public class TimeCorrectInfo : global::Java.Lang.Object
+	public unsafe class TimeCorrectInfo : global::Java.Lang.Object
 	{
 		/// <summary>
 		/// The class name string must match the Java class exactly. Every method and field key in

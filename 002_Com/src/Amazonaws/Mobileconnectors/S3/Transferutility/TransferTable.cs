@@ -3,13 +3,13 @@ using System;
 using Android.Runtime;
 using Com.Amazonaws.Services.S3.Model;
 
-namespace Com.Amazonaws.Mobileconnectors.S3.TransferUtility
+namespace Com.Amazonaws.Mobileconnectors.S3.Transferutility
 {
     /// <summary>
     /// TransferTable. Used to save the progress of a transfer
     /// </summary>
     [Register("com.amazonaws.mobileconnectors.s3.transferutility.TransferTable")]
-    public partial class TransferTable : Java.Lang.Object, Android.Database.ICursor, IFriendlyObject<TransferTable>
+    public partial class TransferTable : Java.Lang.Object, IFriendlyObject<TransferTable>
     {
         #region Properties
         /// <summary>

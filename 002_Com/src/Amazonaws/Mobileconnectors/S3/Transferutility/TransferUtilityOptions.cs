@@ -2,7 +2,7 @@ using System;
 
 using Android.Runtime;
 
-namespace Com.Amazonaws.Mobileconnectors.S3.TransferUtility
+namespace Com.Amazonaws.Mobileconnectors.S3.Transferutility
 {
     [Register("com.amazonaws.mobileconnectors.s3.transferutility.TransferUtilityOptions")]
     public partial class TransferUtilityOptions : Java.Lang.Object, IFriendlyObject<TransferUtilityOptions>

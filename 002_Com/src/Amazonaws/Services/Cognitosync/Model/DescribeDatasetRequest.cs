@@ -7,7 +7,7 @@ namespace Com.Amazonaws.Services.Cognitosync.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.services.cognitosync.model']/class[@name='DescribeDatasetRequest']"
 	[global::Android.Runtime.RegisterAttribute ("com/amazonaws/services/cognitosync/model/DescribeDatasetRequest", DoNotGenerateAcw=true)]
-	public class DescribeDatasetRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
+	public unsafe class DescribeDatasetRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.amazonaws.services.cognitosync.model']/class[@name='DescribeDatasetRequest']/constructor[@name='DescribeDatasetRequest' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public DescribeDatasetRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Amazonaws.Services.Kinesis.Model
 {
 	[Register ("com/amazonaws/services/kinesis/model/DisableEnhancedMonitoringResult", DoNotGenerateAcw=true)]
-	public partial class DisableEnhancedMonitoringResult : global::Java.Lang.Object, global::Java.IO.ISerializable {
+	public unsafe partial class DisableEnhancedMonitoringResult : global::Java.Lang.Object, global::Java.IO.ISerializable {
 
 		/// <summary>
 		/// Caches JNI class and method lookups for this type. Every call below goes through it,

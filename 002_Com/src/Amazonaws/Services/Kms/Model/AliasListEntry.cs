@@ -8,7 +8,7 @@ namespace Com.Amazonaws.Services.Kms.Model
     /// DoNotGenerateAcw keeps the existing Java class as the peer.
     /// </summary>
     [Register("com/amazonaws/services/kms/model/AliasListEntry", DoNotGenerateAcw = true)]
-    public class AliasListEntry : Java.Lang.Object, Java.IO.ISerializable, IJavaObject, IDisposable
+    public unsafe class AliasListEntry : Java.Lang.Object, Java.IO.ISerializable, IJavaObject, IDisposable
     {
         /// <summary>
         /// All JNI method lookups for this type go through these members, keyed by the Java class

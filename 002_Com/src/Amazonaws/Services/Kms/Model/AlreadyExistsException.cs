@@ -42,7 +42,7 @@ namespace Com.Amazonaws.Services.Kms.Model
 		{
 			// Skip creation when a Java peer is already attached, as when Java throws this
 			// exception and the runtime wraps it.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p0 = JNIEnv.NewString (p0);

@@ -8,7 +8,7 @@ namespace Com.Amazonaws.Services.Kms.Model
     /// being generated, so the existing Java class is used as the peer.
     /// </summary>
     [Register("com/amazonaws/services/kms/model/EnableKeyRotationRequest", DoNotGenerateAcw = true)]
-    public class EnableKeyRotationRequest : AmazonWebServiceRequest, Java.IO.ISerializable, IJavaObject, IDisposable
+    public unsafe class EnableKeyRotationRequest : AmazonWebServiceRequest, Java.IO.ISerializable, IJavaObject, IDisposable
     {
         /// <summary>
         /// All JNI method lookups for this type go through these members, keyed by the Java class

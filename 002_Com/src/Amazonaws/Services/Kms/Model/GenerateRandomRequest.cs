@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Amazonaws.Services.Kms.Model {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.services.kms.model']/class[@name='GenerateRandomRequest']"
 	[global::Android.Runtime.Register ("com/amazonaws/services/kms/model/GenerateRandomRequest", DoNotGenerateAcw=true)]
-	public class GenerateRandomRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
+	public unsafe class GenerateRandomRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
 		/// <summary>
 		/// Method lookups below depend on the exact "name.signature" strings matching the Java
 		/// class.

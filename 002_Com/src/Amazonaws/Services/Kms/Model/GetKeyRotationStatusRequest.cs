@@ -8,7 +8,7 @@ namespace Com.Amazonaws.Services.Kms.Model
     /// being generated, so the existing Java class is used as the peer.
     /// </summary>
     [Register("com/amazonaws/services/kms/model/GetKeyRotationStatusRequest", DoNotGenerateAcw = true)]
-    public class GetKeyRotationStatusRequest : AmazonWebServiceRequest, Java.IO.ISerializable, IJavaObject, IDisposable
+    public unsafe class GetKeyRotationStatusRequest : AmazonWebServiceRequest, Java.IO.ISerializable, IJavaObject, IDisposable
     {
         /// <summary>
         /// All JNI method lookups for this type go through these members, keyed by the Java class

@@ -66,7 +66,7 @@ namespace Com.Amazonaws.Services.Kms.Model
 
             // A subclass or the runtime may already have bound a Java object during base
             // construction; creating a second one would leak it and replace the handle.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
                 return;
 
             // The Java string is a local reference owned here, so it is freed in the finally block

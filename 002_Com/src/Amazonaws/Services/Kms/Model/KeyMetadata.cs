@@ -11,7 +11,7 @@ namespace Com.Amazonaws.Services.Kms.Model
     /// class exactly, or lookups fail when the class is first used.
     /// </summary>
     [Register("com/amazonaws/services/kms/model/KeyMetadata", DoNotGenerateAcw=true)]
-    public class KeyMetadata : global::Java.Lang.Object, global::Java.IO.ISerializable
+    public unsafe class KeyMetadata : global::Java.Lang.Object, global::Java.IO.ISerializable
     {
         /// <summary>
         /// Each cb_ field caches the delegate that Java calls back into when a managed subclass

@@ -7,7 +7,7 @@ namespace Com.Amazonaws.Services.Kms.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.services.kms.model']/class[@name='ListKeyPoliciesRequest']"
 	[global::Android.Runtime.Register("com/amazonaws/services/kms/model/ListKeyPoliciesRequest", DoNotGenerateAcw = true)]
-	public class ListKeyPoliciesRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable
+	public unsafe class ListKeyPoliciesRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable
 	{
 		public override Java.Interop.JniPeerMembers JniPeerMembers
 		{

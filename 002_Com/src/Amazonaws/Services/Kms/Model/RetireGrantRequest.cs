@@ -7,7 +7,7 @@ namespace Com.Amazonaws.Services.Kms.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.services.kms.model']/class[@name='RetireGrantRequest']"
 	[global::Android.Runtime.Register ("com/amazonaws/services/kms/model/RetireGrantRequest", DoNotGenerateAcw=true)]
-	public class RetireGrantRequest : global::Com.Amazonaws.AmazonWebServiceRequest {
+	public unsafe class RetireGrantRequest : global::Com.Amazonaws.AmazonWebServiceRequest {
 		/// <summary>
 		/// Holds the JNI class and the cached method IDs for
 		/// com/amazonaws/services/kms/model/RetireGrantRequest. The "name.signature" strings used

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Amazonaws.Services.Kms.Model {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.services.kms.model']/class[@name='RevokeGrantRequest']"
 	[global::Android.Runtime.Register ("com/amazonaws/services/kms/model/RevokeGrantRequest", DoNotGenerateAcw=true)]
-	public class RevokeGrantRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
+	public unsafe class RevokeGrantRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
 		/// <summary>
 		/// One JNI member table per Java class; it caches the method IDs looked up through the
 		/// "name.signature" strings below, so each string must match the Java method exactly.

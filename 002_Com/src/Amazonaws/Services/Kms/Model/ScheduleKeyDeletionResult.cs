@@ -7,7 +7,7 @@ namespace Com.Amazonaws.Services.Kms.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amazonaws.services.kms.model']/class[@name='ScheduleKeyDeletionResult']"
 	[global::Android.Runtime.Register("com/amazonaws/services/kms/model/ScheduleKeyDeletionResult", DoNotGenerateAcw = true)]
-	public class ScheduleKeyDeletionResult : global::Java.Lang.Object, global::Java.IO.ISerializable
+	public unsafe class ScheduleKeyDeletionResult : global::Java.Lang.Object, global::Java.IO.ISerializable
 	{
 		public override Java.Interop.JniPeerMembers JniPeerMembers
 		{

@@ -7,7 +7,7 @@ using System;
 namespace Com.Amazonaws.Services.S3.Iterable
 {
 	[global::Android.Runtime.Register("com/amazonaws/services/s3/iterable/S3Objects", DoNotGenerateAcw = true)]
-	public sealed partial class S3Objects : global::Java.Lang.Object, global::Java.Lang.IIterable
+	public sealed unsafe partial class S3Objects : global::Java.Lang.Object, global::Java.Lang.IIterable
 	{
 
 		/// <summary>

@@ -12,7 +12,7 @@ namespace Com.Amazonaws.Services.S3.Model {
 	/// com/amazonaws/services/s3/model/AbstractPutObjectRequest
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/amazonaws/services/s3/model/AbstractPutObjectRequest", DoNotGenerateAcw=true)]
-	public abstract class AbstractPutObjectRequest : global::Com.Amazonaws.Services.S3.Model.AmazonWebServiceRequest, global::Com.Amazonaws.Services.S3.Model.IS3DataSource, global::Com.Amazonaws.Services.S3.Model.ISSEAwsKeyManagementParamsProvider, global::Com.Amazonaws.Services.S3.Model.ISSECustomerKeyProvider, global::Java.IO.ISerializable {
+	public abstract class AbstractPutObjectRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Com.Amazonaws.Services.S3.Model.IS3DataSource, global::Com.Amazonaws.Services.S3.Model.ISSEAwsKeyManagementParamsProvider, global::Com.Amazonaws.Services.S3.Model.ISSECustomerKeyProvider, global::Java.IO.ISerializable {
 
 		/// <summary>
 		/// Methods and constructors are looked up by "name.signature" strings. Each must match the

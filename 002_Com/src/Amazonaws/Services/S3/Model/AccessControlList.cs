@@ -8,7 +8,7 @@ namespace Com.Amazonaws.Services.S3.Model {
 	/// com/amazonaws/services/s3/model/AccessControlList
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/amazonaws/services/s3/model/AccessControlList", DoNotGenerateAcw=true)]
-	public class AccessControlList : global::Java.Lang.Object, global::Com.Amazonaws.Services.S3.Internal.IS3RequesterChargedResult, global::Java.IO.ISerializable {
+	public unsafe class AccessControlList : global::Java.Lang.Object, global::Com.Amazonaws.Services.S3.Internal.IS3RequesterChargedResult, global::Java.IO.ISerializable {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/amazonaws/services/s3/model/AccessControlList", typeof (AccessControlList));
 
 		internal static IntPtr class_ref {

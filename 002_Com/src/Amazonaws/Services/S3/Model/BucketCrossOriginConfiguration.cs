@@ -10,7 +10,7 @@ namespace Com.Amazonaws.Services.S3.Model
     /// emitted, so the Java class itself must already exist at run time.
     /// </summary>
     [Register("com/amazonaws/services/s3/model/BucketCrossOriginConfiguration", DoNotGenerateAcw = true)]
-    public class BucketCrossOriginConfiguration : Java.Lang.Object, Java.IO.ISerializable
+    public unsafe class BucketCrossOriginConfiguration : Java.Lang.Object, Java.IO.ISerializable
     {
         /// <summary>
         /// Caches the Java class and method IDs for this type. Every Invoke* call below looks up

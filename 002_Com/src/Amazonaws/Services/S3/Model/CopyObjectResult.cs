@@ -11,7 +11,7 @@ namespace Com.Amazonaws.Services.S3.Model
     /// and is read or written on every property access.
     /// </summary>
     [Register("com/amazonaws/services/s3/model/CopyObjectResult", DoNotGenerateAcw = true)]
-    public class CopyObjectResult : global::Com.Amazonaws.Services.S3.Internal.SSEResultBase,
+    public unsafe class CopyObjectResult : global::Com.Amazonaws.Services.S3.Internal.SSEResultBase,
         global::Com.Amazonaws.Services.S3.Internal.IObjectExpirationResult,
         global::Com.Amazonaws.Services.S3.Internal.IS3RequesterChargedResult,
         global::Com.Amazonaws.Services.S3.Internal.IS3VersionResult,

@@ -9,7 +9,7 @@ namespace Com.Amazonaws.Services.S3.Model {
 	/// exists.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/amazonaws/services/s3/model/GetBucketWebsiteConfigurationRequest", DoNotGenerateAcw=true)]
-	public class GetBucketWebsiteConfigurationRequest : global::Com.Amazonaws.Services.S3.Model.AmazonWebServiceRequest
+	public class GetBucketWebsiteConfigurationRequest : global::Com.Amazonaws.AmazonWebServiceRequest
 	{
 		/// <summary>
 		/// This one member table resolves every JNI method and constructor on this type. The class

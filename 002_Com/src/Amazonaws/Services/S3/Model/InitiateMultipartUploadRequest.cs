@@ -11,7 +11,7 @@ namespace Com.Amazonaws.Services.S3.Model
 	/// the Java class already exists, so no Java wrapper class is produced for this type itself.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/amazonaws/services/s3/model/InitiateMultipartUploadRequest", DoNotGenerateAcw=true)]
-	public class InitiateMultipartUploadRequest : global::Com.Amazonaws.Services.S3.Model.AmazonWebServiceRequest, global::Com.Amazonaws.Services.S3.Model.ISSEAwsKeyManagementParamsProvider, global::Com.Amazonaws.Services.S3.Model.ISSECustomerKeyProvider, global::Java.IO.ISerializable {
+	public class InitiateMultipartUploadRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Com.Amazonaws.Services.S3.Model.ISSEAwsKeyManagementParamsProvider, global::Com.Amazonaws.Services.S3.Model.ISSECustomerKeyProvider, global::Java.IO.ISerializable {
 		/// <summary>
 		/// This is the JNI class handle for this type, read from _members. It stays valid as long
 		/// as _members holds it.

@@ -11,7 +11,7 @@ namespace Com.Amazonaws.Services.S3.Model {
 	/// com/amazonaws/services/s3/model/SetBucketInventoryConfigurationRequest
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/amazonaws/services/s3/model/SetBucketInventoryConfigurationRequest", DoNotGenerateAcw=true)]
-	public class SetBucketInventoryConfigurationRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
+	public unsafe class SetBucketInventoryConfigurationRequest : global::Com.Amazonaws.AmazonWebServiceRequest, global::Java.IO.ISerializable {
 		static Delegate? cb_getBucketName;
 		static Delegate? cb_setBucketName_Ljava_lang_String_;
 		static Delegate? cb_getInventoryConfiguration;

@@ -7,7 +7,7 @@ namespace Com.Amazonaws.Services.S3.Util
 {
 
 	[global::Android.Runtime.Register("com/amazonaws/services/s3/util/Mimetypes", DoNotGenerateAcw = true)]
-	public sealed partial class Mimetypes : global::Java.Lang.Object
+	public sealed unsafe partial class Mimetypes : global::Java.Lang.Object
 	{
 
 		/// <summary>

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Dordario.Syrazo.Airdata.Dstinfo {
 	/// <java-name>com/dordario/syrazo/airdata/dstinfo/CityInfo</java-name>
 	[global::Android.Runtime.Register ("com/dordario/syrazo/airdata/dstinfo/CityInfo", DoNotGenerateAcw=true)]
-	public sealed partial class CityInfo : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Java.Lang.IComparable {
+	public sealed unsafe partial class CityInfo : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Java.Lang.IComparable {
 		/// <summary>
 		/// Ties this wrapper to the Java class by its JNI name and caches member lookups for it.
 		/// The name must match the Java class exactly, slashes included. A mismatch does not fail

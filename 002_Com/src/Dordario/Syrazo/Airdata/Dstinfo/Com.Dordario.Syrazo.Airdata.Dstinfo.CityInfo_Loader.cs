@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Dordario.Syrazo.Airdata.Dstinfo {
-	public partial class CityInfo {
+	public unsafe partial class CityInfo {
 		/// <java-name>com/dordario/syrazo/airdata/dstinfo/CityInfo$Loader</java-name>
 		[global::Android.Runtime.Register ("com/dordario/syrazo/airdata/dstinfo/CityInfo$Loader", DoNotGenerateAcw=true)]
 		public sealed partial class Loader : global::Java.Lang.Object {

@@ -6,7 +6,7 @@ namespace Com.Dordario.Syrazo.Airdata.Dstinfo {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dordario.syrazo.airdata.dstinfo']/class[@name='DstIdVersion']"
 	[global::Android.Runtime.Register ("com/dordario/syrazo/airdata/dstinfo/DstIdVersion", DoNotGenerateAcw=true)]
-	public sealed class DstIdVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.Dstinfo.IAirDataVersion {
+	public sealed class DstIdVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.IAirDataVersion {
 		/// <summary>
 		/// The Java class name here must match the library's class exactly. Every method lookup
 		/// below resolves against it, and a mismatch fails at the first call, not at build time.

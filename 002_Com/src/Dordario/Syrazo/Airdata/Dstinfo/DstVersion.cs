@@ -6,7 +6,7 @@ namespace Com.Dordario.Syrazo.Airdata.Dstinfo {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dordario.syrazo.airdata.dstinfo']/class[@name='DstVersion']"
 	[global::Android.Runtime.Register ("com/dordario/syrazo/airdata/dstinfo/DstVersion", DoNotGenerateAcw=true)]
-	public sealed class DstVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.Dstinfo.IAirDataVersion {
+	public sealed class DstVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.IAirDataVersion {
 		/// <summary>
 		/// DoNotGenerateAcw means no Java wrapper is generated for this type, so the named class
 		/// must already exist in the bundled library.

@@ -8,7 +8,7 @@ namespace Com.Dordario.Syrazo.Airdata.Gpsfirmware
 {
 	// Metadata.xml XPath class reference: /api/package[@name='com.dordario.syrazo.airdata.gpsfirmware']/class[@name='DordarioFirmVersion']
 	[Register ("com/dordario/syrazo/airdata/gpsfirmware/DordarioFirmVersion", DoNotGenerateAcw=true)]
-	public sealed class DordarioFirmVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.Gpsfirmware.IAirDataVersion
+	public sealed class DordarioFirmVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.IAirDataVersion
 	{
 		/// <summary>
 		/// Implements IAirDataVersion; its members must keep matching the Java getters of the same

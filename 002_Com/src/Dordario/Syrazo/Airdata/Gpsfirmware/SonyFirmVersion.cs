@@ -8,7 +8,7 @@ namespace Com.Dordario.Syrazo.Airdata.Gpsfirmware
 {
 	// Metadata.xml XPath class reference: /api/package[@name='com.dordario.syrazo.airdata.gpsfirmware']/class[@name='SonyFirmVersion']
 	[Register ("com/dordario/syrazo/airdata/gpsfirmware/SonyFirmVersion", DoNotGenerateAcw=true)]
-	public sealed class SonyFirmVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.Gpsfirmware.IAirDataVersion
+	public sealed class SonyFirmVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.IAirDataVersion
 	{
 		/// <summary>
 		/// This type also implements IAirDataVersion, so its getters can be used through that

@@ -225,7 +225,7 @@ namespace Com.Dordario.Syrazo.Airdata.Sotbwatchsoft{
 
      // Metadata.xml XPath class reference: path="/api/package[@name='com.dordario.syrazo.airdata.sotbwatchsoft']/class[@name='SotbWatchSoftVersion']"
     [global::Android.Runtime.Register ("com/dordario/syrazo/airdata/sotbwatchsoft/SotbWatchSoftVersion", DoNotGenerateAcw=true)]
-    public sealed class SotbWatchSoftVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.Sotbwatchsoft.IAirDataVersion {
+    public sealed class SotbWatchSoftVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.IAirDataVersion {
         /// <summary>
         /// Separate peer table for the version class; it also implements IAirDataVersion, so the
         /// interface members resolve through this table.

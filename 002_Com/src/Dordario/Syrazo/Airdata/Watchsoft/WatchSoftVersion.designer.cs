@@ -8,7 +8,7 @@ namespace Com.Dordario.Syrazo.Airdata.Watchsoft;
 /// Wrapper class for Com.Dordario.Syrazo.Airdata.Watchsoft.WatchSoftVersion
 /// </summary>
 [global::Android.Runtime.Register ("com/dordario/syrazo/airdata/watchsoft/WatchSoftVersion", DoNotGenerateAcw=true)]
-public sealed class WatchSoftVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.Watchsoft.IAirDataVersion {
+public sealed class WatchSoftVersion : global::Java.Lang.Object, global::Com.Dordario.Syrazo.Airdata.IAirDataVersion {
 
 	internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/dordario/syrazo/airdata/watchsoft/WatchSoftVersion", typeof (WatchSoftVersion));
 

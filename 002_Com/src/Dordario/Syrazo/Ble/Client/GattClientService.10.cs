@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Com.Dordario.Syrazo.Ble.Common;
-using Com.Dordario.Syrazo.Ble.Util;
 
 namespace Com.Dordario.Syrazo.Ble.Client {
     [global::Android.Runtime.Register ("com/dordario/syrazo/ble/client/GattClientService", DoNotGenerateAcw=true)]

@@ -610,7 +610,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
                         ref weak_implementor_AddOnConnectionStateChangeListener,
                         __CreateIOnConnectionStateChangeListenerImplementor,
                         AddOnConnectionStateChangeListener,
-                        __h => __h.BluetoothStateChangeHandler += value);
+                        __h => __h.OnBluetoothStateChangeHandler += value);
             }
             // The Java listener is shared with ChangedAdvertiseState, so removal here must not
             // unregister it while that event still has handlers.
@@ -624,7 +624,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
                         ref weak_implementor_AddOnConnectionStateChangeListener,
                         global::Com.Dordario.Syrazo.Ble.Common.IOnConnectionStateChangeListenerImplementor.__IsEmpty,
                         RemoveOnConnectionStateChangeListener,
-                        __h => __h.BluetoothStateChangeHandler -= value);
+                        __h => __h.OnBluetoothStateChangeHandler -= value);
             }
         }
         /// <summary>
@@ -639,7 +639,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
                         ref weak_implementor_AddOnConnectionStateChangeListener,
                         __CreateIOnConnectionStateChangeListenerImplementor,
                         AddOnConnectionStateChangeListener,
-                        __h => __h.ChangedAdvertiseStateHandler += value);
+                        __h => __h.OnChangedAdvertiseStateHandler += value);
             }
             remove
             {
@@ -649,7 +649,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
                         ref weak_implementor_AddOnConnectionStateChangeListener,
                         global::Com.Dordario.Syrazo.Ble.Common.IOnConnectionStateChangeListenerImplementor.__IsEmpty,
                         RemoveOnConnectionStateChangeListener,
-                        __h => __h.ChangedAdvertiseStateHandler -= value);
+                        __h => __h.OnChangedAdvertiseStateHandler -= value);
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Dordario.Syrazo.Ble.Client
 {
@@ -15,7 +16,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
 						ref weak_implementor_AddOnConnectionStateChangeListener,
 						__CreateIOnConnectionStateChangeListenerImplementor,
 						AddOnConnectionStateChangeListener,
-						__h => __h.Handler += value);
+						__h => __h.OnConnectionStateChangeHandler += value);
 			}
 			// Removing a handler that was never added leaves the Java listener registered for the
 			// others.
@@ -24,7 +25,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
 						ref weak_implementor_AddOnConnectionStateChangeListener,
 						global::Com.Dordario.Syrazo.Ble.Common.IOnConnectionStateChangeListenerImplementor.__IsEmpty,
 						__v => RemoveOnConnectionStateChangeListener (__v),
-						__h => __h.Handler -= value);
+						__h => __h.OnConnectionStateChangeHandler -= value);
 			}
 		}
 
@@ -49,7 +50,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
 						ref weak_implementor_AddOnExtraBleEventListener,
 						__CreateIOnExtraBleEventListenerImplementor,
 						AddOnExtraBleEventListener,
-						__h => __h.AppTimeZoneChangedHandler += value);
+						__h => __h.OnAppTimeZoneChangedHandler += value);
 			}
 			// With the shared listener, RemoveOnExtraBleEventListener runs only when __IsEmpty
 			// finds all four handler lists empty. Unsubscribing from one event keeps the Java
@@ -59,7 +60,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
 						ref weak_implementor_AddOnExtraBleEventListener,
 						global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListenerImplementor.__IsEmpty,
 						__v => RemoveOnExtraBleEventListener (__v),
-						__h => __h.AppTimeZoneChangedHandler -= value);
+						__h => __h.OnAppTimeZoneChangedHandler -= value);
 			}
 		}
 
@@ -69,14 +70,14 @@ namespace Com.Dordario.Syrazo.Ble.Client
 						ref weak_implementor_AddOnExtraBleEventListener,
 						__CreateIOnExtraBleEventListenerImplementor,
 						AddOnExtraBleEventListener,
-						__h => __h.FixedKindsOfConnectionHandler += value);
+						__h => __h.OnFixedKindsOfConnectionHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListener, global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListenerImplementor> (
 						ref weak_implementor_AddOnExtraBleEventListener,
 						global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListenerImplementor.__IsEmpty,
 						__v => RemoveOnExtraBleEventListener (__v),
-						__h => __h.FixedKindsOfConnectionHandler -= value);
+						__h => __h.OnFixedKindsOfConnectionHandler -= value);
 			}
 		}
 
@@ -86,14 +87,14 @@ namespace Com.Dordario.Syrazo.Ble.Client
 						ref weak_implementor_AddOnExtraBleEventListener,
 						__CreateIOnExtraBleEventListenerImplementor,
 						AddOnExtraBleEventListener,
-						__h => __h.GtsUpdatedHandler += value);
+						__h => __h.OnGtsUpdatedHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListener, global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListenerImplementor> (
 						ref weak_implementor_AddOnExtraBleEventListener,
 						global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListenerImplementor.__IsEmpty,
 						__v => RemoveOnExtraBleEventListener (__v),
-						__h => __h.GtsUpdatedHandler -= value);
+						__h => __h.OnGtsUpdatedHandler -= value);
 			}
 		}
 
@@ -103,14 +104,14 @@ namespace Com.Dordario.Syrazo.Ble.Client
 						ref weak_implementor_AddOnExtraBleEventListener,
 						__CreateIOnExtraBleEventListenerImplementor,
 						AddOnExtraBleEventListener,
-						__h => __h.UpdateTimeConnectionLogHistoryHandler += value);
+						__h => __h.OnUpdateTimeConnectionLogHistoryHandler += value);
 			}
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListener, global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListenerImplementor> (
 						ref weak_implementor_AddOnExtraBleEventListener,
 						global::Com.Dordario.Syrazo.Ble.Common.IOnExtraBleEventListenerImplementor.__IsEmpty,
 						__v => RemoveOnExtraBleEventListener (__v),
-						__h => __h.UpdateTimeConnectionLogHistoryHandler -= value);
+						__h => __h.OnUpdateTimeConnectionLogHistoryHandler -= value);
 			}
 		}
 

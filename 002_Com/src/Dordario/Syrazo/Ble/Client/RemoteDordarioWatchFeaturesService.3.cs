@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Dordario.Syrazo.Ble.Command;
 namespace Com.Dordario.Syrazo.Ble.Client {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dordario.syrazo.ble.client']/class[@name='RemoteDordarioWatchFeaturesService']"
 	partial class RemoteDordarioWatchFeaturesService {
@@ -16,7 +15,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			try {
 				// There is one slot per Java parameter, in descriptor order. The slot count and
 				// order must match the signature string, or JNI reads the wrong values.
-				JniArgumentValue* __args =(JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				// A null DeviceType goes to Java as a null reference. It is not rejected on this
 				// side.
@@ -47,7 +46,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// edits to the array only through the copy back into p0.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("replaceBLEAutoReconnectMinuteIfInvalid.([BLcom/dordario/syrazo/util/SyraZoUtil$DeviceType;)V", __args);
@@ -70,7 +69,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			try {
 				// The three slots follow the descriptor order: the array, the AlarmInfo handle,
 				// then the int.
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [3];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_p0);
 				// A null AlarmInfo is passed as a Java null reference.
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -93,7 +92,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// The caller can see the Java side's edits in either place.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				// The descriptor ends in [B, so the result is an object reference. That needs
@@ -120,7 +119,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// SetBLEAlertForAnimation takes a bool rather than an int. Its descriptor is ([BZ)[B.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				// The bool is passed as a jboolean to match Z in the descriptor. Passing an int
 				// here would not match the signature.
@@ -144,7 +143,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// p0 also updated through the copy back.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("setBLEAlertForCalendar.([BI)[B", __args);
@@ -165,7 +164,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// Same shape as SetBLEAlertForAlarm. Edits arrive both in the return value and in p0.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("setBLEAlertForCall.([BI)[B", __args);
@@ -186,7 +185,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// Same shape as SetBLEAlertForAlarm. Edits arrive both in the return value and in p0.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("setBLEAlertForMail.([BI)[B", __args);
@@ -207,7 +206,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// Same shape as SetBLEAlertForAlarm. Edits arrive both in the return value and in p0.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("setBLEAlertForOthers.([BI)[B", __args);
@@ -228,7 +227,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// Same shape as SetBLEAlertForAlarm. Edits arrive both in the return value and in p0.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("setBLEAlertForSNS.([BI)[B", __args);
@@ -249,7 +248,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// Same shape as SetBLEAlertForAlarm. Edits arrive both in the return value and in p0.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("setBLEAlertForVibration.([BI)[B", __args);
@@ -271,7 +270,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// bool travels as Z.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [3];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				// A null DeviceType is passed as a Java null reference.
@@ -294,7 +293,7 @@ namespace Com.Dordario.Syrazo.Ble.Client {
 			// p0.
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
 			try {
-				JniArgumentValue* __args = (JniArgumentValue*) stackalloc JniArgumentValue [3];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);

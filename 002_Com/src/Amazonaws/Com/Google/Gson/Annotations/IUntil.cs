@@ -1,4 +1,4 @@
-namespace Com.Amazonaws.Com.Google.Gson.Annotations {
+namespace Com.Amazonaws.Google.Gson.Annotations {
 	/// <summary>
 	/// Gson annotation bound as an interface; value() is a Java double, signature D.
 	/// </summary>

@@ -229,26 +229,26 @@ namespace Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage {
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The incoming record list is wrapped, not copied. Changes made to p1 inside an
 			// override write through to the caller's Java list.
-			global::System.Collections.Generic.IList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record> p1 = global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record> p1 = global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = global::Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			string p3 = global::Android.Runtime.JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
 			// Whatever list the override returns is converted to a new local reference for Java.
 			// If the override returns a managed list, it is marshalled into a Java list here.
-			IntPtr __ret = global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record>.ToLocalJniHandle (__this.PutRecords (p0, p1, p2, p3));
+			IntPtr __ret = global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record>.ToLocalJniHandle (__this.PutRecords (p0, p1, p2, p3));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.amazonaws.mobileconnectors.cognito.internal.storage']/class[@name='CognitoSyncStorage']/method[@name='putRecords' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List&lt;com.amazonaws.mobileconnectors.cognito.internal.storage.Record&gt;'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("putRecords", "(Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;)Ljava/util/List;", "GetPutRecords_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record> PutRecords (string p0, global::System.Collections.Generic.IList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record> p1, string p2, string p3)
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record> PutRecords (string p0, global::System.Collections.Generic.IList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record> p1, string p2, string p3)
 		{
 			const string __id = "putRecords.(Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;)Ljava/util/List;";
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			// A managed record list is turned into a Java list reference that this method owns.
 			// For example, a list of 3 records becomes one Java list reference, and that reference
 			// is freed in the finally clause like the three strings are.
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record>.ToLocalJniHandle (p1);
 			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
 			IntPtr native_p3 = global::Android.Runtime.JNIEnv.NewString (p3);
 			try {
@@ -262,7 +262,7 @@ namespace Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The returned list takes ownership of its reference, so only the four argument
 				// references are deleted below.
-				return global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Each reference created above is deleted exactly once. If a parameter is added,
 				// its reference must be deleted here as well, or it leaks for the life of the
@@ -557,11 +557,11 @@ namespace Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage {
 			static IntPtr n_GetRecords (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.CognitoSyncStorage.DatasetUpdatesImpl __this = global::Java.Lang.Object.GetObject<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.CognitoSyncStorage.DatasetUpdatesImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record>.ToLocalJniHandle (__this.Records);
+				return JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record>.ToLocalJniHandle (__this.Records);
 			}
 #pragma warning restore 0169
 
-			public virtual unsafe global::System.Collections.Generic.IList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record> Records {
+			public virtual unsafe global::System.Collections.Generic.IList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record> Records {
 				[global::Android.Runtime.Register ("getRecords", "()Ljava/util/List;", "GetGetRecordsHandler")]
 				get {
 					const string __id = "getRecords.()Ljava/util/List;";
@@ -569,7 +569,7 @@ namespace Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// This is the same pattern as Datasets: the returned list owns the
 						// reference and is backed by Java.
-						return global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Internal.Storage.Record>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Com.Amazonaws.Mobileconnectors.Cognito.Record>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}

@@ -18,7 +18,7 @@ namespace Com.Amazonaws.Mobileconnectors.Cognito.Internal.Util
 	///          <para />
 	/// </remarks>
 	[global::Android.Runtime.Register ("com/amazonaws/mobileconnectors/cognito/internal/util/DatasetUtils", DoNotGenerateAcw=true)]
-	public sealed partial class DatasetUtils : global::Java.Lang.Object {
+	public sealed unsafe partial class DatasetUtils : global::Java.Lang.Object {
 
 		/// <summary>
 		/// All field and method lookups below go through this peer table, so each name and JNI

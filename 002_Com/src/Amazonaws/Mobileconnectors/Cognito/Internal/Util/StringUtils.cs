@@ -17,7 +17,7 @@ namespace Com.Amazonaws.Mobileconnectors.Cognito.Internal.Util
 	///          <para />
 	/// </remarks>
 	[global::Android.Runtime.Register ("com/amazonaws/mobileconnectors/cognito/internal/util/StringUtils", DoNotGenerateAcw=true)]
-	public sealed partial class StringUtils : global::Java.Lang.Object {
+	public sealed unsafe partial class StringUtils : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Every static call in this class resolves by the name and signature strings given to this

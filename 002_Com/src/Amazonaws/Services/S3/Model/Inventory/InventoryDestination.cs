@@ -10,7 +10,7 @@ namespace Com.Amazonaws.Services.S3.Model.Inventory
 	/// delivered to.
 	/// </summary>
 	[Register("com/amazonaws/services/s3/model/inventory/InventoryDestination", DoNotGenerateAcw = true)]
-	public class InventoryDestination : Java.Lang.Object, Java.IO.ISerializable
+	public unsafe class InventoryDestination : Java.Lang.Object, Java.IO.ISerializable
 	{
 		/// <summary>
 		/// One cached delegate per overridable member, each created on first request by the

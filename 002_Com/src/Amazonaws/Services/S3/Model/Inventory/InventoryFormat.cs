@@ -10,7 +10,7 @@ namespace Com.Amazonaws.Services.S3.Model.Inventory
 	/// cached.
 	/// </summary>
 	[Register("com/amazonaws/services/s3/model/inventory/InventoryFormat", DoNotGenerateAcw = true)]
-	public sealed class InventoryFormat : Java.Lang.Enum
+	public sealed unsafe class InventoryFormat : Java.Lang.Enum
 	{
 		/// <summary>
 		/// Each access fetches the static field again and returns the peer registered for that Java

@@ -10,7 +10,7 @@ namespace Com.Amazonaws.Services.S3.Model.Inventory
 	/// exposed.
 	/// </summary>
 	[Register("com/amazonaws/services/s3/model/inventory/InventoryFrequency", DoNotGenerateAcw = true)]
-	public sealed class InventoryFrequency : Java.Lang.Enum
+	public sealed unsafe class InventoryFrequency : Java.Lang.Enum
 	{
 		/// <summary>
 		/// The registered field name is case-sensitive and must match the Java constant "Daily"

@@ -10,7 +10,7 @@ namespace Com.Amazonaws.Services.S3.Model.Inventory
 	/// wrapper is generated, so the Java class must already exist in the SDK.
 	/// </summary>
 	[Register("com/amazonaws/services/s3/model/inventory/InventorySchedule", DoNotGenerateAcw = true)]
-	public class InventorySchedule : Java.Lang.Object, Java.IO.ISerializable
+	public unsafe class InventorySchedule : Java.Lang.Object, Java.IO.ISerializable
 	{
 		/// <summary>
 		/// Callback delegates are created lazily and cached in static fields, so the

@@ -1,0 +1,27 @@
+// Binding of the Java type com.amazonaws.services.cognitosync.model.UnsubscribeFromDatasetResult. The other files of this library use it
+// and no file held it; written in their generated style, with only what they use.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Amazonaws.Services.Cognitosync.Model {
+
+	[global::Android.Runtime.Register ("com/amazonaws/services/cognitosync/model/UnsubscribeFromDatasetResult", DoNotGenerateAcw=true)]
+	public partial class UnsubscribeFromDatasetResult : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amazonaws/services/cognitosync/model/UnsubscribeFromDatasetResult", typeof (UnsubscribeFromDatasetResult));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected UnsubscribeFromDatasetResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

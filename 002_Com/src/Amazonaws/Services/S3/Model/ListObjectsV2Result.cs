@@ -1,0 +1,27 @@
+// Binding of the Java type com.amazonaws.services.s3.model.ListObjectsV2Result. The other files of this library use it
+// and no file held it; written in their generated style, with only what they use.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Amazonaws.Services.S3.Model {
+
+	[global::Android.Runtime.Register ("com/amazonaws/services/s3/model/ListObjectsV2Result", DoNotGenerateAcw=true)]
+	public partial class ListObjectsV2Result : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amazonaws/services/s3/model/ListObjectsV2Result", typeof (ListObjectsV2Result));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ListObjectsV2Result (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,30 @@
+// Binding of the Java type com.amazonaws.services.s3.model.metrics.MetricsFilterPredicate. The other files of this library use it
+// and no file held it; written in their generated style, with only what they use.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Amazonaws.Services.S3.Model.Metrics {
+
+	[global::Android.Runtime.Register ("com/amazonaws/services/s3/model/metrics/MetricsFilterPredicate", DoNotGenerateAcw=true)]
+	public abstract partial class MetricsFilterPredicate : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amazonaws/services/s3/model/metrics/MetricsFilterPredicate", typeof (MetricsFilterPredicate));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected MetricsFilterPredicate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("accept", "(Lcom/amazonaws/services/s3/model/metrics/MetricsPredicateVisitor;)V", "GetAccept_Lcom_amazonaws_services_s3_model_metrics_MetricsPredicateVisitor_Handler")]
+		public abstract void Accept (global::Com.Amazonaws.Services.S3.Model.Metrics.IMetricsPredicateVisitor p0);
+	}
+}
