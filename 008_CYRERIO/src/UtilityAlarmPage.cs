@@ -126,8 +126,7 @@ namespace CYRERIO
             };
             mDordarioSwitch.Toggled += (s, a) =>
             {
-                // mChangeAlarmInfo is first set by the picker's time-change handler; toggling
-                // before any picker time change has been seen would touch it while unset.
+                // mChangeAlarmInfo is set when the watch's alarm has been read.
                 mChangeAlarmInfo.AlarmCondition = ConvertSwitchToAlarmCondition(a.Value);
                 mTimeLabel.Opacity  = SetLabelOpacity(mChangeAlarmInfo);
                 mStateLabel.Text = SetLabelText(mChangeAlarmInfo);
@@ -361,6 +360,7 @@ namespace CYRERIO
             {
                 // 時計から取得したアラームデータを反映
                 mSelectAlarmInfo = mALMData.GetAlarmInfo(1);
+                mChangeAlarmInfo = mALMData.GetAlarmInfo(1);
 
                 // 時間を反映
                 var time = new TimeSpan((int)mSelectAlarmInfo.Hour, (int)mSelectAlarmInfo.Minute, 0);

@@ -47,6 +47,12 @@ namespace CYRERIO.Droid
             DependencyService.Register<IAdobeAnalytics, AndroidAdobeAnalytics>();
             DependencyService.Register<ILocalize, Localize>();
 
+            // The screen in density-independent units decides the app's layout (16:9 or 4:3).
+            var metrics = Resources.DisplayMetrics;
+            App.__ScreenWidth = metrics.WidthPixels / metrics.Density;
+            App.__ScreenHeight = metrics.HeightPixels / metrics.Density;
+            App.UpdateScreenType();
+
             LoadApplication(new App());
 
             App.Model.NativeAppInterface = (MyApplication)Application;

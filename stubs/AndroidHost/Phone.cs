@@ -35,11 +35,21 @@ namespace AndroidHost
 		public Application Application { get; private set; }
 
 		/// <summary>
-		/// Starts the app on this thread, which becomes its main thread. dataFolder is the app's
-		/// private storage (kept between runs, as on a phone); null keeps the default.
+		/// The phone started in this process (the app's statics allow one), or null.
+		/// </summary>
+		public static Phone Current { get; private set; }
+
+		/// <summary>
+		/// Starts the app on this thread, which becomes its main thread, and returns once its first
+		/// screen is up. dataFolder is the app's private storage (kept between runs, as on a
+		/// phone); null keeps the default.
 		/// </summary>
 		public static Phone Start(string dataFolder)
 		{
+			if (Current != null)
+			{
+				throw new InvalidOperationException("The app already runs in this process: use Phone.Current.");
+			}
 			if (dataFolder != null)
 			{
 				HostSwitches.DataDirectory = dataFolder;
@@ -62,6 +72,7 @@ namespace AndroidHost
 			Renderers.Install();
 
 			var phone = new Phone();
+			Current = phone;
 			// As Android: the Application object, then the content providers, then OnCreate.
 			Type applicationType = ActivityHost.TypesWith<ApplicationAttribute>().First();
 			phone.Application = (Application)Activator.CreateInstance(applicationType, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
@@ -76,7 +87,10 @@ namespace AndroidHost
 			}
 			phone.Application.OnCreate();
 			ActivityHost.LaunchMain();
-			phone.Settle();
+			// The first screen as soon as it is up (Settle then lets its waits pass).
+			MainThread.RunUntilIdle(QUIET, LIMIT, TimeSpan.Zero);
+			ActivityHost.Settle();
+			(ActivityHost.Top as FormsApplicationActivity)?.RefreshLayout();
 			return phone;
 		}
 

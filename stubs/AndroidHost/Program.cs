@@ -14,6 +14,12 @@ namespace AndroidHost
 			Phone phone = Phone.Start(args.Length > 0 ? args[0] : null);
 			Console.WriteLine(phone.Show());
 			string shown = phone.Peek();
+			phone.Settle();
+			if (phone.Peek() != shown)
+			{
+				Console.WriteLine(phone.Show());
+				shown = phone.Peek();
+			}
 			Console.WriteLine("commands: " + Phone.USAGE);
 
 			// Standard input is read on its own thread; each line runs on the main thread, which

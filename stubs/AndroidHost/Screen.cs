@@ -227,6 +227,15 @@ namespace AndroidHost
 				case Switch toggle:
 					Add(ItemKind.Switch, toggle.IsToggled ? "on" : "off", toggle);
 					return;
+				case Picker picker:
+					// A picker wheel shows its item; type N picks the item of that text.
+					Add(ItemKind.Entry, picker.SelectedItem?.ToString() ?? "", picker);
+					return;
+				case DordarioCheckbox box:
+					// A check box shows its state; a tap on it ticks or clears it.
+					string boxText = string.Join(" ", TextsIn(box));
+					Add(ItemKind.Button, "[" + (box.IsChecked ? "x" : " ") + "]" + (boxText.Length > 0 ? " " + boxText : ""), box);
+					return;
 				case ListView list:
 					AddRows(list);
 					return;
@@ -481,6 +490,12 @@ namespace AndroidHost
 				button.SendClicked();
 				return null;
 			}
+			// A card tab: the card navigation's Android renderer hands the touch to OnClick.
+			if (item.Element is DordarioLabel tab && tab.Parent is CYRERIO.CardNavigationControl cards && cards.Tabs.Contains(tab))
+			{
+				cards.OnClick(tab.Bounds.Center, tab.Bounds.Center);
+				return null;
+			}
 			// The nearest view from the item up that takes taps gets it.
 			for (Element element = item.Element; element != null; element = element.Parent)
 			{
@@ -497,7 +512,49 @@ namespace AndroidHost
 					return null;
 				}
 			}
+			// Else the touch passes through to the topmost tappable view under the item's centre.
+			Point centre = ScreenBounds((VisualElement)item.Element).Center;
+			View under = TappablesIn(CurrentPage).LastOrDefault(v => ScreenBounds(v).Contains(centre));
+			if (under != null && Touchable(under))
+			{
+				foreach (TapGestureRecognizer tap in under.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
+				{
+					tap.SendTapped(under);
+				}
+				return null;
+			}
 			return "item " + number + " does not react to a tap";
+		}
+
+		private static Rectangle ScreenBounds(VisualElement view)
+		{
+			double x = 0, y = 0;
+			for (Element element = view; element is VisualElement visual; element = element.Parent)
+			{
+				x += visual.X + visual.TranslationX;
+				y += visual.Y + visual.TranslationY;
+			}
+			return new Rectangle(x, y, view.Width, view.Height);
+		}
+
+		/// <summary>The shown views that take taps, in drawing order.</summary>
+		private static IEnumerable<View> TappablesIn(Element element)
+		{
+			if (element is VisualElement visual && !IsShown(visual))
+			{
+				yield break;
+			}
+			if (element is View view && HasTap(view))
+			{
+				yield return view;
+			}
+			foreach (Element child in Children(element))
+			{
+				foreach (View tappable in TappablesIn(child))
+				{
+					yield return tappable;
+				}
+			}
 		}
 
 		/// <summary>
@@ -518,6 +575,15 @@ namespace AndroidHost
 			{
 				entry.Text = text;
 				entry.SendCompleted();
+			}
+			else if (item.Element is Picker picker)
+			{
+				int index = picker.Items.IndexOf(text);
+				if (index < 0)
+				{
+					return "no item " + text + " in the picker";
+				}
+				picker.SelectedIndex = index;
 			}
 			else
 			{

@@ -21,6 +21,7 @@ namespace Android.Host
 	public sealed class FormsPlatformServices : IPlatformServices
 	{
 		private static bool sInstalled;
+		private static bool sAppAssembliesLoaded;
 		private readonly string mStoreFolder;
 
 		public FormsPlatformServices(string storeFolder)
@@ -77,8 +78,31 @@ namespace Android.Host
 			return new HostTicker();
 		}
 
+		/// <summary>
+		/// The app's assemblies: as in an installed app, every assembly shipped with it counts, so
+		/// the [assembly: Dependency] registrations in them are found even before their first use.
+		/// </summary>
 		public Assembly[] GetAssemblies()
 		{
+			if (!sAppAssembliesLoaded)
+			{
+				sAppAssembliesLoaded = true;
+				var loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+				foreach (string file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+				{
+					try
+					{
+						AssemblyName name = AssemblyName.GetAssemblyName(file);
+						if (loaded.Add(name.Name))
+						{
+							Assembly.Load(name);
+						}
+					}
+					catch (Exception e) when (e is BadImageFormatException || e is FileLoadException || e is FileNotFoundException)
+					{
+					}
+				}
+			}
 			return AppDomain.CurrentDomain.GetAssemblies();
 		}
 
@@ -160,13 +184,22 @@ namespace Android.Host
 
 		public void StartTimer(TimeSpan interval, Func<bool> callback)
 		{
+			StartTimer(interval, callback, true);
+		}
+
+		/// <summary>
+		/// The first round counts as a wait the host lets pass (MainThread.PostDelayed); the
+		/// rounds of a timer that goes on do not.
+		/// </summary>
+		private static void StartTimer(TimeSpan interval, Func<bool> callback, bool first)
+		{
 			MainThread.PostDelayed(() =>
 			{
 				if (callback())
 				{
-					StartTimer(interval, callback);
+					StartTimer(interval, callback, false);
 				}
-			}, interval);
+			}, interval, first);
 		}
 
 		public void QuitApplication()
@@ -285,7 +318,7 @@ namespace Android.Host
 				{
 					if (Interlocked.Exchange(ref mQueued, 1) == 0)
 					{
-						MainThread.Post(() =>
+						MainThread.PostFrame(() =>
 						{
 							Interlocked.Exchange(ref mQueued, 0);
 							SendSignals();

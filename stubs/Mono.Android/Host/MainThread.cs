@@ -11,11 +11,23 @@ namespace Android.Host
 	public static class MainThread
 	{
 		private static readonly object sLock = new object();
-		private static readonly Queue<Action> sQueue = new Queue<Action>();
+		private static readonly Queue<KeyValuePair<Action, bool>> sQueue = new Queue<KeyValuePair<Action, bool>>();
 		private static readonly AutoResetEvent sSignal = new AutoResetEvent(false);
 		private static readonly List<Exception> sErrors = new List<Exception>();
 		private static readonly HashSet<Timer> sTimers = new HashSet<Timer>();
+		private static readonly List<DateTime> sCountedDue = new List<DateTime>();
 		private static int sThreadId = -1;
+
+		/// <summary>
+		/// A counted delay that ends within this is waited for by RunUntilIdle.
+		/// </summary>
+		private static readonly TimeSpan WAIT_HORIZON = TimeSpan.FromSeconds(5);
+
+		/// <summary>
+		/// Frames that go on this long after the last work belong to an endless animation.
+		/// </summary>
+		private static readonly TimeSpan ENDLESS = TimeSpan.FromSeconds(2);
+		private static DateTime sLastFrame = DateTime.MinValue;
 
 		/// <summary>
 		/// Exceptions thrown by work on the main thread (on a phone, the app would crash).
@@ -49,15 +61,39 @@ namespace Android.Host
 
 		public static void Post(Action action)
 		{
+			Post(action, true);
+		}
+
+		/// <summary>
+		/// Posts work that does not count as the app being busy (animation frames, the later rounds
+		/// of a repeating timer), so an endless animation lets RunUntilIdle end.
+		/// </summary>
+		public static void PostFrame(Action action)
+		{
+			Post(action, true);
+		}
+
+		private static void Post(Action action, bool counts)
+		{
 			lock (sLock)
 			{
-				sQueue.Enqueue(action);
+				sQueue.Enqueue(new KeyValuePair<Action, bool>(action, counts));
 			}
 			sSignal.Set();
 		}
 
-		public static void PostDelayed(Action action, TimeSpan delay)
+		/// <summary>
+		/// Posts action once delay has passed. A delay that counts (a one-shot wait, such as a
+		/// splash screen's) keeps RunUntilIdle running until it is over when it ends soon; a
+		/// repeating timer's later rounds do not count, or the app would never be idle.
+		/// </summary>
+		public static void PostDelayed(Action action, TimeSpan delay, bool counts = true)
 		{
+			if (delay < TimeSpan.Zero)
+			{
+				delay = TimeSpan.Zero;
+			}
+			DateTime due = DateTime.UtcNow + delay;
 			// Timers are kept in sTimers until they fire, so the collector cannot drop them.
 			Timer timer = null;
 			lock (sTimers)
@@ -67,38 +103,67 @@ namespace Android.Host
 					lock (sTimers)
 					{
 						sTimers.Remove(timer);
+						if (counts)
+						{
+							sCountedDue.Remove(due);
+						}
 					}
 					timer.Dispose();
-					Post(action);
+					Post(action, counts);
 				}, null, Timeout.InfiniteTimeSpan, Timeout.InfiniteTimeSpan);
 				sTimers.Add(timer);
-				timer.Change(delay < TimeSpan.Zero ? TimeSpan.Zero : delay, Timeout.InfiniteTimeSpan);
+				if (counts)
+				{
+					sCountedDue.Add(due);
+				}
+				timer.Change(delay, Timeout.InfiniteTimeSpan);
 			}
 		}
 
 		/// <summary>
+		/// Whether a counted delay ends within horizon from now.
+		/// </summary>
+		private static bool CountedDueWithin(TimeSpan horizon)
+		{
+			DateTime limit = DateTime.UtcNow + horizon;
+			lock (sTimers)
+			{
+				foreach (DateTime due in sCountedDue)
+				{
+					if (due <= limit)
+					{
+						return true;
+					}
+				}
+			}
+			return false;
+		}
+
+		/// <summary>
 		/// Runs what is queued now, waiting at most timeout for the first item. Returns whether
-		/// anything ran.
+		/// anything ran that counts as work (frames alone do not).
 		/// </summary>
 		public static bool RunPending(TimeSpan timeout)
 		{
 			bool ran = false;
+			bool ranWork = false;
 			DateTime end = DateTime.UtcNow + timeout;
 			while (true)
 			{
-				Action action = null;
+				KeyValuePair<Action, bool> item = default(KeyValuePair<Action, bool>);
 				lock (sLock)
 				{
 					if (sQueue.Count > 0)
 					{
-						action = sQueue.Dequeue();
+						item = sQueue.Dequeue();
 					}
 				}
+				Action action = item.Key;
 				if (action == null)
 				{
 					if (ran)
 					{
-						return true;
+						return ranWork;
 					}
 					TimeSpan left = end - DateTime.UtcNow;
 					if (left <= TimeSpan.Zero)
@@ -109,14 +174,31 @@ namespace Android.Host
 					continue;
 				}
 				ran = true;
+				if (item.Value)
+				{
+					ranWork = true;
+				}
+				else
+				{
+					sLastFrame = DateTime.UtcNow;
+				}
 				Execute(action);
 			}
 		}
 
 		/// <summary>
-		/// Pumps the queue until nothing has been posted for quiet, or until limit has passed.
+		/// Pumps the queue until nothing has been posted for quiet and no counted delay ends
+		/// within the next few seconds, or until limit has passed.
 		/// </summary>
 		public static void RunUntilIdle(TimeSpan quiet, TimeSpan limit)
+		{
+			RunUntilIdle(quiet, limit, WAIT_HORIZON);
+		}
+
+		/// <summary>
+		/// As RunUntilIdle, waiting only for the counted delays that end within horizon.
+		/// </summary>
+		public static void RunUntilIdle(TimeSpan quiet, TimeSpan limit, TimeSpan horizon)
 		{
 			DateTime end = DateTime.UtcNow + limit;
 			DateTime quietSince = DateTime.UtcNow;
@@ -126,8 +208,11 @@ namespace Android.Host
 				{
 					quietSince = DateTime.UtcNow;
 				}
-				else if (DateTime.UtcNow - quietSince >= quiet)
+				else if (DateTime.UtcNow - quietSince >= quiet && !CountedDueWithin(horizon)
+					&& (DateTime.UtcNow - sLastFrame >= quiet || DateTime.UtcNow - quietSince >= ENDLESS))
 				{
+					// Idle: no work for a while, no short wait pending, and animation frames have
+					// stopped or go on endlessly (a spinner).
 					return;
 				}
 			}
