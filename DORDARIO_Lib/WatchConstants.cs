@@ -110,6 +110,7 @@ namespace DORDARIO_Lib
 			GATT_MULTIPLE_TIME = 4,
 			SettingForBLE = 5,
 			SettingForBasic = 6,
+			Hands = 7,
 
 			ALM = ALMData,
 			World_Time = CITY,

@@ -282,4 +282,33 @@ namespace DORDARIO_Lib
 			set { mValue[SECONDS_FOR_LIGHT_OFFSET] = (byte)(value >= 3.0 ? LIGHT_LONG : LIGHT_SHORT); }
 		}
 	}
+
+	/// <summary>
+	/// The watch's hand positions (HANDS): one byte per hand, in the order of the watch's hand
+	/// numbers, each the hand's offset in steps from where it should point (0 = in place).
+	/// MoveHand moves a hand by steps (negative moves it back).
+	/// </summary>
+	public class WatchSettingForHandsData
+	{
+		private readonly byte[] mValue;
+
+		/// <summary>Works on the array read from the watch.</summary>
+		public WatchSettingForHandsData(byte[] value)
+		{
+			mValue = value ?? new byte[0];
+		}
+
+		internal byte[] Value { get { return (byte[])mValue.Clone(); } }
+
+		public int HandCount { get { return mValue.Length; } }
+
+		public void MoveHand(int index, int steps)
+		{
+			if (index < 0 || index >= mValue.Length)
+			{
+				throw new System.ArgumentOutOfRangeException(nameof(index));
+			}
+			mValue[index] = (byte)(mValue[index] + steps);
+		}
+	}
 }

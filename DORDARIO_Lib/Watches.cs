@@ -238,6 +238,11 @@ namespace DORDARIO_Lib
 			Write(WatchConstants.GattTarget.SettingForBasic, data.Value);
 		}
 
+		public void WriteCharacteristic(WatchSettingForHandsData data)
+		{
+			Write(WatchConstants.GattTarget.Hands, data.Value);
+		}
+
 		/// <summary>Swaps the home and world cities on the watch; the answer comes by OnWriteResponse (CITY).</summary>
 		public void WriteSwapHTWTCity()
 		{
@@ -326,6 +331,8 @@ namespace DORDARIO_Lib
 					return WatchCharacteristics.BLE;
 				case WatchConstants.GattTarget.SettingForBasic:
 					return WatchCharacteristics.BASIC;
+				case WatchConstants.GattTarget.Hands:
+					return WatchCharacteristics.HANDS;
 				default:
 					return WatchCharacteristics.TIME;
 			}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using BraroVex;
 using DORDARIO_Lib;
 using Xamarin.Forms;
@@ -95,6 +96,9 @@ namespace CYRERIO
             {
                 var area = App.Model.Navigation.ContentsArea;
                 Content = MakeDefaultView(area.Height / 2);
+                // 戻す／進めるボタンの画像（機種の画面は画像を指定しない）
+                mBackButton.Source = "cmn_zure_btn_back";
+                mForeButton.Source = "cmn_zure_btn_fore";
             }
         }
 
@@ -238,7 +242,7 @@ namespace CYRERIO
 
             mLoadingOverlay = new LoadingOverlay();
             Navigation.ShowOverlay(mLoadingOverlay);
-            var result = WriteHandAdjustment(watch);
+            var result = await WriteHandAdjustment(watch);
             if (mLoadingOverlay != null)
             {
                 Navigation.HideOverlay(mLoadingOverlay);
@@ -252,14 +256,34 @@ namespace CYRERIO
         }
 
         /// <summary>
-        /// 針ごとのステップ数を時計に書き込みます。
-        /// The library (DORDARIO_Lib) has no member yet that writes hand positions to the watch, so
-        /// nothing can be written and the write is reported as failed; the steps are kept.
+        /// 針ごとのステップ数を時計に書き込みます：針の位置を読み、各針を動かした量だけ動かして書き込む。
+        /// 針の番号（HandTupleAt の番号）が時計の針の順番。
         /// </summary>
-        private WatchConstants.GattResult WriteHandAdjustment(ConnectingWatch aWatch)
+        private async Task<WatchConstants.GattResult> WriteHandAdjustment(ConnectingWatch aWatch)
         {
-            aWatch.KeepConnection();
-            return WatchConstants.GattResult.Failed;
+            var read = new TaskCompletionSource<UpdatedResponseEventArgs>();
+            EventHandler<UpdatedResponseEventArgs> onRead = (s, e) => { if (e.Target == WatchConstants.GattTarget.Hands) read.TrySetResult(e); };
+            aWatch.OnUpdatedResponse += onRead;
+            aWatch.ReadCharacteristic(WatchConstants.GattTarget.Hands);
+            var hands = await read.Task;
+            aWatch.OnUpdatedResponse -= onRead;
+            if (hands.Result != WatchConstants.GattResult.Success)
+            {
+                return hands.Result;
+            }
+
+            var data = new WatchSettingForHandsData(hands.Value);
+            for (int i = 0; i < data.HandCount; i++)
+            {
+                data.MoveHand(i, PendingSteps(HandTupleAt(i).HandType));
+            }
+            var write = new TaskCompletionSource<WatchConstants.GattResult>();
+            EventHandler<WriteResponseEventArgs> onWrite = (s, e) => { if (e.Target == WatchConstants.GattTarget.Hands) write.TrySetResult(e.Result); };
+            aWatch.OnWriteResponse += onWrite;
+            aWatch.WriteCharacteristic(data);
+            var result = await write.Task;
+            aWatch.OnWriteResponse -= onWrite;
+            return result;
         }
 
         #endregion

@@ -1261,8 +1261,8 @@ namespace CYRERIO
 
         /// <summary>
         /// Setting IsSelfCheckSyncTime makes SelfCheck return early for as long as it stays true. A
-        /// forced time adjust goes only to registered watches whose model name string equals
-        /// "CYRERIO_B2000".
+        /// forced time adjust goes only to registered watches of the CYRERIO_B2000 model (compared
+        /// as enum values: the model's name string depends on which alias ToString picks).
         /// </summary>
         public void doTimeAdjustmentSynchronizing()
         {
@@ -1272,7 +1272,7 @@ namespace CYRERIO
             List<RegisteredWatch> watches = mBLEManager.RegisteredWatches;
             foreach (RegisteredWatch watch in watches)
             {
-                if (watch.WatchModel.ToString().Equals("CYRERIO_B2000"))
+                if (watch.WatchModel == WatchConstants.WatchModel.CYRERIO_B2000)
                 {
                     mBLEManager.ForcedTimeAdjust(watch.Identifier);
                 }

@@ -476,9 +476,10 @@ namespace CYRERIO
                         watachInfo.NickName = registeredWatch.NickName;
                         string dictValue = string.Empty;
                         watachInfo.QWCode = string.Empty;
-                        // The lookup uses the enum name of the model. A model that is not in
-                        // mModelDic keeps an empty QWCode but is still added to the list.
-                        if (mModelDic.TryGetValue(registeredWatch.WatchModel.ToString(), out dictValue)){
+                        // The lookup uses the model's short name with underscores (WatchModel has
+                        // alias names, so its ToString() is not one fixed name). A model that is not
+                        // in mModelDic keeps an empty QWCode but is still added to the list.
+                        if (mModelDic.TryGetValue(WatchUtils.GetShortModelName(registeredWatch.WatchModel).Replace(' ', '_'), out dictValue)){
                             watachInfo.QWCode = dictValue;
                         }
                         Log.Debug(string.Empty, @"WatachInfo | registeredWatch.Identifier={0}, registeredWatch.NickName={1}, registeredWatch.WatchModel.ToString()={2}, dictValue={3}", registeredWatch.Identifier, registeredWatch.NickName, registeredWatch.WatchModel.ToString(), dictValue);

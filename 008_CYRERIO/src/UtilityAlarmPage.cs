@@ -223,7 +223,8 @@ namespace CYRERIO
                 Source = dordarioTheme.GetImageString(AppTheme.IMAGE_SEND_WATCH),
                 FontSize = 14,
                 TextColor = dordarioTheme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
-                Text = Resx.AppResources.send_setting_to_watch
+                Text = Resx.AppResources.send_setting_to_watch,
+                IsVisible = false
             };
             mSendWatchButton.Clicked += (s, a) =>
             {

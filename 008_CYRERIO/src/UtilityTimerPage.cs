@@ -204,7 +204,8 @@ namespace CYRERIO
                 Source = theme.GetImageString(AppTheme.IMAGE_SEND_WATCH),
                 FontSize = 14,
                 TextColor = theme.GetTextColor(AppTheme.COLOR_SEND_WATCH),
-                Text = AppResources.send_setting_to_watch
+                Text = AppResources.send_setting_to_watch,
+                IsVisible = false
             };
             // Seconds are not editable; the second value last read from the watch is sent back
             // unchanged.

@@ -19,7 +19,7 @@ namespace DORDARIO_Lib.Internal
 			mValues[WatchCharacteristics.BATTERY] = new byte[] { (byte)WatchConstants.BatteryLevel.ENDURING };
 			mValues[WatchCharacteristics.SOLAR] = new byte[] { 100 };
 			mValues[WatchCharacteristics.MAGNET] = new byte[] { 0 };
-			mValues[WatchCharacteristics.HANDS] = new byte[9];
+			mValues[WatchCharacteristics.HANDS] = new byte[model == WatchConstants.WatchModel.QXMG5 ? 10 : 9];
 			byte[] alarms = new byte[WatchSettingForALMData.SLOT_SIZE * WatchSettingForALMData.SLOT_COUNT];
 			for (int i = 0; i < alarms.Length; i += WatchSettingForALMData.SLOT_SIZE)
 			{

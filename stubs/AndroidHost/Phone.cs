@@ -90,7 +90,6 @@ namespace AndroidHost
 			// The first screen as soon as it is up (Settle then lets its waits pass).
 			MainThread.RunUntilIdle(QUIET, LIMIT, TimeSpan.Zero);
 			ActivityHost.Settle();
-			(ActivityHost.Top as FormsApplicationActivity)?.RefreshLayout();
 			return phone;
 		}
 
@@ -101,7 +100,6 @@ namespace AndroidHost
 		{
 			MainThread.RunUntilIdle(QUIET, LIMIT);
 			ActivityHost.Settle();
-			(ActivityHost.Top as FormsApplicationActivity)?.RefreshLayout();
 			MainThread.RunUntilIdle(TimeSpan.FromMilliseconds(50), LIMIT);
 		}
 
@@ -110,11 +108,7 @@ namespace AndroidHost
 		/// </summary>
 		public bool RunUntil(Func<bool> condition, TimeSpan limit)
 		{
-			return MainThread.RunUntil(() =>
-			{
-				(ActivityHost.Top as FormsApplicationActivity)?.RefreshLayout();
-				return condition();
-			}, limit);
+			return MainThread.RunUntil(condition, limit);
 		}
 
 		/// <summary>

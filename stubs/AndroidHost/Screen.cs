@@ -52,6 +52,7 @@ namespace AndroidHost
 	public sealed class Screen
 	{
 		private readonly List<ScreenItem> mItems = new List<ScreenItem>();
+		private readonly List<string> mLines = new List<string>();
 		private readonly HashSet<Android.App.Notification> mNotificationsSeen = new HashSet<Android.App.Notification>();
 
 		public IList<ScreenItem> Items
@@ -90,6 +91,7 @@ namespace AndroidHost
 		public string Read(bool markSeen = true)
 		{
 			mItems.Clear();
+			mLines.Clear();
 			var text = new StringBuilder();
 			Page page = CurrentPage;
 			if (page == null)
@@ -116,12 +118,7 @@ namespace AndroidHost
 
 			foreach (HostDialog dialog in HostDialogs.Open())
 			{
-				text.Append("-- alert: ").Append(dialog.Title);
-				if (!string.IsNullOrEmpty(dialog.Message))
-				{
-					text.Append(" / ").Append(dialog.Message);
-				}
-				text.Append('\n');
+				mLines.Add("-- alert: " + dialog.Title + (string.IsNullOrEmpty(dialog.Message) ? "" : " / " + dialog.Message));
 				for (int i = 0; i < dialog.Buttons.Count; i++)
 				{
 					Add(ItemKind.AlertButton, dialog.Buttons[i], null).Dialog = dialog;
@@ -136,12 +133,7 @@ namespace AndroidHost
 			}
 			foreach (Android.App.AlertDialog dialog in androidDialogs.OfType<Android.App.AlertDialog>())
 			{
-				text.Append("-- alert: ").Append(dialog.Title);
-				if (!string.IsNullOrEmpty(dialog.Message))
-				{
-					text.Append(" / ").Append(dialog.Message.Replace("\r", "").Replace("\n", " "));
-				}
-				text.Append('\n');
+				mLines.Add("-- alert: " + dialog.Title + (string.IsNullOrEmpty(dialog.Message) ? "" : " / " + dialog.Message.Replace("\r", "").Replace("\n", " ")));
 				foreach (Android.App.DialogButtonType which in new[] { Android.App.DialogButtonType.Positive, Android.App.DialogButtonType.Neutral, Android.App.DialogButtonType.Negative })
 				{
 					Android.Widget.Button button = dialog.GetButton((int)which);
@@ -182,9 +174,9 @@ namespace AndroidHost
 				}
 			}
 
-			foreach (ScreenItem item in mItems)
+			foreach (string line in mLines)
 			{
-				text.Append(item).Append('\n');
+				text.Append(line).Append('\n');
 			}
 			return text.ToString();
 		}
@@ -193,6 +185,7 @@ namespace AndroidHost
 		{
 			var item = new ScreenItem { Number = mItems.Count + 1, Kind = kind, Text = text, Element = element };
 			mItems.Add(item);
+			mLines.Add(item.ToString());
 			return item;
 		}
 
@@ -221,6 +214,9 @@ namespace AndroidHost
 				case Entry entry:
 					Add(ItemKind.Entry, (entry.Text ?? "") + (string.IsNullOrEmpty(entry.Placeholder) ? "" : " (" + entry.Placeholder + ")"), entry);
 					return;
+				case SearchBar search:
+					Add(ItemKind.Entry, (search.Text ?? "") + (string.IsNullOrEmpty(search.Placeholder) ? "" : " (" + search.Placeholder + ")"), search);
+					return;
 				case Editor editor:
 					Add(ItemKind.Entry, editor.Text ?? "", editor);
 					return;
@@ -243,7 +239,7 @@ namespace AndroidHost
 					string labelText = LabelText(label);
 					if (!string.IsNullOrWhiteSpace(labelText))
 					{
-						Add(HasTap(label) ? ItemKind.Button : ItemKind.Label, labelText, label);
+						Add(HasTap(label) || Renderers.TouchedThroughRenderer(label) != null ? ItemKind.Button : ItemKind.Label, labelText, label);
 					}
 					return;
 				case View view when HasTap(view):
@@ -471,8 +467,12 @@ namespace AndroidHost
 					{
 						return "not touchable now";
 					}
-					((VisualElement)item.Element).Focus();
-					return null;
+					if (!HasTap((View)item.Element))
+					{
+						((VisualElement)item.Element).Focus();
+						return null;
+					}
+					break;
 			}
 			if (item.NativeView != null)
 			{
@@ -496,6 +496,10 @@ namespace AndroidHost
 				cards.OnClick(tab.Bounds.Center, tab.Bounds.Center);
 				return null;
 			}
+			if (Renderers.TouchedThroughRenderer(item.Element) != null)
+			{
+				return Touchable((VisualElement)item.Element) && Renderers.Touch(item.Element) ? null : "not touchable now";
+			}
 			// The nearest view from the item up that takes taps gets it.
 			for (Element element = item.Element; element != null; element = element.Parent)
 			{
@@ -514,7 +518,8 @@ namespace AndroidHost
 			}
 			// Else the touch passes through to the topmost tappable view under the item's centre.
 			Point centre = ScreenBounds((VisualElement)item.Element).Center;
-			View under = TappablesIn(CurrentPage).LastOrDefault(v => ScreenBounds(v).Contains(centre));
+			Element root = Application.Current.MainPage;
+			View under = TappablesIn(root is ContentPage content && content.Content != null ? content.Content : root).LastOrDefault(v => ScreenBounds(v).Contains(centre));
 			if (under != null && Touchable(under))
 			{
 				foreach (TapGestureRecognizer tap in under.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
@@ -575,6 +580,11 @@ namespace AndroidHost
 			{
 				entry.Text = text;
 				entry.SendCompleted();
+			}
+			else if (item.Element is SearchBar search)
+			{
+				search.Text = text;
+				search.OnSearchButtonPressed();
 			}
 			else if (item.Element is Picker picker)
 			{

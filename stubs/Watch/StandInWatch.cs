@@ -47,7 +47,7 @@ namespace Watch
 			mValues["BATTERY"] = new byte[] { 2 };
 			mValues["SOLAR"] = new byte[] { 80 };
 			mValues["MAGNET"] = new byte[] { 0 };
-			mValues["HANDS"] = new byte[HAND_COUNT];
+			mValues["HANDS"] = new byte[string.Equals(model, "QXMG5", StringComparison.OrdinalIgnoreCase) ? HAND_COUNT + 1 : HAND_COUNT];   // QXMG5 has ten hands
 			mValues["TZDATA"] = Encoding.ASCII.GetBytes("2024a");
 			mValues["FINDME"] = new byte[] { 0 };
 		}
@@ -177,8 +177,8 @@ namespace Watch
 		/// <summary>Displaces the first n hands (offset 1) and puts the others in place.</summary>
 		public void SetDisplacedHands(int n)
 		{
-			byte[] hands = new byte[HAND_COUNT];
-			for (int i = 0; i < Math.Min(n, HAND_COUNT); i++)
+			byte[] hands = new byte[Get("HANDS").Length];
+			for (int i = 0; i < Math.Min(n, hands.Length); i++)
 			{
 				hands[i] = 1;
 			}

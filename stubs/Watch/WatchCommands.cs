@@ -102,7 +102,7 @@ namespace Watch
 				case "hands":
 					if (!int.TryParse(value, out number2)) return USAGE;
 					watch.SetDisplacedHands(number2);
-					return string.Format("{0} displaced hands {1}", watch.Identifier, Math.Min(number2, StandInWatch.HAND_COUNT));
+					return string.Format("{0} displaced hands {1}", watch.Identifier, Math.Min(number2, watch.Get("HANDS").Length));
 				case "drift":
 					double seconds;
 					if (!double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out seconds)) return USAGE;

@@ -70,7 +70,7 @@ namespace Android.Host
 		/// </summary>
 		public static void PostFrame(Action action)
 		{
-			Post(action, true);
+			Post(action, false);
 		}
 
 		private static void Post(Action action, bool counts)
@@ -200,7 +200,8 @@ namespace Android.Host
 		/// </summary>
 		public static void RunUntilIdle(TimeSpan quiet, TimeSpan limit, TimeSpan horizon)
 		{
-			DateTime end = DateTime.UtcNow + limit;
+			DateTime start = DateTime.UtcNow;
+			DateTime end = start + limit;
 			DateTime quietSince = DateTime.UtcNow;
 			while (DateTime.UtcNow < end)
 			{
@@ -209,10 +210,10 @@ namespace Android.Host
 					quietSince = DateTime.UtcNow;
 				}
 				else if (DateTime.UtcNow - quietSince >= quiet && !CountedDueWithin(horizon)
-					&& (DateTime.UtcNow - sLastFrame >= quiet || DateTime.UtcNow - quietSince >= ENDLESS))
+					&& (DateTime.UtcNow - sLastFrame >= quiet || DateTime.UtcNow - start >= ENDLESS))
 				{
 					// Idle: no work for a while, no short wait pending, and animation frames have
-					// stopped or go on endlessly (a spinner).
+					// stopped or go on endlessly (a spinner, while a clock ticks each second).
 					return;
 				}
 			}
