@@ -110,8 +110,10 @@ namespace CYRERIO.Droid
             int l_iStatus = GetDataMigrationStatus();
             if (l_iStatus == (int)DataMigrationStatusCode.CYRERIODataMigrationStatusWACAPPComplete)
             {
-                App.Model.DisconnectWatchForAnotherWatch();
+                // Set before the disconnect: the page shown on the disconnect reads it to stop
+                // reconnecting.
                 AppSettings.Instance.IsDataMigrationCompletion = true;
+                App.Model.DisconnectWatchForAnotherWatch();
                 // 通知領域からデータ転送画面のスタート画面が表示されているときにデータ一覧にアクセスが来た場合に、
                 // データ転送用のスタート画面の通知領域表示を削除する
                 DependencyService.Get<IDependencyUtils>().CancelDataTransferNotification();

@@ -25,6 +25,8 @@ using static Android.Graphics.Paint;
 using AndroidResource = Android.Resource;
 using Activity = Android.App.Activity;
 
+// Found from the start (AppController uses it when the library is ready, before MainActivity).
+[assembly: Dependency(typeof(CYRERIO.Droid.DependencyUtilsImpl))]
 namespace CYRERIO.Droid
 {
     /// <summary>

@@ -99,8 +99,10 @@ namespace AndroidHost
 		public void Settle()
 		{
 			MainThread.RunUntilIdle(QUIET, LIMIT);
-			ActivityHost.Settle();
-			MainThread.RunUntilIdle(TimeSpan.FromMilliseconds(50), LIMIT);
+			if (ActivityHost.Settle())
+			{
+				MainThread.RunUntilIdle(QUIET, LIMIT);
+			}
 		}
 
 		/// <summary>

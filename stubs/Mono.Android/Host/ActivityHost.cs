@@ -175,14 +175,16 @@ namespace Android.Host
 
 		/// <summary>
 		/// Ends activities that called Finish: the one below resumes and gets the result when it
-		/// asked for one.
+		/// asked for one. Returns whether any ended.
 		/// </summary>
-		public static void Settle ()
+		public static bool Settle ()
 		{
+			bool ended = false;
 			for (int i = stack.Count - 1; i >= 0; i--) {
 				var activity = stack [i];
 				if (!activity.IsFinishing)
 					continue;
+				ended = true;
 				bool wasTop = activity == Top;
 				Destroy (activity);
 				if (wasTop && Top != null && outside == null) {
@@ -190,6 +192,7 @@ namespace Android.Host
 					Top.PerformResume ();
 				}
 			}
+			return ended;
 		}
 
 		static void Destroy (Activity activity)

@@ -11,7 +11,15 @@ namespace Android.Host
 	public static class MainThread
 	{
 		private static readonly object sLock = new object();
-		private static readonly Queue<KeyValuePair<Action, bool>> sQueue = new Queue<KeyValuePair<Action, bool>>();
+		private sealed class Work
+		{
+			public Action Action;
+			public bool Counts;
+			public object Source;
+		}
+
+		private static readonly Queue<Work> sQueue = new Queue<Work>();
+		private static readonly Dictionary<object, Queue<DateTime>> sRecentRuns = new Dictionary<object, Queue<DateTime>>();
 		private static readonly AutoResetEvent sSignal = new AutoResetEvent(false);
 		private static readonly List<Exception> sErrors = new List<Exception>();
 		private static readonly HashSet<Timer> sTimers = new HashSet<Timer>();
@@ -27,6 +35,11 @@ namespace Android.Host
 		/// Frames that go on this long after the last work belong to an endless animation.
 		/// </summary>
 		private static readonly TimeSpan ENDLESS = TimeSpan.FromSeconds(2);
+
+		/// <summary>
+		/// More runs than this from one source within a second make a stream.
+		/// </summary>
+		private const int STREAM_RUNS = 8;
 		private static DateTime sLastFrame = DateTime.MinValue;
 
 		/// <summary>
@@ -75,11 +88,42 @@ namespace Android.Host
 
 		private static void Post(Action action, bool counts)
 		{
+			Post(action, counts, action.Method);
+		}
+
+		/// <summary>
+		/// source names where the work comes from (the method posted), to tell a steady stream of
+		/// updates from single pieces of work.
+		/// </summary>
+		private static void Post(Action action, bool counts, object source)
+		{
 			lock (sLock)
 			{
-				sQueue.Enqueue(new KeyValuePair<Action, bool>(action, counts));
+				sQueue.Enqueue(new Work { Action = action, Counts = counts, Source = source });
 			}
 			sSignal.Set();
+		}
+
+		/// <summary>
+		/// Work from a source that has run many times in the last second is a steady stream (a
+		/// light or clock animation driven by its own timer): like animation frames, it does not
+		/// keep the app busy.
+		/// </summary>
+		private static bool IsStream(object source)
+		{
+			DateTime now = DateTime.UtcNow;
+			Queue<DateTime> runs;
+			if (!sRecentRuns.TryGetValue(source, out runs))
+			{
+				runs = new Queue<DateTime>();
+				sRecentRuns[source] = runs;
+			}
+			while (runs.Count > 0 && now - runs.Peek() > TimeSpan.FromSeconds(1))
+			{
+				runs.Dequeue();
+			}
+			runs.Enqueue(now);
+			return runs.Count > STREAM_RUNS;
 		}
 
 		/// <summary>
@@ -150,7 +194,7 @@ namespace Android.Host
 			DateTime end = DateTime.UtcNow + timeout;
 			while (true)
 			{
-				KeyValuePair<Action, bool> item = default(KeyValuePair<Action, bool>);
+				Work item = null;
 				lock (sLock)
 				{
 					if (sQueue.Count > 0)
@@ -158,7 +202,7 @@ namespace Android.Host
 						item = sQueue.Dequeue();
 					}
 				}
-				Action action = item.Key;
+				Action action = item?.Action;
 				if (action == null)
 				{
 					if (ran)
@@ -174,7 +218,7 @@ namespace Android.Host
 					continue;
 				}
 				ran = true;
-				if (item.Value)
+				if (item.Counts && !IsStream(item.Source))
 				{
 					ranWork = true;
 				}
@@ -256,7 +300,8 @@ namespace Android.Host
 		{
 			public override void Post(SendOrPostCallback d, object state)
 			{
-				MainThread.Post(() => d(state));
+				// An await continuation is named by the method it resumes.
+				MainThread.Post(() => d(state), true, state is Delegate continuation ? continuation.Method : d.Method);
 			}
 
 			public override void Send(SendOrPostCallback d, object state)

@@ -1,0 +1,50 @@
+using System;
+using System.Text;
+using CYRERIO.Resx;
+using Watch;
+using Xunit;
+
+namespace Jobs.Tests
+{
+	public class AirDataTests
+	{
+		private static void WaitForAlert(JobPhone phone, string message)
+		{
+			Assert.True(phone.Phone.RunUntil(() => phone.Phone.Peek().Contains(message), TimeSpan.FromSeconds(60)), phone.Show());
+		}
+
+		[Fact]
+		public void NewerTimeZoneData_Yes_Progress_Updated_WatchHoldsIt()
+		{
+			Scenario.Run<AirDataTests>(nameof(UpdateJob), 420);
+		}
+
+		internal static void UpdateJob()
+		{
+			JobPhone phone = ServicesPhone.StartToModelSelect();
+			ServicesPhone.PairToCertificate(phone, "QXMG6", AppResources.yes, null);
+			StandInWatch watch = WatchRange.Find("1");
+
+			WaitForAlert(phone, AppResources.the_time_zone_data_was_updated);
+			Assert.Equal("2025b", Encoding.ASCII.GetString(watch.Get("TZDATA")).TrimEnd('\0'));
+			ServicesPhone.TapAlert(phone, AppResources.yes);
+			phone.WaitFor("PPLCertificatePage", 150);
+		}
+
+		[Fact]
+		public void NewerTimeZoneData_LowBattery_CannotUpdate()
+		{
+			Scenario.Run<AirDataTests>(nameof(LowBatteryJob), 420);
+		}
+
+		internal static void LowBatteryJob()
+		{
+			JobPhone phone = ServicesPhone.StartToModelSelect();
+			ServicesPhone.PairToCertificate(phone, "QXMG6", AppResources.yes, "watch battery 6");
+			StandInWatch watch = WatchRange.Find("1");
+
+			WaitForAlert(phone, AppResources.cannot_update_the_watch_software);
+			Assert.DoesNotContain("2025b", Encoding.ASCII.GetString(watch.Get("TZDATA") ?? new byte[0]));
+		}
+	}
+}
