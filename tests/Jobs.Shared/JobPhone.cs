@@ -56,14 +56,5 @@ namespace Jobs.Tests
 			Assert.True(answer == null, answer + "\n" + screen);
 			Phone.Settle();
 		}
-
-		/// <summary>First launch: agrees to the terms and the privacy notice, and waits for ModelSelectPage.</summary>
-		public void AcceptTerms()
-		{
-			WaitFor("PrivacyPolicyPage");
-			Tap(AppResources.i_agree);
-			Tap(AppResources.agree_and_continue);
-			WaitFor("ModelSelectPage");
-		}
 	}
 }
