@@ -1,7 +1,8 @@
 // Stand-in for one watch in the phone's radio range (no radio here). It keeps what the library
 // reads and writes as named characteristics: alarm and timer data, home and world cities, its
 // clock, battery level, solar charging, magnetic exposures, hand positions, serial, nickname and
-// time-zone data version. It can be pressed (connect, time-get, find-me) and taken out of range.
+// time-zone data version and temperature. It can be pressed (connect, time-get, find-me), taken
+// out of range, and made to refuse the next read or write of one characteristic.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +24,7 @@ namespace Watch
 		private readonly object mLock = new object();
 		private readonly Dictionary<string, byte[]> mValues = new Dictionary<string, byte[]>();
 		private long mClockOffsetMs;
+		private readonly HashSet<string> mFailNext = new HashSet<string>();
 
 		/// <summary>A button was pressed while the watch is not connected: it advertises.</summary>
 		public event Action<StandInWatch, PressKind> Advertised;
@@ -50,6 +52,7 @@ namespace Watch
 			mValues["HANDS"] = new byte[string.Equals(model, "QXMG5", StringComparison.OrdinalIgnoreCase) ? HAND_COUNT + 1 : HAND_COUNT];   // QXMG5 has ten hands
 			mValues["TZDATA"] = Encoding.ASCII.GetBytes("2024a");
 			mValues["FINDME"] = new byte[] { 0 };
+			mValues["TEMP"] = new byte[] { 25 };   // degrees Celsius
 		}
 
 		public string Identifier { get; }
@@ -84,7 +87,7 @@ namespace Watch
 		{
 			lock (mLock)
 			{
-				if (!IsConnected)
+				if (!IsConnected || mFailNext.Remove("read " + name))
 				{
 					return null;
 				}
@@ -102,7 +105,7 @@ namespace Watch
 		{
 			lock (mLock)
 			{
-				if (!IsConnected || value == null)
+				if (!IsConnected || value == null || mFailNext.Remove("write " + name))
 				{
 					return false;
 				}
@@ -174,6 +177,18 @@ namespace Watch
 		public void SetSolar(int percent) { Set("SOLAR", new[] { (byte)Math.Max(0, Math.Min(100, percent)) }); }
 		public void SetMagneticExposures(int count) { Set("MAGNET", new[] { (byte)Math.Max(0, Math.Min(255, count)) }); }
 
+		/// <summary>The watch's temperature in degrees Celsius.</summary>
+		public void SetTemperature(int celsius) { Set("TEMP", new[] { (byte)(sbyte)Math.Max(-128, Math.Min(127, celsius)) }); }
+
+		/// <summary>The next read ("read") or write ("write") of a characteristic fails.</summary>
+		public void FailNext(string operation, string name)
+		{
+			lock (mLock)
+			{
+				mFailNext.Add(operation + " " + name);
+			}
+		}
+
 		/// <summary>Displaces the first n hands (offset 1) and puts the others in place.</summary>
 		public void SetDisplacedHands(int n)
 		{
@@ -233,7 +248,7 @@ namespace Watch
 			byte[] ble = Get("BLE");
 			byte[] basic = Get("BASIC");
 			text.AppendFormat("  connecting period {0} min, auto time adjustment {1}, operation sound {2}, light {3} s", ble[5], (ble[6] & 1) != 0 ? "on" : "off", (basic[0] & 2) != 0 ? "on" : "off", basic[1] / 2.0).AppendLine();
-			text.AppendFormat("  battery {0}, solar {1}%, magnetic exposures {2}, displaced hands {3}", Get("BATTERY")[0], Get("SOLAR")[0], Get("MAGNET")[0], Get("HANDS").Count(b => b != 0));
+			text.AppendFormat("  battery {0}, solar {1}%, magnetic exposures {2}, displaced hands {3}, temperature {4} C", Get("BATTERY")[0], Get("SOLAR")[0], Get("MAGNET")[0], Get("HANDS").Count(b => b != 0), (sbyte)Get("TEMP")[0]);
 			return text.ToString();
 		}
 	}

@@ -1,6 +1,6 @@
 // Host commands for the watch stand-in. WatchCommands.Execute(line) takes one line and returns
 // the text to print:
-//   watch add MODEL            add a watch of a model (QXMG4, QXMG5, QXMG6) in range
+//   watch add MODEL [SERIAL]   add a watch of a model (QXMG4, QXMG5, QXMG6) in range
 //   watch list                 the watches and their state
 //   watch show [N]             what watch N shows (alarms, timer, cities, clock, readings)
 //   watch press KIND [N]       press connect | time | findme on watch N
@@ -9,6 +9,8 @@
 //   watch magnet COUNT [N]     magnetic exposures detected
 //   watch hands COUNT [N]      number of displaced hands
 //   watch drift SECONDS [N]    put the watch's clock off
+//   watch temp CELSIUS [N]     the watch's temperature
+//   watch fail read|write CHAR [N]  the next read or write of characteristic CHAR (ALM, TMR ...) fails
 //   watch away [N]             take watch N out of range
 //   watch back [N]             bring watch N back in range
 // N is the watch's number (1 = first added) or identifier; without it the last added watch.
@@ -21,7 +23,7 @@ namespace Watch
 {
 	public static class WatchCommands
 	{
-		public const string USAGE = "watch add MODEL | list | show [N] | press connect|time|findme [N] | battery L [N] | solar P [N] | magnet C [N] | hands C [N] | drift S [N] | away [N] | back [N]";
+		public const string USAGE = "watch add MODEL | list | show [N] | press connect|time|findme [N] | battery L [N] | solar P [N] | magnet C [N] | hands C [N] | drift S [N] | temp C [N] | fail read|write CHAR [N] | away [N] | back [N]";
 
 		/// <summary>Runs one "watch ..." line; returns the answer (usage on a wrong line).</summary>
 		public static string Execute(string line)
@@ -37,9 +39,9 @@ namespace Watch
 				case "add":
 					if (words.Length < 3 || !new[] { "QXMG4", "QXMG5", "QXMG6" }.Contains(words[2].ToUpperInvariant()))
 					{
-						return "watch add QXMG4|QXMG5|QXMG6";
+						return "watch add QXMG4|QXMG5|QXMG6 [SERIAL]";
 					}
-					StandInWatch added = WatchRange.Add(words[2]);
+					StandInWatch added = WatchRange.Add(words[2], words.Length > 3 ? words[3] : null);
 					return string.Format("added watch {0}: {1} {2}", WatchRange.Watches.Count, added.Identifier, added.Model);
 				case "list":
 					if (WatchRange.Watches.Count == 0)
@@ -55,7 +57,7 @@ namespace Watch
 					return list.ToString().TrimEnd();
 			}
 
-			int valueArgs = verb == "press" || verb == "battery" || verb == "solar" || verb == "magnet" || verb == "hands" || verb == "drift" ? 1 : 0;
+			int valueArgs = verb == "fail" ? 2 : verb == "press" || verb == "battery" || verb == "solar" || verb == "magnet" || verb == "hands" || verb == "drift" || verb == "temp" ? 1 : 0;
 			if (words.Length < 2 + valueArgs)
 			{
 				return USAGE;
@@ -66,7 +68,7 @@ namespace Watch
 			{
 				return key == null ? "no watches (watch add MODEL)" : "no watch " + key;
 			}
-			string value = valueArgs == 1 ? words[2] : null;
+			string value = valueArgs >= 1 ? words[2] : null;
 			int number2;
 			switch (verb)
 			{
@@ -108,6 +110,14 @@ namespace Watch
 					if (!double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out seconds)) return USAGE;
 					watch.SetClockDrift(seconds);
 					return string.Format("{0} clock {1:yyyy-MM-dd HH:mm:ss} UTC", watch.Identifier, watch.ClockUtc);
+				case "temp":
+					if (!int.TryParse(value, out number2)) return USAGE;
+					watch.SetTemperature(number2);
+					return string.Format("{0} temperature {1} C", watch.Identifier, (sbyte)watch.Get("TEMP")[0]);
+				case "fail":
+					if (value != "read" && value != "write") return "watch fail read|write CHAR [N]";
+					watch.FailNext(value, words[3].ToUpperInvariant());
+					return string.Format("{0}: the next {1} of {2} fails", watch.Identifier, value, words[3].ToUpperInvariant());
 				case "away":
 					watch.GoAway();
 					return watch.Identifier + " out of range";

@@ -25,14 +25,15 @@ namespace Watch
 			}
 		}
 
-		/// <summary>Adds a watch of a model (QXMG4, QXMG5 or QXMG6). The n-th watch added gets the identifier DA:5C:00:00:00:0n.</summary>
-		public static StandInWatch Add(string model)
+		/// <summary>Adds a watch of a model (QXMG4, QXMG5 or QXMG6). The n-th watch added gets the identifier DA:5C:00:00:00:0n
+		/// and, unless one is given, the serial MODEL00000n.</summary>
+		public static StandInWatch Add(string model, string serial = null)
 		{
 			StandInWatch watch;
 			lock (sLock)
 			{
 				int number = sWatches.Count + 1;
-				watch = new StandInWatch(string.Format("DA:5C:00:00:00:{0:X2}", number), model.ToUpperInvariant(), string.Format("{0}{1:D6}", model.ToUpperInvariant(), number));
+				watch = new StandInWatch(string.Format("DA:5C:00:00:00:{0:X2}", number), model.ToUpperInvariant(), serial ?? string.Format("{0}{1:D6}", model.ToUpperInvariant(), number));
 				sWatches.Add(watch);
 			}
 			WatchAdded?.Invoke(watch);
