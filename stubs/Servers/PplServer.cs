@@ -1,6 +1,8 @@
 // Small working replacement for the certificate (PPL) server: checks a watch serial, registers
 // it on first check (warranty starts that day, one year long), answers Registerd afterwards and
-// EXPIRED once the warranty is over. The destination comes from the serial's number range.
+// EXPIRED once the warranty is over. The destination comes from the serial's number range. It
+// knows only the serials produced (numbers 1 up to each model's last produced number, its table
+// below); any other serial is answered Error.
 // Request "AUTH <serial> <model>"; answer JSON {Status, Country, ModelNameGlobal, WarrantyStartDate, WarrantyPeriod}.
 using System;
 using System.Collections.Generic;
@@ -20,6 +22,13 @@ namespace Servers
 			{ "QXMG4", "CYRERIO B1000" },
 			{ "QXMG5", "CYRERIO G2000" },
 			{ "QXMG6", "CYRERIO B2000" },
+		};
+		/// <summary>The last serial number produced of each model (the first is 1).</summary>
+		private static readonly Dictionary<string, int> sLastProduced = new Dictionary<string, int>
+		{
+			{ "QXMG4", 299 },
+			{ "QXMG5", 299 },
+			{ "QXMG6", 299 },
 		};
 
 		private readonly string mFile;
@@ -53,6 +62,10 @@ namespace Servers
 			}
 			string serial = words[1];
 			int number = int.Parse(match.Groups[2].Value, CultureInfo.InvariantCulture);
+			if (number < 1 || number > sLastProduced[match.Groups[1].Value])
+			{
+				return Answer("Error", null, null, null);
+			}
 			string country = number < 100 ? "JPN" : number < 200 ? "UnitedArabEmirates_UAE" : "Other";
 			string status;
 			DateTime start;

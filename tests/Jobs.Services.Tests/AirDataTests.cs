@@ -1,6 +1,8 @@
 using System;
 using System.Text;
+using CYRERIO;
 using CYRERIO.Resx;
+using DORDARIO_Lib;
 using Watch;
 using Xunit;
 
@@ -45,6 +47,53 @@ namespace Jobs.Tests
 
 			WaitForAlert(phone, AppResources.cannot_update_the_watch_software);
 			Assert.DoesNotContain("2025b", Encoding.ASCII.GetString(watch.Get("TZDATA") ?? new byte[0]));
+		}
+
+		[Fact]
+		public void NewerTimeZoneData_WatchTooHot_CannotUpdate_SuitableTemperature()
+		{
+			Scenario.Run<AirDataTests>(nameof(BadTemperatureJob), 420);
+		}
+
+		internal static void BadTemperatureJob()
+		{
+			JobPhone phone = ServicesPhone.StartToModelSelect();
+			ServicesPhone.PairToCertificate(phone, "QXMG6", AppResources.yes, "watch temp 55");
+			StandInWatch watch = WatchRange.Find("1");
+
+			// Time-zone data is not watch software: the battery temperature hint.
+			WaitForAlert(phone, AppResources.cannot_update_the_watch_software + AppResources.applib_please_connect_the_wtch_in_suitable_battery_temperature_condition);
+			Assert.DoesNotContain("2025b", Encoding.ASCII.GetString(watch.Get("TZDATA") ?? new byte[0]));
+			ServicesPhone.TapAlert(phone, AppResources.yes);
+			phone.WaitFor("PPLCertificatePage", 150);
+		}
+
+		[Fact]
+		public void NewerTimeZoneData_CancelDuringTransfer_WatchKeepsOldVersion()
+		{
+			Scenario.Run<AirDataTests>(nameof(CancelJob), 420);
+		}
+
+		internal static void CancelJob()
+		{
+			JobPhone phone = ServicesPhone.StartToModelSelect();
+			// ConnectingPage offers its Cancel button for map and camera data only; time-zone data,
+			// the only data these watches take, is cancelled here as that button does.
+			BLEManager.Instance.OnAirDataWriteProgressUpdated += (s, e) =>
+			{
+				if (e.Progress > 0)
+				{
+					App.Model.CancelAirDataUpdate(e.Watch.Identifier, e.AirData);
+				}
+			};
+			ServicesPhone.PairToCertificate(phone, "QXMG6", AppResources.yes, null);
+			StandInWatch watch = WatchRange.Find("1");
+
+			WaitForAlert(phone, AppResources.cannot_update_the_watch_software);
+			Assert.DoesNotContain(AppResources.the_time_zone_data_was_updated, phone.Phone.Peek());
+			Assert.DoesNotContain("2025b", Encoding.ASCII.GetString(watch.Get("TZDATA") ?? new byte[0]));
+			ServicesPhone.TapAlert(phone, AppResources.yes);
+			phone.WaitFor("PPLCertificatePage", 150);
 		}
 	}
 }

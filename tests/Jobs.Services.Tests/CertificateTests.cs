@@ -66,5 +66,29 @@ namespace Jobs.Tests
 			phone.Tap(AppResources.ok);
 			Assert.True(phone.Phone.RunUntil(() => phone.PageName.StartsWith("HomePage") || phone.PageName == "DataTransferTOPPage", TimeSpan.FromSeconds(60)), phone.Show());
 		}
+
+		[Fact]
+		public void UnknownSerial_Certificate_NoSerialLayout_OkLeadsHome()
+		{
+			Scenario.Run<CertificateTests>(nameof(UnknownSerialJob), 420);
+		}
+
+		internal static void UnknownSerialJob()
+		{
+			JobPhone phone = ServicesPhone.StartToModelSelect();
+			// Past the last serial the certificate server's table holds as produced.
+			ServicesPhone.PairToCertificate(phone, "QXMG6", null, null, "QXMG6900001");
+			StandInWatch watch = WatchRange.Find("1");
+			string screen = phone.Show();
+			Assert.Contains(AppResources.this_certificate_proves, screen);
+			Assert.DoesNotContain("No.QXMG6", screen);
+			Assert.DoesNotContain(AppResources.unable_to_connect_to_network, screen);
+			Assert.Equal(DORDARIO_Lib.Native.PPLSerialStatus.Error, DORDARIO_Lib.PPLAuthenticate.Instance.GetSerialStatus(watch.Identifier));
+
+			// No destination is known: the button reads OK and leads home, not to the warranty.
+			phone.Tap(AppResources.ok);
+			Assert.True(phone.Phone.RunUntil(() => phone.PageName.StartsWith("HomePage") || phone.PageName == "DataTransferTOPPage", TimeSpan.FromSeconds(60)), phone.Show());
+			Assert.Equal("QXMG6900001", AppSettings.Instance.GetWatchSerialNo(watch.Identifier));
+		}
 	}
 }

@@ -49,14 +49,15 @@ namespace Jobs.Tests
 
 		/// <summary>
 		/// As PairToCertificate; the offer of newer air data is answered with answer (null: no),
-		/// and setUp runs on the watch stand-in before its connect button is pressed.
+		/// and setUp runs on the watch stand-in before its connect button is pressed. The watch
+		/// gets serial (null: the stand-in's own).
 		/// </summary>
-		public static void PairToCertificate(JobPhone phone, string model, string answer, string setUp)
+		public static void PairToCertificate(JobPhone phone, string model, string answer, string setUp, string serial = null)
 		{
 			Console.WriteLine("## pairing " + model);
 			phone.Tap(ModelButton(model));
 			phone.WaitFor("BtOnGuidancePage");
-			phone.Do("watch add " + model);
+			phone.Do("watch add " + model + (serial == null ? "" : " " + serial));
 			if (setUp != null)
 			{
 				phone.Do(setUp);
