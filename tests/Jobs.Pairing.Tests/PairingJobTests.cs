@@ -305,7 +305,8 @@ namespace Jobs.Tests
 		internal static void OpenConnectedWatchSettings(JobPhone phone, string rowText)
 		{
 			phone.WaitFor("HomePage");
-			phone.Tap("(image cmn_barbutton_setting.png)");
+			// The QXMG6 top bar names its image without the extension.
+			TapAny(phone, "(image cmn_barbutton_setting.png)", "(image cmn_barbutton_setting)");
 			phone.WaitFor("SettingsPage");
 			phone.Tap(rowText);
 			phone.WaitFor("SettingsConnectedWatchPage");
@@ -344,6 +345,10 @@ namespace Jobs.Tests
 			Assert.True(Shows(phone, "Kitchen"), phone.Show());
 			phone.Do("back");
 			phone.WaitFor("HomePageQXMG4");
+			// Home shows the name on its guide card (built again each time the card appears).
+			phone.Tap(AppResources.guide_a);
+			Assert.True(Shows(phone, "Kitchen"), phone.Show());
+			Assert.Contains("name 'Kitchen'", phone.Do("watch show " + sPaired.Identifier));
 		}
 
 		// ---- 9.1 switch to another registered watch, or add one ----
@@ -381,9 +386,30 @@ namespace Jobs.Tests
 			Assert.True(phone.Phone.RunUntil(() => phone.PageName == "HomePageQXMG4", TimeSpan.FromSeconds(20)), phone.Show());
 			Assert.False(second.IsConnected);
 			Assert.Equal(sPaired.Identifier, BLEManager.Instance.LastConnectedWatch.Identifier);
+			// The Home built again for the first watch still shows the name given it (9.3).
+			phone.Tap(AppResources.guide_a);
+			Assert.True(Shows(phone, first), phone.Show());
 		}
 
 		// ---- 9.2 delete a pairing ----
+
+		[Fact]
+		public void J0_DeleteTheOnlyWatch_AlwaysConnectedModel_GoesToModelSelect()
+		{
+			// QXMG6 keeps the link open (WatchUtils.IsAlwaysConnectWatchModel): its red button
+			// disconnects and deletes; with no other watch left the app starts over. Named to run
+			// first, while no other watch is registered.
+			JobPhone phone = App();
+			StandInWatch watch = PairNewWatch(phone, "QXMG6");
+			OpenConnectedWatchSettings(phone, BLEManager.Instance.ConnectingWatch.NickName);
+			phone.Tap(AppResources.delete_pairing_registration);
+			Assert.True(HostDialogs.Open().Any(d => d.Message == AppResources.delete_pairing_registration_ask), phone.Show());
+			TapAny(phone, AppResources.ok);
+			CloseDataTransferNotice(phone, "ModelSelectPage");
+			Assert.False(watch.IsConnected);
+			Assert.Null(BLEManager.Instance.GetRegisteredWatch(watch.Identifier));
+			Assert.Empty(BLEManager.Instance.RegisteredWatches);
+		}
 
 		[Fact]
 		public void J9e_DeletePairing_AsksFirst_CancelKeepsIt_OkDeletesIt()
