@@ -262,7 +262,8 @@ namespace BraroVex
 		}
 
 		/// <summary>
-		/// Takes the page at index off the stack without a transition. The top page stays.
+		/// Takes the page at index off the stack without a transition. The top page stays, and so do
+		/// the overlays the page showed: only a pop cancels them.
 		/// </summary>
 		public void RemovePage(uint index)
 		{
@@ -322,7 +323,6 @@ namespace BraroVex
 		{
 			mPages.Remove(aPage);
 			mContentsArea.Children.Remove(aPage.Frame);
-			CancelOverlaysOf(aPage);
 			View background = BackgroundOf(aPage);
 			mBackgrounds.Remove(aPage);
 			if (background != null && !mBackgrounds.ContainsValue(background))
@@ -476,6 +476,7 @@ namespace BraroVex
 				if (page != from)
 				{
 					DropPage(page);
+					CancelOverlaysOf(page);
 				}
 			}
 			mPages.Remove(from);

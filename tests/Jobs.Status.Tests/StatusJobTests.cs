@@ -454,15 +454,25 @@ namespace Jobs.Tests
 			WaitScreen(AppResources.unable_to_synchronize_please_check_the_status_of_the_watch);
 		}
 
-		[Fact(Skip = "The overlays are shown while ConnectingPage is on top and go with it when Home replaces it (BraroVex DordarioNavigationPage.DropPage cancels a removed background page's overlays)")]
-		public void J09c_AutoSelfCheck_ShowsTheChargeAndMagneticOverlays()
+		[Fact]
+		public void J09c_AutoSelfCheck_ChargeAndMagneticOverlaysStayOverHomeAndTheirButtonsWork()
 		{
 			Home();
 			Reconnect("watch solar 5", "watch magnet 2");
 
+			// Shown while ConnectingPage was on top, they stay over Home that replaced it: the
+			// charge warning over the magnetic one, and the time is right.
 			WaitText(AppResources.lack_of_charge);
+			Assert.StartsWith("HomePage", mPhone.PageName);
 			Assert.NotNull(Find(AppResources.possibility_of_magnetic_influence));
 			Assert.DoesNotContain(AppResources.time_is_out_of_sync, ScreenText());
+
+			Tap(AppResources.close);
+			Tap(AppResources.adjusting_the_home_positions);
+			WaitPage("AdjustHandsetPage");
+			Assert.Null(Find(AppResources.lack_of_charge));
+			Assert.Null(Find(AppResources.possibility_of_magnetic_influence));
+			BackTo("HomePage");
 		}
 
 		// J10: the digital-attention warnings after a connection, their buttons and their history.
