@@ -360,6 +360,11 @@ namespace CYRERIO
             if (e.Result == GattResult.Succeeded)
             {
                 // 時計から取得したアラームデータを反映
+                // The card hands in no data when its own read failed; the reply is used then.
+                if (mALMData == null)
+                {
+                    mALMData = new WatchSettingForALMData(e.Value);
+                }
                 mSelectAlarmInfo = mALMData.GetAlarmInfo(1);
                 mChangeAlarmInfo = mALMData.GetAlarmInfo(1);
 

@@ -35,6 +35,72 @@ namespace Jobs.Watch.Tests
 			Assert.Contains("7:30", Screen());
 		}
 
+		/// <summary>The watch's second alarm (the one the app sets) as the alarm page's time label shows it.</summary>
+		static string WatchAlarm()
+		{
+			byte[] alm = global::Watch.WatchRange.Watches.Last().Get("ALM");
+			return "Label: " + alm[5] + ":" + alm[6].ToString("00");
+		}
+
+		/// <summary>Opens the alarm page from Home's Utility card; failRead: the page's read of the alarm fails.</summary>
+		static void OpenAlarm(bool failRead = false)
+		{
+			Card(AppResources.utility_a);
+			if (failRead)
+			{
+				WatchPhone.Phone.Do("watch fail read ALM");
+			}
+			Tap(AppResources.alarm_b);
+			WaitFor("UtilityAlarmPage");
+		}
+
+		[Fact]
+		public void AlarmReadFails_AlertThenHome_OpenedAgainReadsTheWatch()
+		{
+			Home();
+			OpenAlarm(true);
+			// An always-connected watch (QXMG6) is told "Failed to read", the others "Retry".
+			Assert.True(Until(() => Screen().Contains(AppResources.failed_to_read)), Screen());
+			Tap("OK");
+			WaitFor("HomePage");
+			// Home may put its first card back once it is in front again.
+			Run(2);
+
+			OpenAlarm();
+			Assert.True(Until(() => Screen().Contains(WatchAlarm())), Screen());
+			Assert.DoesNotContain(AppResources.failed_to_read, Screen());
+		}
+
+		[Fact]
+		public void CardsAlarmReadFailed_AlarmPageStillShowsTheWatchsAlarm()
+		{
+			Home();
+			// A new Home (after the link came back) whose card's own read of the alarm fails: it
+			// hands the page no alarm data.
+			WatchPhone.Phone.Do("watch away");
+			Assert.True(Until(() => CYRERIO.App.Model.ConnectingWatch == null), Screen());
+			Reconnect();
+			WatchPhone.Phone.Do("watch fail read ALM");
+			OpenAlarm();
+			Assert.True(Until(() => Screen().Contains(WatchAlarm())), Screen());
+			Assert.True(Until(() => !HasOverlay()), Screen());
+		}
+
+		[Fact]
+		public void AlarmWriteFails_UnableToCompleteSetting_WatchUnchanged()
+		{
+			Home();
+			OpenAlarm();
+			byte[] alm = global::Watch.WatchRange.Watches.Last().Get("ALM");
+			Assert.True(Until(() => Screen().Contains(WatchAlarm())), Screen());
+			TapKind(ItemKind.Switch);
+			WatchPhone.Phone.Do("watch fail write ALM");
+			Tap(AppResources.send_setting_to_watch);
+			Assert.True(Until(() => Screen().Contains(AppResources.unable_to_complete_setting)), Screen());
+			Assert.Equal(alm, global::Watch.WatchRange.Watches.Last().Get("ALM"));
+			Tap("OK");
+		}
+
 		[Fact]
 		public void SetTimer_WatchHoldsIt_SecondsUnchanged_CardShowsIt()
 		{
