@@ -19,7 +19,7 @@ namespace DORDARIO_Lib
 		internal const int IDLE_DISCONNECT_SECONDS = 300;
 		/// <summary>Longest wait for the app's answer to an air-data question (s).</summary>
 		internal const int AIRDATA_ASK_TIMEOUT_SECONDS = 60;
-		/// <summary>Watch temperatures (characteristic TEMP, signed byte, degrees C) at which air data is written.</summary>
+		/// <summary>Watch temperatures (degrees C) at which air data is written.</summary>
 		internal const int AIRDATA_MIN_TEMPERATURE = 0;
 		internal const int AIRDATA_MAX_TEMPERATURE = 40;
 		/// <summary>A watch clock off by more than this is "different" (s).</summary>
@@ -442,7 +442,7 @@ namespace DORDARIO_Lib
 				Establish(watch, pending.Kind, pending.Serial);
 				return;
 			}
-			byte[] temperature = progress == 0 ? watch.Device.Read("TEMP") : null;
+			byte[] temperature = progress == 0 ? watch.Device.Read(WatchCharacteristics.TEMP) : null;
 			if (temperature != null && temperature.Length > 0 && ((sbyte)temperature[0] < AIRDATA_MIN_TEMPERATURE || (sbyte)temperature[0] > AIRDATA_MAX_TEMPERATURE))
 			{
 				mRunningTransfer = null;

@@ -125,6 +125,8 @@ namespace DORDARIO_Lib
 		public const string HANDS = "HANDS";
 		/// <summary>Version of the time-zone data in the watch.</summary>
 		public const string TZDATA = "TZDATA";
+		/// <summary>The watch's temperature, degrees C (signed byte).</summary>
+		public const string TEMP = "TEMP";
 		/// <summary>BLE settings (WatchSettingForBLEData).</summary>
 		public const string BLE = "BLE";
 		/// <summary>Basic settings (WatchSettingForBasicData).</summary>
