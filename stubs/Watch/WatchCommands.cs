@@ -1,6 +1,6 @@
 // Host commands for the watch stand-in. WatchCommands.Execute(line) takes one line and returns
 // the text to print:
-//   watch add MODEL [SERIAL]   add a watch of a model (QXMG4, QXMG5, QXMG6) in range
+//   watch add MODEL [SERIAL]   add a watch of a model (QXMG4, QXMG5, QXMG6; QXMG9: a model the app does not know) in range
 //   watch list                 the watches and their state
 //   watch show [N]             what watch N shows (alarms, timer, cities, clock, readings)
 //   watch press KIND [N]       press connect | time | findme on watch N
@@ -37,9 +37,9 @@ namespace Watch
 			switch (verb)
 			{
 				case "add":
-					if (words.Length < 3 || !new[] { "QXMG4", "QXMG5", "QXMG6" }.Contains(words[2].ToUpperInvariant()))
+					if (words.Length < 3 || !new[] { "QXMG4", "QXMG5", "QXMG6", "QXMG9" }.Contains(words[2].ToUpperInvariant()))
 					{
-						return "watch add QXMG4|QXMG5|QXMG6 [SERIAL]";
+						return "watch add QXMG4|QXMG5|QXMG6|QXMG9 [SERIAL]";
 					}
 					StandInWatch added = WatchRange.Add(words[2], words.Length > 3 ? words[3] : null);
 					return string.Format("added watch {0}: {1} {2}", WatchRange.Watches.Count, added.Identifier, added.Model);

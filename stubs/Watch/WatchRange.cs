@@ -25,7 +25,7 @@ namespace Watch
 			}
 		}
 
-		/// <summary>Adds a watch of a model (QXMG4, QXMG5 or QXMG6). The n-th watch added gets the identifier DA:5C:00:00:00:0n
+		/// <summary>Adds a watch of a model (QXMG4, QXMG5, QXMG6, or QXMG9 that the app does not know). The n-th watch added gets the identifier DA:5C:00:00:00:0n
 		/// and, unless one is given, the serial MODEL00000n.</summary>
 		public static StandInWatch Add(string model, string serial = null)
 		{
