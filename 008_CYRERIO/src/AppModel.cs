@@ -2044,15 +2044,14 @@ namespace CYRERIO
         }
 
         /// <summary>
-        /// Searches from the top of the stack. It matches only types derived from typeOfPage, not
-        /// typeOfPage itself; FindPageRev matches both.
+        /// Searches from the top of the stack and matches the exact type or any derived type.
         /// </summary>
         public GarrezoAppPage FindPage(Type typeOfPage)
         {
             for (int i = Navigation.CountPages - 1; i >= 0; i--)
             {
                 DordarioContentPage page = Navigation.PageAt(i);
-                if (page.GetType().GetTypeInfo().IsSubclassOf(typeOfPage))
+                if (page.GetType().Equals(typeOfPage) || page.GetType().GetTypeInfo().IsSubclassOf(typeOfPage))
                 {
                     return page as GarrezoAppPage;
                 }

@@ -126,14 +126,23 @@ namespace CYRERIO
 
         protected override void WriteSetting()
         {
+            // The write takes a copy of the data, so mCityData is put back at once: it stays the
+            // watch's city until the write succeeds (OnSettingWritten), and a failed write can be
+            // sent again.
+            uint cityNo = mCityData.WTCityNo;
+            CityConstants.DstSetting dstSetting = mCityData.WTDstSetting;
             mCityData.WTCityNo = mSelectedCity.CityNo;
             mCityData.WTDstSetting = mSelectedCity.DstSetting;
             mWatch.WriteCharacteristic(mCityData);
+            mCityData.WTCityNo = cityNo;
+            mCityData.WTDstSetting = dstSetting;
         }
 
         protected override void OnSettingWritten()
         {
-            // The watch now holds the written city; the data object carries it.
+            // The watch now holds the written city.
+            mCityData.WTCityNo = mSelectedCity.CityNo;
+            mCityData.WTDstSetting = mSelectedCity.DstSetting;
             AdobeMobileAnalytics.Instance.TrackState(AdobeTrackState.SETTING_CHANGE_WT_SENDSUCCESS);
         }
 
