@@ -18,7 +18,7 @@ namespace AndroidHost
 {
 	public sealed class Phone
 	{
-		public const string USAGE = "tap N | type N TEXT | back | bt on|off | location on|off | network on|off | timezone ID | " + Watch.WatchCommands.USAGE + " | quit";
+		public const string USAGE = "tap N | type N TEXT | swipe left|right | back | bt on|off | location on|off | network on|off | timezone ID | " + Watch.WatchCommands.USAGE + " | " + NewApp.USAGE + " | quit";
 
 		/// <summary>How long the main thread must stay idle before the screen counts as settled.</summary>
 		private static readonly TimeSpan QUIET = TimeSpan.FromMilliseconds(400);
@@ -190,6 +190,9 @@ namespace AndroidHost
 				case "type":
 					answer = words.Length >= 3 && int.TryParse(words[1], out number) ? mScreen.Type(number, words[2]) : "type N TEXT";
 					break;
+				case "swipe":
+					answer = words.Length >= 2 && (words[1] == "left" || words[1] == "right") ? Swipe.Run(words[1] == "left") : "swipe left|right";
+					break;
 				case "back":
 					if (!HostDialogs.Cancel())
 					{
@@ -218,6 +221,9 @@ namespace AndroidHost
 					break;
 				case "watch":
 					answer = Watch.WatchCommands.Execute(line.Trim());
+					break;
+				case "newapp":
+					answer = NewApp.Execute(line.Trim());
 					break;
 				default:
 					answer = USAGE;

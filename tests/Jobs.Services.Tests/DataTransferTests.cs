@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using AndroidHost;
 using CYRERIO;
+using CYRERIO.Droid;
 using CYRERIO.Resx;
 using Watch;
 using Xunit;
@@ -9,6 +11,11 @@ namespace Jobs.Tests
 {
 	public class DataTransferTests
 	{
+		private static string DeviceListFile
+		{
+			get { return Path.Combine(DataMigrationDatabase.FolderPath, DataMigrationDatabase.DEVICE_LIST_FILE_NAME); }
+		}
+
 		[Fact]
 		public void Transfer_FromHomeNotice_PreparesFiles_NewAppCompletes_NoMoreConnections()
 		{
@@ -34,7 +41,7 @@ namespace Jobs.Tests
 			phone.Tap(AppResources.begin_transfer_preparation);
 			phone.WaitFor("DataTransferCompletePage");
 
-			string list = File.ReadAllText(NewApp.DeviceListFile);
+			string list = File.ReadAllText(DeviceListFile);
 			Assert.Contains("\"qwNumber\":\"5625\"", list.Replace(" ", ""));
 			Assert.Contains(watch.Identifier, list);
 			Assert.Equal(1, NewApp.Status());
@@ -43,7 +50,7 @@ namespace Jobs.Tests
 			// To the new app, which takes the data over and says so.
 			phone.Tap(AppResources.to_dordario_watches);
 			Assert.StartsWith("== outside the app: " + Android.Content.Intent.ActionView + " watches-transfer:", phone.Show());
-			NewApp.ReportCompleted();
+			phone.Do("newapp finish");
 			while (Android.Host.ActivityHost.Outside != null)
 			{
 				phone.Do("back");
@@ -69,7 +76,7 @@ namespace Jobs.Tests
 			NewApp.Install();
 			JobPhone phone = ServicesPhone.StartPaired("QXMG6", keepNotice: true);
 			// The transfer folder's place is taken by a file: the device list cannot be written.
-			string folder = Path.GetDirectoryName(NewApp.DeviceListFile);
+			string folder = Path.GetDirectoryName(DeviceListFile);
 			Directory.CreateDirectory(Path.GetDirectoryName(folder));
 			File.WriteAllText(folder, "");
 			phone.Tap(AppResources.begin_data_transfer_1);
@@ -84,7 +91,7 @@ namespace Jobs.Tests
 			File.Delete(folder);
 			phone.Tap(AppResources.datatransfer_retry);
 			phone.WaitFor("DataTransferCompletePage");
-			Assert.True(File.Exists(NewApp.DeviceListFile));
+			Assert.True(File.Exists(DeviceListFile));
 			Assert.Equal(1, NewApp.Status());
 		}
 
@@ -126,10 +133,10 @@ namespace Jobs.Tests
 			NewApp.Install();
 			JobPhone phone = ServicesPhone.StartToModelSelect();
 			// The new app took the data over (no watch is registered here).
-			NewApp.ReportCompleted();
+			phone.Do("newapp finish");
 			Assert.True(phone.Phone.RunUntil(() => AppSettings.Instance.IsDataMigrationCompletion, TimeSpan.FromSeconds(10)));
-			Directory.CreateDirectory(Path.GetDirectoryName(NewApp.DeviceListFile));
-			File.WriteAllText(NewApp.DeviceListFile, "{}");
+			Directory.CreateDirectory(Path.GetDirectoryName(DeviceListFile));
+			File.WriteAllText(DeviceListFile, "{}");
 
 			// No scanning while the transfer stands: the watch's connect press finds nothing.
 			phone.Tap(ServicesPhone.ModelButton("QXMG6"));
@@ -151,7 +158,7 @@ namespace Jobs.Tests
 			phone.WaitFor("SettingsPage");
 
 			Assert.Equal(0, NewApp.Status());
-			Assert.False(File.Exists(NewApp.DeviceListFile));
+			Assert.False(File.Exists(DeviceListFile));
 			Assert.False(AppSettings.Instance.IsDataMigrationCompletion);
 			Assert.DoesNotContain(AppResources.retry_data_transfer, phone.Show());
 

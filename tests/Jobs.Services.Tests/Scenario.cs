@@ -11,13 +11,14 @@ namespace Jobs.Tests
 	/// <summary>
 	/// Runs each job of this project from the start in a process of its own, as the app's statics
 	/// allow one app per process: a test calls Scenario.Run with a static method of its class, and
-	/// this assembly, started as a program with that method's name, runs it (Main below).
+	/// this assembly, started as a program with that method's name, runs it (Main below). A job
+	/// that takes a string gets argument (the data folder of a job that starts the app again).
 	/// </summary>
 	internal static class Scenario
 	{
 		private const string PASSED = "SCENARIO PASSED";
 
-		public static void Run<T>(string method, int seconds = 240)
+		public static void Run<T>(string method, int seconds = 240, string argument = null)
 		{
 			string assembly = typeof(Scenario).Assembly.Location;
 			var start = new ProcessStartInfo("dotnet")
@@ -30,6 +31,10 @@ namespace Jobs.Tests
 			start.ArgumentList.Add(assembly);
 			start.ArgumentList.Add(typeof(T).FullName);
 			start.ArgumentList.Add(method);
+			if (argument != null)
+			{
+				start.ArgumentList.Add(argument);
+			}
 			var output = new StringBuilder();
 			using (Process process = new Process { StartInfo = start })
 			{
@@ -73,7 +78,7 @@ namespace Jobs.Tests
 			}
 			try
 			{
-				method.Invoke(null, null);
+				method.Invoke(null, method.GetParameters().Length == 1 ? new object[] { args.Length > 2 ? args[2] : null } : null);
 			}
 			catch (TargetInvocationException e)
 			{

@@ -15,10 +15,10 @@ namespace Jobs.Tests
 	internal static class ServicesPhone
 	{
 		/// <summary>First launch up to ModelSelectPage (the terms, the privacy notice and the transfer notice answered).</summary>
-		public static JobPhone StartToModelSelect()
+		public static JobPhone StartToModelSelect(string dataFolder = null)
 		{
 			WatchRange.Clear();
-			JobPhone phone = JobPhone.Start();
+			JobPhone phone = JobPhone.Start(dataFolder);
 			phone.WaitFor("PrivacyPolicyPage");
 			phone.Tap(AppResources.i_agree);
 			phone.Tap(AppResources.agree_and_continue);
@@ -98,10 +98,11 @@ namespace Jobs.Tests
 		/// <summary>
 		/// First launch, then pairs a watch of model and waits for its Home; Home opens the data
 		/// transfer notice over itself, which is put off for later (left open with keepNotice).
+		/// The app keeps its data in dataFolder (null: a new folder).
 		/// </summary>
-		public static JobPhone StartPaired(string model = "QXMG6", bool keepNotice = false)
+		public static JobPhone StartPaired(string model = "QXMG6", bool keepNotice = false, string dataFolder = null)
 		{
-			JobPhone phone = StartToModelSelect();
+			JobPhone phone = StartToModelSelect(dataFolder);
 			PairToCertificate(phone, model);
 			phone.Tap(AppResources.next);
 			// The stand-in's serials fall in the range the certificate server gives to Japan,

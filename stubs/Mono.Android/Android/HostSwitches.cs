@@ -70,7 +70,10 @@ namespace Android.App
 		/// <summary>Starts an intent (e.g. the app's own activity); returns false when nothing handled it.</summary>
 		public static Func<Context, Intent, bool> ActivityStarter { get; set; }
 
-		/// <summary>Names the activity that would handle an intent; null when none would.</summary>
+		/// <summary>
+		/// Names the activity of another app the host installed that would handle an intent; null
+		/// leaves it to the system's screens (settings, pickers, the browser and the store).
+		/// </summary>
 		public static Func<Intent, ComponentName> ActivityResolver { get; set; }
 
 		/// <summary>
@@ -113,9 +116,9 @@ namespace Android.App
 
 		internal static ComponentName ResolveActivity (Intent intent)
 		{
-			var resolver = ActivityResolver;
-			if (resolver != null)
-				return resolver (intent);
+			var installed = ActivityResolver?.Invoke (intent);
+			if (installed != null)
+				return installed;
 			if (intent.Component != null)
 				return intent.Component;
 			// System screens (settings, pickers, the browser and the store) exist on every phone.

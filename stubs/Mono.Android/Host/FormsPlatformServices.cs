@@ -4,11 +4,14 @@
 // font size, as no real renderer measures here; OpenUri is started as a view intent (recorded in
 // HostSwitches.StartedIntents, as the browser would get it), and the alerts,
 // action sheets and prompts that pages send are kept in HostDialogs for the screen to answer.
+// Application.Properties are kept as Xamarin.Forms' Android Deserializer keeps them: a
+// DataContract dictionary in PropertyStore.forms of the app's store folder (HostDeserializer).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -50,6 +53,7 @@ namespace Android.Host
 			Device.SetIdiom(TargetIdiom.Phone);
 			Ticker.SetDefault(new HostTicker());
 			DependencyService.Register<ISystemResourcesProvider, HostSystemResources>();
+			DependencyService.RegisterSingleton<IDeserializer>(new HostDeserializer(storeFolder));
 			HostDialogs.Subscribe();
 		}
 
@@ -346,6 +350,54 @@ namespace Android.Host
 				resources[Device.Styles.ListItemTextStyleKey] = new Style(typeof(Label));
 				resources[Device.Styles.ListItemDetailTextStyleKey] = new Style(typeof(Label));
 				return resources;
+			}
+		}
+
+		/// <summary>
+		/// Application.Properties, loaded at the app's start and saved by SavePropertiesAsync
+		/// (as on Android, written to a .tmp file that then replaces the store).
+		/// </summary>
+		private sealed class HostDeserializer : IDeserializer
+		{
+			private const string FILE = "PropertyStore.forms";
+			private readonly string mFolder;
+
+			public HostDeserializer(string folder)
+			{
+				mFolder = folder;
+			}
+
+			public Task<IDictionary<string, object>> DeserializePropertiesAsync()
+			{
+				string file = Path.Combine(mFolder, FILE);
+				if (!File.Exists(file))
+				{
+					return Task.FromResult<IDictionary<string, object>>(null);
+				}
+				try
+				{
+					using (FileStream stream = File.OpenRead(file))
+					{
+						var properties = (IDictionary<string, object>)new DataContractSerializer(typeof(Dictionary<string, object>)).ReadObject(stream);
+						return Task.FromResult(properties);
+					}
+				}
+				catch (SerializationException)
+				{
+					return Task.FromResult<IDictionary<string, object>>(null);
+				}
+			}
+
+			public Task SerializePropertiesAsync(IDictionary<string, object> properties)
+			{
+				Directory.CreateDirectory(mFolder);
+				string file = Path.Combine(mFolder, FILE);
+				using (FileStream stream = File.Create(file + ".tmp"))
+				{
+					new DataContractSerializer(typeof(Dictionary<string, object>)).WriteObject(stream, new Dictionary<string, object>(properties));
+				}
+				File.Move(file + ".tmp", file, true);
+				return Task.CompletedTask;
 			}
 		}
 
