@@ -188,7 +188,7 @@ namespace AndroidHost
 					answer = words.Length >= 2 && int.TryParse(words[1], out number) ? mScreen.Tap(number) : "tap N";
 					break;
 				case "type":
-					answer = words.Length >= 3 && int.TryParse(words[1], out number) ? mScreen.Type(number, words[2]) : "type N TEXT";
+					answer = words.Length >= 2 && int.TryParse(words[1], out number) ? mScreen.Type(number, words.Length >= 3 ? words[2] : "") : "type N [TEXT]";
 					break;
 				case "back":
 					if (!HostDialogs.Cancel())

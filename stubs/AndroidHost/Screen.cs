@@ -1,10 +1,12 @@
 // Part of the Android host stand-in (stubs/AndroidHost): the phone's screen and finger. It reads
-// what the app shows (the top page of the navigation, its visible texts, buttons, entries,
-// switches, list rows, open alerts and new notifications), numbers them, and acts on them as a
-// touch would.
+// what the app shows inside the screen (the top page of the navigation, its visible texts,
+// buttons, entries, switches, sliders, list rows and the buttons in them, open alerts) and the
+// posted notifications, numbers them, and acts on them as a touch would: a tap goes to the view
+// a finger at the item's centre would hit.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using Android.Host;
@@ -19,6 +21,7 @@ namespace AndroidHost
 		Button,
 		Entry,
 		Switch,
+		Slider,
 		Row,
 		AlertButton,
 		Notification,
@@ -53,7 +56,6 @@ namespace AndroidHost
 	{
 		private readonly List<ScreenItem> mItems = new List<ScreenItem>();
 		private readonly List<string> mLines = new List<string>();
-		private readonly HashSet<Android.App.Notification> mNotificationsSeen = new HashSet<Android.App.Notification>();
 
 		public IList<ScreenItem> Items
 		{
@@ -86,7 +88,8 @@ namespace AndroidHost
 
 		/// <summary>
 		/// Reads the screen again and numbers what is on it; returns the text the host prints.
-		/// Notifications count as new once; markSeen false leaves them new.
+		/// Posted notifications are listed on every screen, as in the notification shade, until
+		/// tapped or cancelled (markSeen no longer changes what is listed).
 		/// </summary>
 		public string Read(bool markSeen = true)
 		{
@@ -162,16 +165,9 @@ namespace AndroidHost
 			}
 			foreach (KeyValuePair<int, Android.App.Notification> entry in posted)
 			{
-				if (!mNotificationsSeen.Contains(entry.Value))
-				{
-					if (markSeen)
-					{
-						mNotificationsSeen.Add(entry.Value);
-					}
-					ScreenItem item = Add(ItemKind.Notification, (entry.Value.BigTitle ?? entry.Value.Title) + ": " + (entry.Value.BigText ?? entry.Value.Text), null);
-					item.NotificationId = entry.Key;
-					item.Notification = entry.Value;
-				}
+				ScreenItem item = Add(ItemKind.Notification, (entry.Value.BigTitle ?? entry.Value.Title) + ": " + (entry.Value.BigText ?? entry.Value.Text), null);
+				item.NotificationId = entry.Key;
+				item.Notification = entry.Value;
 			}
 
 			foreach (string line in mLines)
@@ -199,10 +195,25 @@ namespace AndroidHost
 			return view.GestureRecognizers.OfType<TapGestureRecognizer>().Any();
 		}
 
+		/// <summary>
+		/// Whether view is listed as an item of its own (else only what is inside it is).
+		/// </summary>
+		private static bool IsItem(View view)
+		{
+			return view is Button || view is InputView || view is Picker || view is Switch || view is Slider
+				|| view is DordarioCheckbox || view is ListView || view is Label || HasTap(view);
+		}
+
 		private void Walk(Element element)
 		{
 			var visual = element as VisualElement;
 			if (visual != null && !IsShown(visual))
+			{
+				return;
+			}
+			// Only what lies inside the screen is listed (a view inside a scroll view or a list
+			// counts where that is: scrolling brings it in).
+			if (element is View item && IsItem(item) && !OnScreen(item))
 			{
 				return;
 			}
@@ -226,6 +237,10 @@ namespace AndroidHost
 				case Picker picker:
 					// A picker wheel shows its item; type N picks the item of that text.
 					Add(ItemKind.Entry, picker.SelectedItem?.ToString() ?? "", picker);
+					return;
+				case Slider slider:
+					// A slider shows its value and range; type N VALUE moves it there.
+					Add(ItemKind.Slider, Number(slider.Value) + " (" + Number(slider.Minimum) + "-" + Number(slider.Maximum) + ")", slider);
 					return;
 				case DordarioCheckbox box:
 					// A check box shows its state; a tap on it ticks or clears it.
@@ -267,22 +282,24 @@ namespace AndroidHost
 		}
 
 		/// <summary>
-		/// Inside a tappable composite, entries and switches are still shown on their own.
+		/// Inside a tappable composite, entries and switches are still shown on their own; inside
+		/// a list row (tappables true), tappable composites too.
 		/// </summary>
-		private void WalkInputs(Element element)
+		private void WalkInputs(Element element, bool tappables = false)
 		{
 			if (element is VisualElement visual && !IsShown(visual))
 			{
 				return;
 			}
-			if (element is Entry || element is Switch || element is Button || element is ListView)
+			if (element is Entry || element is Switch || element is Slider || element is Button || element is ListView
+				|| tappables && element is View view && HasTap(view))
 			{
 				Walk(element);
 				return;
 			}
 			foreach (Element child in Children(element))
 			{
-				WalkInputs(child);
+				WalkInputs(child, tappables);
 			}
 		}
 
@@ -382,6 +399,15 @@ namespace AndroidHost
 				row.List = list;
 				row.RowIndex = index;
 				index++;
+				// The buttons inside the row's view are listed after it (the row's view itself is
+				// the row).
+				if (cell is ViewCell viewCell && viewCell.View != null && IsShown(viewCell.View))
+				{
+					foreach (Element child in Children(viewCell.View))
+					{
+						WalkInputs(child, true);
+					}
+				}
 			}
 		}
 
@@ -454,83 +480,123 @@ namespace AndroidHost
 					Cell cell = item.List.TemplatedItems[item.RowIndex];
 					item.List.NotifyRowTapped(item.RowIndex, cell);
 					return null;
-				case ItemKind.Switch:
-					var toggle = (Switch)item.Element;
-					if (!Touchable(toggle))
-					{
-						return "not touchable now";
-					}
-					toggle.IsToggled = !toggle.IsToggled;
-					return null;
-				case ItemKind.Entry:
-					if (!Touchable((VisualElement)item.Element))
-					{
-						return "not touchable now";
-					}
-					if (!HasTap((View)item.Element))
-					{
-						((VisualElement)item.Element).Focus();
-						return null;
-					}
-					break;
 			}
 			if (item.NativeView != null)
 			{
 				item.NativeView.PerformClick();
 				return null;
 			}
-			if (item.Element is Button button)
+			var target = (VisualElement)item.Element;
+			// The view that takes the item's touch when nothing lies over it: the item, or the
+			// nearest view around it that takes touches (a label in a tappable composite).
+			VisualElement own = target;
+			while (own != null && !TakesTouch(own))
 			{
-				if (!Touchable(button))
-				{
-					return "not touchable now";
-				}
+				own = own.Parent as VisualElement;
+			}
+			if (own != null && !Touchable(own))
+			{
+				return "not touchable now";
+			}
+			target = HitAt(target) ?? own;
+			return target != null && Touch(target) ? null : "item " + number + " does not react to a tap";
+		}
+
+		/// <summary>
+		/// Whether a touch on view stops there (on Android its renderer consumes it).
+		/// </summary>
+		private static bool TakesTouch(VisualElement view)
+		{
+			return view is Button || view is InputView || view is Picker || view is Switch || view is Slider || view is ListView
+				|| view is View tappable && HasTap(tappable) || Renderers.TouchedThroughRenderer(view) != null;
+		}
+
+		/// <summary>
+		/// A touch as a finger's on view; false when it does nothing there.
+		/// </summary>
+		private static bool Touch(VisualElement view)
+		{
+			if (view is Button button)
+			{
 				button.SendPressed();
 				button.SendReleased();
 				button.SendClicked();
-				return null;
+				return true;
 			}
 			// A card tab: the card navigation's Android renderer hands the touch to OnClick.
-			if (item.Element is DordarioLabel tab && tab.Parent is CYRERIO.CardNavigationControl cards && cards.Tabs.Contains(tab))
+			if (Renderers.TouchedThroughRenderer(view) != null)
 			{
-				cards.OnClick(tab.Bounds.Center, tab.Bounds.Center);
-				return null;
+				return Renderers.Touch(view);
 			}
-			if (Renderers.TouchedThroughRenderer(item.Element) != null)
+			if (view is View tappable && HasTap(tappable))
 			{
-				return Touchable((VisualElement)item.Element) && Renderers.Touch(item.Element) ? null : "not touchable now";
-			}
-			// The nearest view from the item up that takes taps gets it.
-			for (Element element = item.Element; element != null; element = element.Parent)
-			{
-				if (element is View view && HasTap(view))
+				foreach (TapGestureRecognizer tap in tappable.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
 				{
-					if (!Touchable(view))
-					{
-						return "not touchable now";
-					}
-					foreach (TapGestureRecognizer tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
-					{
-						tap.SendTapped(view);
-					}
-					return null;
+					tap.SendTapped(tappable);
 				}
+				return true;
 			}
-			// Else the touch passes through to the topmost tappable view under the item's centre.
-			Point centre = ScreenBounds((VisualElement)item.Element).Center;
-			Element root = Application.Current.MainPage;
-			View under = TappablesIn(root is ContentPage content && content.Content != null ? content.Content : root).LastOrDefault(v => ScreenBounds(v).Contains(centre));
-			if (under != null && Touchable(under))
+			if (view is Switch toggle)
 			{
-				foreach (TapGestureRecognizer tap in under.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
-				{
-					tap.SendTapped(under);
-				}
-				return null;
+				toggle.IsToggled = !toggle.IsToggled;
+				return true;
 			}
-			return "item " + number + " does not react to a tap";
+			if (view is InputView || view is Picker)
+			{
+				view.Focus();
+				return true;
+			}
+			return false;
 		}
 
+		/// <summary>
+		/// The view a finger at the centre of view would touch: the topmost shown, enabled, not
+		/// input-transparent view that takes touches there (view itself when it is that one).
+		/// Null when view has no place yet or lies in a list row (rows are not laid out here),
+		/// or nothing there takes the touch.
+		/// </summary>
+		private static VisualElement HitAt(VisualElement view)
+		{
+			Rectangle bounds = ScreenBounds(view);
+			if (bounds.Width < 0 || bounds.Height < 0 || InRow(view))
+			{
+				return null;
+			}
+			Point centre = bounds.Center;
+			Element root = Application.Current.MainPage;
+			Element scope = root is ContentPage content && content.Content != null ? content.Content : root;
+			// Out of the scroll view's window, the user scrolls it in first: only what scrolls
+			// with it can lie over it then.
+			for (Element element = view.Parent; element != null; element = element.Parent)
+			{
+				if (element is ScrollView scroll)
+				{
+					if (!ScreenBounds(scroll).Contains(centre))
+					{
+						scope = scroll.Content;
+					}
+					break;
+				}
+			}
+			return TouchTakersIn(scope).LastOrDefault(v => Touchable(v) && ScreenBounds(v).Contains(centre));
+		}
+
+		private static bool InRow(Element element)
+		{
+			for (; element != null; element = element.Parent)
+			{
+				if (element is Cell)
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// Where view is on the screen: its bounds moved by the places and translations of the
+		/// views around it (inside a list row, relative to the row).
+		/// </summary>
 		private static Rectangle ScreenBounds(VisualElement view)
 		{
 			double x = 0, y = 0;
@@ -542,33 +608,63 @@ namespace AndroidHost
 			return new Rectangle(x, y, view.Width, view.Height);
 		}
 
-		/// <summary>The shown views that take taps, in drawing order.</summary>
-		private static IEnumerable<View> TappablesIn(Element element)
+		/// <summary>
+		/// Whether view lies inside the screen, at least in part. Inside a scroll view or a list
+		/// it counts where the outermost of them is (scrolling brings it in); a view not laid
+		/// out yet counts as inside.
+		/// </summary>
+		private static bool OnScreen(VisualElement view)
+		{
+			VisualElement placed = view;
+			for (Element element = view.Parent; element != null; element = element.Parent)
+			{
+				if (element is ScrollView || element is ListView)
+				{
+					placed = (VisualElement)element;
+				}
+			}
+			Rectangle bounds = ScreenBounds(placed);
+			if (bounds.Width < 0 || bounds.Height < 0)
+			{
+				return true;
+			}
+			Rectangle screen = Xamarin.Forms.Platform.Android.FormsApplicationActivity.ScreenBounds;
+			return bounds.Right > screen.Left && bounds.Bottom > screen.Top && bounds.Left < screen.Right && bounds.Top < screen.Bottom;
+		}
+
+		/// <summary>The shown views that take touches, in drawing order.</summary>
+		private static IEnumerable<VisualElement> TouchTakersIn(Element element)
 		{
 			if (element is VisualElement visual && !IsShown(visual))
 			{
 				yield break;
 			}
-			if (element is View view && HasTap(view))
+			if (element is VisualElement view && TakesTouch(view))
 			{
 				yield return view;
 			}
 			foreach (Element child in Children(element))
 			{
-				foreach (View tappable in TappablesIn(child))
+				foreach (VisualElement taker in TouchTakersIn(child))
 				{
-					yield return tappable;
+					yield return taker;
 				}
 			}
 		}
 
+		private static string Number(double value)
+		{
+			return value.ToString("0.##", CultureInfo.InvariantCulture);
+		}
+
 		/// <summary>
-		/// Types text into entry number (replacing what is there) and completes it.
+		/// Types text into entry number (replacing what is there, empty text clears it) and
+		/// completes it; on a slider, moves it to the value text.
 		/// </summary>
 		public string Type(int number, string text)
 		{
 			ScreenItem item = Find(number);
-			if (item == null || item.Kind != ItemKind.Entry)
+			if (item == null || item.Kind != ItemKind.Entry && item.Kind != ItemKind.Slider)
 			{
 				return "item " + number + " is not an entry";
 			}
@@ -576,7 +672,16 @@ namespace AndroidHost
 			{
 				return "not touchable now";
 			}
-			if (item.Element is Entry entry)
+			if (item.Element is Slider slider)
+			{
+				double value;
+				if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+				{
+					return "a slider takes a number";
+				}
+				slider.Value = Math.Max(slider.Minimum, Math.Min(slider.Maximum, value));
+			}
+			else if (item.Element is Entry entry)
 			{
 				entry.Text = text;
 				entry.SendCompleted();

@@ -456,7 +456,9 @@ namespace Jobs.Tests
 			// summer time, and its setting goes to the watch as well.
 			BackTo(phone, "HomePageQXMG5");
 			TapNow(phone, AppResources.world_time_big);
-			TapUntil(phone, "(image cmn_button_exchange_time)", () => phone.Phone.Peek().Contains("Button: " + AppResources.send_setting_to_watch));
+			TapUntil(phone, "(image cmn_button_exchange_time)", () => !phone.Phone.Peek().Contains("(image cmn_button_exchange_time)"));
+			// The swap's animation brings the button up from below the screen's edge.
+			Assert.True(phone.Phone.RunUntil(() => phone.Phone.Peek().Contains("Button: " + AppResources.send_setting_to_watch), WAIT), phone.Phone.Peek());
 			TapUntil(phone, AppResources.send_setting_to_watch, () => (watch.Get("CITY")[0] | (watch.Get("CITY")[1] << 8)) == 202);
 			while (HostDialogs.Cancel())
 			{

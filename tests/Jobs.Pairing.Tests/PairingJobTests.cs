@@ -335,8 +335,7 @@ namespace Jobs.Tests
 			Assert.Contains("Entry: Kitchen", phone.Show());
 			Assert.Equal("Kitchen", WatchName(sPaired));
 
-			Assert.Null(phone.Phone.Screen.Type(entry.Number, ""));
-			phone.Phone.Settle();
+			phone.Do("type " + entry.Number);
 			Assert.Equal(before, WatchName(sPaired));
 
 			phone.Do("type " + entry.Number + " Kitchen");

@@ -398,6 +398,11 @@ namespace Jobs.Tests
 			WaitPage("SettingsGuidanceSelfCheckListPage");
 			WaitContaining("SELF");
 			Assert.Equal(newest.Text, mPhone.Phone.Screen.Items.First(i => i.Kind == ItemKind.Row).Text);
+
+			// A finding's button in the row opens its overlay again.
+			Assert.Null(Find(AppResources.adjusting_the_home_positions));
+			Tap(AppResources.possibility_of_magnetic_influence);
+			WaitText(AppResources.adjusting_the_home_positions);
 		}
 
 		[Fact]
@@ -406,6 +411,9 @@ namespace Jobs.Tests
 			Home();
 			Do("watch away");
 			WaitText("(image cmn_cell_icon_watch_noconnected)");
+			// The link-lost notice covers the screen until it closes by itself.
+			mPhone.Phone.RunUntil(() => Find(AppResources.communications_with_the_watch_terminated) != null, TimeSpan.FromSeconds(5));
+			Assert.True(mPhone.Phone.RunUntil(() => Find(AppResources.communications_with_the_watch_terminated) == null, TimeSpan.FromSeconds(10)), ScreenText());
 
 			Tap("START");
 			WaitText(AppResources.connecting_the_watch_is_necessary_for_this_function_connect_the_watch);
@@ -558,6 +566,27 @@ namespace Jobs.Tests
 			WaitPage("SettingsGuidanceListPage");
 			TapContaining(AppResources.possibility_of_battery_deterioration);
 			WaitPage("DAContactSupportPage");
+		}
+
+		// J7 on a QXMG5's Home: its status card's buttons lie under transparent ones that take
+		// the touch; each opens HomeSatusPage on its own tab.
+		[Fact]
+		public void J11_WatchStatus_QXMG5HomeButtonsOpenTheirTabs()
+		{
+			Home();
+			Assert.StartsWith("HomePageQXMG5", mPhone.PageName);
+			Tap(AppResources.status);
+			Tap(AppResources.self_adjust);
+			WaitPage("HomeSatusPage");
+			WaitText(AppResources.time_adjusted);
+			BackTo("HomePage");
+			Tap(AppResources.self_charge);
+			WaitPage("HomeSatusPage");
+			WaitText(AppResources.battery_level);
+			BackTo("HomePage");
+			Tap(AppResources.self_update);
+			WaitPage("HomeSatusPage");
+			WaitText(AppResources.target_countries_regions);
 		}
 	}
 }

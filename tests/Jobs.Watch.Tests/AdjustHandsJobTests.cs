@@ -60,6 +60,7 @@ namespace Jobs.Watch.Tests
 			Home();
 			WatchPhone.Phone.Do("watch away");
 			Assert.True(Until(() => CYRERIO.App.Model.ConnectingWatch == null), Screen());
+			LinkLostNoticeClosed();
 			Tap("(image cmn_barbutton_setting)");
 			WaitFor("SettingsPage");
 			Tap("CYRERIO B2000");

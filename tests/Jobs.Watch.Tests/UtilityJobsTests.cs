@@ -134,6 +134,7 @@ namespace Jobs.Watch.Tests
 			Home();
 			WatchPhone.Phone.Do("watch away");
 			Assert.True(Until(() => CYRERIO.App.Model.ConnectingWatch == null), Screen());
+			LinkLostNoticeClosed();
 			Card(AppResources.utility_a);
 			Assert.NotNull(TapAnswer(AppResources.alarm_b));
 			Assert.NotNull(TapAnswer(AppResources.timer_b));

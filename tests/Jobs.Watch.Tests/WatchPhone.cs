@@ -95,11 +95,18 @@ namespace Jobs.Watch.Tests
 
 		public const string BACK = "(image cmn_barbutton_back)";
 
-		/// <summary>Taps a card's tab on Home and lets the card come in.</summary>
+		/// <summary>Taps a card's tab on Home (once Home's animations let it) and lets the card come in.</summary>
 		public static void Card(string tab)
 		{
-			Tap(tab);
+			TapWhenTouchable(tab);
 			Run(2);
+		}
+
+		/// <summary>After the watch went away: waits until the link-lost notice, which covers the screen, has closed by itself.</summary>
+		public static void LinkLostNoticeClosed()
+		{
+			Until(() => Screen().Contains(AppResources.communications_with_the_watch_terminated), 5);
+			Assert.True(Until(() => !Screen().Contains(AppResources.communications_with_the_watch_terminated), 10), Screen());
 		}
 
 		public static bool IsHome()
