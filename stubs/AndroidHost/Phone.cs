@@ -18,7 +18,7 @@ namespace AndroidHost
 {
 	public sealed class Phone
 	{
-		public const string USAGE = "tap N | type N TEXT | swipe left|right | back | bt on|off | location on|off | network on|off | timezone ID | " + Watch.WatchCommands.USAGE + " | " + NewApp.USAGE + " | quit";
+		public const string USAGE = "tap N | type N [TEXT] | swipe left|right | back | bt on|off | location on|off | network on|off | timezone ID | " + Watch.WatchCommands.USAGE + " | " + NewApp.USAGE + " | quit";
 
 		/// <summary>How long the main thread must stay idle before the screen counts as settled.</summary>
 		private static readonly TimeSpan QUIET = TimeSpan.FromMilliseconds(400);
@@ -122,7 +122,7 @@ namespace AndroidHost
 		}
 
 		/// <summary>
-		/// The same text as Show, without counting notifications and toasts as seen.
+		/// The same text as Show, without counting toasts as seen.
 		/// </summary>
 		public string Peek()
 		{
@@ -142,7 +142,7 @@ namespace AndroidHost
 			{
 				return "== the app is closed\n";
 			}
-			text.Append(mScreen.Read(markSeen));
+			text.Append(mScreen.Read());
 			lock (Android.Widget.Toast.Shown)
 			{
 				for (int i = mToastsSeen; i < Android.Widget.Toast.Shown.Count; i++)
@@ -188,7 +188,7 @@ namespace AndroidHost
 					answer = words.Length >= 2 && int.TryParse(words[1], out number) ? mScreen.Tap(number) : "tap N";
 					break;
 				case "type":
-					answer = words.Length >= 3 && int.TryParse(words[1], out number) ? mScreen.Type(number, words[2]) : "type N TEXT";
+					answer = words.Length >= 2 && int.TryParse(words[1], out number) ? mScreen.Type(number, words.Length >= 3 ? words[2] : "") : "type N [TEXT]";
 					break;
 				case "swipe":
 					answer = words.Length >= 2 && (words[1] == "left" || words[1] == "right") ? Swipe.Run(words[1] == "left") : "swipe left|right";
