@@ -185,7 +185,7 @@ namespace AndroidHost
 			return item;
 		}
 
-		private static bool IsShown(VisualElement view)
+		internal static bool IsShown(VisualElement view)
 		{
 			return view.IsVisible && view.Opacity > 0;
 		}
@@ -366,7 +366,7 @@ namespace AndroidHost
 			return text?.Replace("\n", " ").Trim();
 		}
 
-		private static IEnumerable<Element> Children(Element element)
+		internal static IEnumerable<Element> Children(Element element)
 		{
 			switch (element)
 			{
@@ -597,7 +597,7 @@ namespace AndroidHost
 		/// Where view is on the screen: its bounds moved by the places and translations of the
 		/// views around it (inside a list row, relative to the row).
 		/// </summary>
-		private static Rectangle ScreenBounds(VisualElement view)
+		internal static Rectangle ScreenBounds(VisualElement view)
 		{
 			double x = 0, y = 0;
 			for (Element element = view; element is VisualElement visual; element = element.Parent)
@@ -716,7 +716,7 @@ namespace AndroidHost
 		/// A touch reaches a view only when it and every view around it are enabled and take
 		/// input.
 		/// </summary>
-		private static bool Touchable(VisualElement view)
+		internal static bool Touchable(VisualElement view)
 		{
 			for (Element element = view; element != null; element = element.Parent)
 			{

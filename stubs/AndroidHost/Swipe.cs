@@ -24,8 +24,8 @@ namespace AndroidHost
 			Point middle = screen.Center;
 			// A page of the app's own navigation is drawn in its frame, its content in PageContent.
 			Element drawn = page is BraroVex.DordarioContentPage appPage ? appPage.PageContent : page;
-			View target = TakersIn(drawn).LastOrDefault(v => ScreenBounds(v).Contains(middle));
-			if (target == null || !Touchable(target))
+			View target = TakersIn(drawn).LastOrDefault(v => Screen.ScreenBounds(v).Contains(middle));
+			if (target == null || !Screen.Touchable(target))
 			{
 				return "nothing here takes a swipe";
 			}
@@ -49,7 +49,7 @@ namespace AndroidHost
 		/// <summary>The shown views that take a swipe, in drawing order.</summary>
 		private static IEnumerable<View> TakersIn(Element element)
 		{
-			if (element is VisualElement visual && (!visual.IsVisible || visual.Opacity <= 0))
+			if (element is VisualElement visual && !Screen.IsShown(visual))
 			{
 				yield break;
 			}
@@ -57,55 +57,13 @@ namespace AndroidHost
 			{
 				yield return (View)element;
 			}
-			IEnumerable<Element> children;
-			switch (element)
-			{
-				case ContentPage page:
-					children = new Element[] { page.Content };
-					break;
-				case ContentView content:
-					children = new Element[] { content.Content };
-					break;
-				case ScrollView scroll:
-					children = new Element[] { scroll.Content };
-					break;
-				case Layout layout:
-					children = ((IElementController)layout).LogicalChildren;
-					break;
-				default:
-					children = new Element[0];
-					break;
-			}
-			foreach (Element child in children.Where(c => c != null).ToList())
+			foreach (Element child in Screen.Children(element))
 			{
 				foreach (View taker in TakersIn(child))
 				{
 					yield return taker;
 				}
 			}
-		}
-
-		private static Rectangle ScreenBounds(VisualElement view)
-		{
-			double x = 0, y = 0;
-			for (Element element = view; element is VisualElement visual; element = element.Parent)
-			{
-				x += visual.X + visual.TranslationX;
-				y += visual.Y + visual.TranslationY;
-			}
-			return new Rectangle(x, y, view.Width, view.Height);
-		}
-
-		private static bool Touchable(VisualElement view)
-		{
-			for (Element element = view; element != null; element = element.Parent)
-			{
-				if (element is VisualElement visual && (!visual.IsEnabled || visual.InputTransparent))
-				{
-					return false;
-				}
-			}
-			return true;
 		}
 	}
 }
