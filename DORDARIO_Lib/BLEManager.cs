@@ -10,8 +10,9 @@ namespace DORDARIO_Lib
 	/// <summary>
 	/// The phone's link to the watches: Bluetooth state, scanning, connecting and registering,
 	/// reconnecting registered watches when they press a button, time adjust and air-data
-	/// transfers. A connection goes CONNECTING, CONNECTED, then ESTABLISHED (or DISCONNECTED);
-	/// events come on the platform's event thread.
+	/// transfers. A connection is reported CONNECTING, then ESTABLISHED once the watch is read (or
+	/// DISCONNECTED: a drop before ESTABLISHED is a failed connection to the app); a watch is
+	/// registered when its connection is established. Events come on the platform's event thread.
 	/// </summary>
 	public class BLEManager
 	{
@@ -201,8 +202,7 @@ namespace DORDARIO_Lib
 				return;
 			}
 			Interlocked_NextSerial();
-			watch.Device.Disconnect();
-			Drop(watch, false);
+			Drop(watch, false, true);
 		}
 
 		/// <summary>Reconnects registered watches when they press their buttons.</summary>
@@ -323,7 +323,6 @@ namespace DORDARIO_Lib
 					return;
 				}
 				Interlocked_NextSerial();
-				current.Device.Disconnect();
 				Drop(current, false);
 			}
 
@@ -354,8 +353,6 @@ namespace DORDARIO_Lib
 					Drop(watch, false);
 					return;
 				}
-				watch.State = ConnectionState.CONNECTED;
-				RaiseState(watch, ConnectionState.CONNECTED, kind);
 				Library.Instance.Schedule(Library.StepDelay, () => ReadWatch(watch, kind, serial));
 			});
 		}
@@ -397,7 +394,6 @@ namespace DORDARIO_Lib
 					record.NickName = WatchUtils.GetShortModelName(record.Model);
 				}
 			}
-			Register(record);
 
 			// Time-zone data newer than the watch's is offered to the app before a connect or
 			// reconnect is established (not on time-get or find-me connections).
@@ -494,8 +490,14 @@ namespace DORDARIO_Lib
 			}
 			watch.State = ConnectionState.ESTABLISHED;
 			watch.KeepConnection();
+			Register(watch.Record);
 			Library.Instance.Store.Settings.LastConnectedWatch = watch.Identifier;
 			Library.Instance.Store.Save();
+			if (kind == KindOfConnection.FIND_ME || kind == KindOfConnection.ALWAYSFIND_ME)
+			{
+				// The app shows the Find Me alert for the established connection itself.
+				FindMeManager.Instance.Ring(watch.Device);
+			}
 			RaiseState(watch, ConnectionState.ESTABLISHED, kind);
 			if (ConnectingWatch == watch && kind != KindOfConnection.FIND_ME && kind != KindOfConnection.ALWAYSFIND_ME)
 			{
@@ -503,13 +505,19 @@ namespace DORDARIO_Lib
 			}
 		}
 
-		private void Drop(ConnectingWatch watch, bool forUpdate)
+		/// <summary>
+		/// Ends the connection. A close the app asked for (reportLater) is reported after its call
+		/// returns, as the radio's disconnect callback comes.
+		/// </summary>
+		private void Drop(ConnectingWatch watch, bool forUpdate, bool reportLater = false)
 		{
 			if (ConnectingWatch != watch)
 			{
 				return;
 			}
 			KindOfConnection kind = KindOfConnection;
+			FindMeManager.Instance.Dropped(watch.Device);
+			watch.Device.Disconnect();
 			watch.State = ConnectionState.DISCONNECTED;
 			ConnectingWatch = null;
 			mPendingAirData = null;
@@ -517,7 +525,14 @@ namespace DORDARIO_Lib
 			{
 				mSettingModeWatch = null;
 			}
-			RaiseState(watch, ConnectionState.DISCONNECTED, kind, forUpdate);
+			if (reportLater)
+			{
+				Library.Instance.Dispatch(() => RaiseState(watch, ConnectionState.DISCONNECTED, kind, forUpdate));
+			}
+			else
+			{
+				RaiseState(watch, ConnectionState.DISCONNECTED, kind, forUpdate);
+			}
 			KindOfConnection = KindOfConnection.NONE;
 		}
 
@@ -549,8 +564,7 @@ namespace DORDARIO_Lib
 			if (watch != null && watch.Identifier == identifier)
 			{
 				Interlocked_NextSerial();
-				watch.Device.Disconnect();
-				Drop(watch, false);
+				Drop(watch, false, true);
 			}
 			lock (mLock)
 			{
@@ -559,7 +573,9 @@ namespace DORDARIO_Lib
 			}
 			if (Library.Instance.Store.Settings.LastConnectedWatch == identifier)
 			{
-				Library.Instance.Store.Settings.LastConnectedWatch = null;
+				// The most recently connected watch still registered takes its place.
+				WatchRecord last = Library.Instance.Store.Watches.OrderByDescending(r => r.ConnectedOrder).FirstOrDefault();
+				Library.Instance.Store.Settings.LastConnectedWatch = last == null ? null : last.Identifier;
 			}
 			Library.Instance.Store.Save();
 		}
@@ -609,7 +625,6 @@ namespace DORDARIO_Lib
 					if (watch != null && Library.Instance.RunningMode != RunningMode.DEMO)
 					{
 						Interlocked_NextSerial();
-						watch.Device.Disconnect();
 						Drop(watch, false);
 					}
 					lock (mLock)
@@ -636,7 +651,13 @@ namespace DORDARIO_Lib
 			bool always = WatchUtils.IsAlwaysConnectWatchModel(WatchModels.FromCode(device.ModelCode));
 			if (current != null && current.Identifier == device.Address)
 			{
-				if (kind == BleAdvertisement.FindMe)
+				if (kind == BleAdvertisement.FindMe && KindOfConnection == KindOfConnection.FIND_ME && current.State == ConnectionState.ESTABLISHED)
+				{
+					// A part-time watch's second press ends its find-me connection.
+					Interlocked_NextSerial();
+					Drop(current, false);
+				}
+				else if (kind == BleAdvertisement.FindMe)
 				{
 					FindMeManager.Instance.Toggle(device);
 				}
@@ -680,7 +701,6 @@ namespace DORDARIO_Lib
 					StartConnection(device, always ? KindOfConnection.ALWAYSCONNECT_GET_TIME : KindOfConnection.CONNECT_GET_TIME);
 					break;
 				case BleAdvertisement.FindMe:
-					FindMeManager.Instance.Begin(device);
 					StartConnection(device, always ? KindOfConnection.ALWAYSFIND_ME : KindOfConnection.FIND_ME);
 					break;
 			}
@@ -764,7 +784,6 @@ namespace DORDARIO_Lib
 					&& (Library.Instance.UtcNow - watch.LastActivity).TotalSeconds > IDLE_DISCONNECT_SECONDS)
 				{
 					Interlocked_NextSerial();
-					watch.Device.Disconnect();
 					Drop(watch, false);
 				}
 				ScheduleIdleCheck();
@@ -779,7 +798,6 @@ namespace DORDARIO_Lib
 			if (current != null)
 			{
 				Interlocked_NextSerial();
-				current.Device.Disconnect();
 				Drop(current, false);
 			}
 			DemoDevice device = new DemoDevice(model);

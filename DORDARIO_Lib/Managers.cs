@@ -153,6 +153,25 @@ namespace DORDARIO_Lib
 			OnFindMeStateUpdated?.Invoke(this, new FindMeStateUpdateEventArgs(true, true));
 		}
 
+		/// <summary>
+		/// A find-me connection is established: the watch rings; the app shows its alert for the
+		/// connection itself (no start event).
+		/// </summary>
+		internal void Ring(IBleDevice device)
+		{
+			mRinging = device;
+		}
+
+		/// <summary>The phone closes the link of a ringing watch: the watch is told to stop first.</summary>
+		internal void Dropped(IBleDevice device)
+		{
+			if (mRinging == device)
+			{
+				mRinging = null;
+				device.Write(WatchCharacteristics.FINDME, new byte[] { 0 });
+			}
+		}
+
 		/// <summary>A find-me press of the connected watch starts ringing, or stops it.</summary>
 		internal void Toggle(IBleDevice device)
 		{

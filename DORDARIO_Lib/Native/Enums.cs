@@ -1,9 +1,9 @@
 namespace DORDARIO_Lib.Native
 {
 	/// <summary>
-	/// State of the link to a watch: CONNECTING, then CONNECTED (provisional), then ESTABLISHED;
-	/// DISCONNECTED when the link is lost, refused or closed. The other names are the spellings
-	/// some files use for the same states.
+	/// State of the link to a watch: CONNECTING, then ESTABLISHED; DISCONNECTED when the link is
+	/// lost, refused or closed. BLEManager does not report CONNECTED (the app's switch has no case
+	/// for it). The other names are the spellings some files use for the same states.
 	/// </summary>
 	public enum ConnectionState
 	{

@@ -51,9 +51,9 @@ namespace DORDARIO_Lib.Tests
 					Assert.Null(Ble.GetRegisteredWatch(watch.Identifier));
 
 					ConnectingWatch connected = ConnectNew(watch);
-					TestPlatform.WaitFor(() => { lock (states) { return states.Count == 3; } });
+					TestPlatform.WaitFor(() => { lock (states) { return states.Count == 2; } });
 
-					Assert.Equal(new[] { ConnectionState.CONNECTING, ConnectionState.CONNECTED, ConnectionState.ESTABLISHED }, states);
+					Assert.Equal(new[] { ConnectionState.CONNECTING, ConnectionState.ESTABLISHED }, states);
 					Assert.Equal(KindOfConnection.CONNECT, Ble.KindOfConnection);
 					Assert.Equal(WatchConstants.WatchModel.QXMG5, connected.WatchModel);
 					Assert.NotNull(Ble.GetRegisteredWatch(watch.Identifier));
