@@ -19,7 +19,8 @@ namespace Jobs.Watch.Tests
 			return WatchPhone.Phone.Phone.Screen.Items.Select(i => i.Text).Where(t => t == "Tokyo" || t == "New York" || t == "London" || t == "Paris").ToArray();
 		}
 
-		static int[] WatchCities()
+		/// <summary>The watch's home and world city numbers.</summary>
+		internal static int[] WatchCities()
 		{
 			var watch = global::Watch.WatchRange.Watches.Last().Get("CITY");
 			return new[] { watch[0] | (watch[1] << 8), watch[2] | (watch[3] << 8) };

@@ -11,18 +11,12 @@ namespace Jobs.Watch.Tests
 		// Paris, not London: the other world-time test of this app sets London.
 		const int PARIS = 220;
 
-		static int WatchWorldCity()
-		{
-			byte[] city = global::Watch.WatchRange.Watches.Last().Get("CITY");
-			return city[2] | (city[3] << 8);
-		}
-
 		[Fact]
 		public void WorldCityWriteFails_WatchKeepsItsCity_SetCanBeTappedAgainAndSucceeds()
 		{
 			Home();
 			Card(AppResources.world_time_big);
-			int before = WatchWorldCity();
+			int before = WorldtimeJobsTests.WatchCities()[1];
 			// The world-time city's area opens the city list.
 			Tap(DORDARIO_Lib.CityData.Instance.GetCity((uint)before).CityName);
 			WaitFor("WorldtimePage");
@@ -33,13 +27,13 @@ namespace Jobs.Watch.Tests
 			TapWhenTouchable(AppResources.set_this_city_to_the_watch);
 			Assert.True(Until(() => Screen().Contains(AppResources.unable_to_complete_setting)), Screen());
 			Tap("OK");
-			Assert.Equal(before, WatchWorldCity());
+			Assert.Equal(before, WorldtimeJobsTests.WatchCities()[1]);
 
 			// Paris is still not the watch's city: picking it again offers Set again.
 			Tap("Paris France");
 			TapWhenTouchable(AppResources.set_this_city_to_the_watch);
 			Assert.True(Until(() => Screen().Contains(AppResources.world_time_was_set)), Screen());
-			Assert.Equal(PARIS, WatchWorldCity());
+			Assert.Equal(PARIS, WorldtimeJobsTests.WatchCities()[1]);
 			Tap(AppResources.ok);
 			WaitFor("HomePage");
 		}
