@@ -136,6 +136,11 @@ namespace AdobeAnalytics.Android
             // Passing true limits the choice to providers that are currently enabled.
             string provider = mLocationManager.GetBestProvider(cri, true);
             LogD("  use " + provider);
+            if (provider == null)
+            {
+                LogD("Failed TrackLocation(Provider)");
+                return;
+            }
 
             // The update is delivered on the main looper, so OnLocationChanged runs on the UI
             // thread. The timer callback does not.
