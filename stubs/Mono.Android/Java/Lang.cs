@@ -478,6 +478,7 @@ namespace Java.Lang
 
 		public static Boolean True => new Boolean (true);
 		public static Boolean False => new Boolean (false);
+		public static Boolean ValueOf (bool b) => new Boolean (b);
 		public bool BooleanValue () => value;
 		public int CompareTo (Object o) => value.CompareTo (((Boolean) o).value);
 		public override string ToString () => value ? "true" : "false";

@@ -277,7 +277,7 @@ namespace Com.Dordario.Syrazo.Email {
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dordario.syrazo.email']/class[@name='MailServer']/constructor[@name='MailServer' and count(parameter)=4 and parameter[1][@type='com.dordario.syrazo.ble.client.GattClientService'] and parameter[2][@type='boolean'] and parameter[3][@type='java.lang.Boolean'] and parameter[4][@type='android.os.Handler']]"
-		[Register (".ctor", "(Lcom/dordario/syrazo/ble/client/GattClientService;ZZLandroid/os/Handler;)V", "")]
+		[Register (".ctor", "(Lcom/dordario/syrazo/ble/client/GattClientService;ZLjava/lang/Boolean;Landroid/os/Handler;)V", "")]
 		public unsafe MailServer (global::Com.Dordario.Syrazo.Ble.Client.GattClientService p0, bool p1, bool p2, global::Android.OS.Handler p3) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When the Java side creates this object first and then activates the managed peer,
@@ -285,26 +285,28 @@ namespace Com.Dordario.Syrazo.Email {
 			if (Handle != IntPtr.Zero)
 				return;
 
+			global::Java.Lang.Boolean native_p2 = global::Java.Lang.Boolean.ValueOf (p2);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				// A null managed argument is passed to Java as a null reference; the Java
 				// constructor decides whether it accepts that.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (p1);
-				__args [2] = new JniArgumentValue (p2);
+				__args [2] = new JniArgumentValue (((global::Java.Lang.Object) native_p2).Handle);
 				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 				// Passing GetType() makes a derived managed type create its own Java subclass
 				// instance instead of a plain MailServer, so Java calls reach the managed
 				// overrides.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/dordario/syrazo/ble/client/GattClientService;ZZLandroid/os/Handler;)V", GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/dordario/syrazo/ble/client/GattClientService;ZLjava/lang/Boolean;Landroid/os/Handler;)V", GetType (), __args);
 				// The handle has to be attached before FinishCreateInstance runs the Java
 				// constructor, so callbacks into virtual methods during construction can find this
 				// managed peer.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// This runs the Java constructor with the same four arguments; the signature
 				// string must match the one given to StartCreateInstance.
-				_members.InstanceMethods.FinishCreateInstance ("(Lcom/dordario/syrazo/ble/client/GattClientService;ZZLandroid/os/Handler;)V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/dordario/syrazo/ble/client/GattClientService;ZLjava/lang/Boolean;Landroid/os/Handler;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (native_p2);
 			}
 		}
 
