@@ -248,7 +248,7 @@ namespace BraroVex {
             }
             set {
                 // initialize clears and rebuilds the children, so every state change recreates the
-                // mini segments and drops their earlier sources.
+                // mini segments and reapplies the stored image parts.
                 mState = value;
                 // 状態の切り替えが発生することを考慮して初期化を呼び出しておく
                 initialize();
@@ -294,6 +294,7 @@ namespace BraroVex {
             } else {
                 for (int i = 0; i < GAGE_COUNT; i++) {
                     DordarioImage gage = new DordarioImage();
+                    gage.Source = i == 0 ? mLeftGage : (i == GAGE_COUNT - 1 ? mRightGage : mCenterGage);
                     mGageImages.Add(gage);
                     Children.Add(gage);
                 }
@@ -499,7 +500,7 @@ namespace BraroVex {
                             // The handle is cleared before the restart, so StopBlinkAnimationImpl
                             // does not abort the finished cycle.
                             mAnimationHandle = null;
-                            if (mRepeat) {
+                            if (mRepeat && !arg2) {
                                 StartBlinkAnimationIfNecessary();
                             }
                         }, null);
@@ -522,8 +523,10 @@ namespace BraroVex {
                         mAnimationHandle = string.Format("status_batt_{0}", System.DateTime.Now.Ticks);
                         animation.Commit(mAnimatable, mAnimationHandle, 16, (uint)ANIM_DURATION, Easing.Linear, (double arg1, bool arg2) => {
                             mAnimationHandle = null;
-                            // In mini state the cycle always restarts, without checking mRepeat.
-                            StartBlinkAnimationIfNecessary();
+                            // In mini state the cycle restarts unless it was aborted, without checking mRepeat.
+                            if (!arg2) {
+                                StartBlinkAnimationIfNecessary();
+                            }
                         }, null);
                     }
                 }
