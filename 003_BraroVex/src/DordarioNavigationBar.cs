@@ -536,6 +536,7 @@ namespace BraroVex
 			{
 				if (value)
 				{
+					this.IsWaiting = false;
 					// Each true assignment creates and adds a new indicator, placed at the right
 					// edge, 35 by 35.
 					this.mActivityIndicator = new DordarioActivityIndicator() { IsRunning = true, Margin = new Thickness(0, 0, 8, 0) };
@@ -545,7 +546,10 @@ namespace BraroVex
 					try 
 					{
 						// A theme without the indicator key leaves the indicator's default colour.
-						mActivityIndicator.Color = mTheme.GetTextColor(ThemeIndicatorColor);
+						if (mTheme != null)
+						{
+							mActivityIndicator.Color = mTheme.GetTextColor(ThemeIndicatorColor);
+						}
 					} 
 					catch (KeyNotFoundException) 
 					{
@@ -574,6 +578,7 @@ namespace BraroVex
 			{
 				if (value)
 				{
+					this.IsVisibleSearchBar = false;
 					this.mSearchBar = new DordarioSearchBar()
 					{
 						AutomationId = "ATNavigationSearchbar",
@@ -584,7 +589,10 @@ namespace BraroVex
 					try
 					{
 					// A theme without this key leaves the search bar's default background.
-					mSearchBar.SearchBackgroundColor = mTheme.GetBackgroundColor(ThemeSearchBackgroundColor);
+					if (mTheme != null)
+					{
+						mSearchBar.SearchBackgroundColor = mTheme.GetBackgroundColor(ThemeSearchBackgroundColor);
+					}
 					}
 					catch (KeyNotFoundException) 
 					{
