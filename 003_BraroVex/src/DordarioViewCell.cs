@@ -8,6 +8,10 @@ namespace BraroVex
     public class DordarioViewCell : ViewCell
     {
         public static readonly BindableProperty IsHighLightProperty = BindableProperty.Create("IsHighLight", typeof(bool), typeof(ListView), true, BindingMode.OneWay);
-        public bool IsHighLight { get; set; }
+        public bool IsHighLight
+        {
+            get { return (bool)GetValue(IsHighLightProperty); }
+            set { SetValue(IsHighLightProperty, value); }
+        }
     }
 }
