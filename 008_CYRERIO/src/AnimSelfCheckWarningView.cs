@@ -79,7 +79,7 @@ namespace CYRERIO
                 IsEnabled = false,
                 Content = innerImage
             };
-            AbsoluteLayout.SetLayoutFlags(imageWrap, AbsoluteLayoutFlags.None);
+            AbsoluteLayout.SetLayoutFlags(imageWrap, AbsoluteLayoutFlags.XProportional);
             // Width starts at 0 and x is proportional 1.0, so the clipping wrapper is pinned to
             // the right edge and grows leftwards as the paint handler widens it.
             AbsoluteLayout.SetLayoutBounds(imageWrap, new Rectangle(1.0, 0.0, 0.0, HEIGHT - (PADDING + OUTER_LINE_WIDTH)));
