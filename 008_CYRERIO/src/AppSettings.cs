@@ -413,9 +413,9 @@ namespace CYRERIO {
 					if (!info2.Value) {
 						action();
 						// info2 is a managed object, so changing Value must happen inside a write
-						// transaction. As written, the assignment happens before Write.
-						info2.Value = true;
+						// transaction.
 						realm.Write(() => {
+							info2.Value = true;
 							realm.Add(info2, true);
 						});
 						Log.Debug(string.Empty, "AppSettings.RunOnce({0}) executed.", key);
@@ -838,10 +838,10 @@ namespace CYRERIO {
 		{
 			using (var realm = Realm.GetInstance(mRealmConfig))
 			{
-				// This query has no ordering, so First() is whatever row the database returns
-				// first. It is not necessarily the newest log.
+				// This query is ordered newest first, so First() is the newest log.
 				var history = from s in realm.All<SelfCheckLog>()
 				              where s.Identifier == identifier
+				              orderby s.DateTimeAsLong descending
 				              select s;
 				if (history.Count() > 0)
 				{
