@@ -206,7 +206,7 @@ namespace CYRERIO
                 { DordarioSeparator.ThemeKey, Color.FromRgb(89, 84, 79)},
                 { DordarioSettingLineButton.ThemeKey, Color.FromRgb(25, 24, 23)},
                 { DordarioNavigationBarButton.ThemeKey, Color.Transparent },
-                { DordarioDemoEscapeButton.ThemeKey, Color.FromRgba(15, 15, 15, 0.3f) },
+                { DordarioDemoEscapeButton.ThemeKey, Color.FromRgba(15 / 255.0, 15 / 255.0, 15 / 255.0, 0.3) },
 
                 { DordarioSwitch.ThemeKeyTrackOnKey, Color.FromRgb(175, 142, 109)},
                 { DordarioSwitch.ThemeKeyTrackOffKey, Color.Black},
