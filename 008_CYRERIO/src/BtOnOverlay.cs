@@ -296,7 +296,7 @@ namespace CYRERIO
         {
             // Both animations go through ANIMATION_HANDLE on this view, so committing one replaces
             // an animation that is still running with the same handle.
-            await Task.Run(() =>
+            await Device.InvokeOnMainThreadAsync(() =>
             {
                 if (aLayout != null)
                 {
@@ -332,7 +332,7 @@ namespace CYRERIO
         /// </summary>
         private async Task HideLayoutAnimation(AbsoluteLayout aLayout)
         {
-            await Task.Run(() =>
+            await Device.InvokeOnMainThreadAsync(() =>
             {
                 if (aLayout != null)
                 {
