@@ -119,6 +119,8 @@ namespace CYRERIO
 
     private bool IsSensorEnabled { get; set; }
 
+    private SensorValueChangedEventHandler mSensorValueChanged;
+
     //========================================================================
     // 公開イベント                                                           //
     //========================================================================
@@ -356,8 +358,10 @@ namespace CYRERIO
         device.Start(MotionSensorType.Magnetometer, MotionSensorDelay.Ui);    // 地磁気
       }
 
-      // Each call to StartSensor adds another anonymous handler. None of them is ever removed.
-      device.SensorValueChanged += delegate (object sender, SensorValueChangedEventArgs e)
+      // The handlers are made on the first call to StartSensor only; StopSensor removes the sensor one.
+      if (mSensorValueChanged == null)
+      {
+      mSensorValueChanged = delegate (object sender, SensorValueChangedEventArgs e)
       {
         switch (e.SensorType)  // 重力か地磁気かで処理が違う
         {
@@ -413,6 +417,8 @@ namespace CYRERIO
         mGamma = roll / MAX_ROTATION_GAMMA;
 
       };
+      }
+      device.SensorValueChanged += mSensorValueChanged;
     } // nd public void StartSensor()
 
     /* センサー停止*/
@@ -423,6 +429,7 @@ namespace CYRERIO
       var device = CrossDeviceMotion.Current;
       device.Stop(MotionSensorType.Accelerometer);  // 重力
       device.Stop(MotionSensorType.Magnetometer);   // 地磁気
+      device.SensorValueChanged -= mSensorValueChanged;
     } // nd public void StopSensor()
 
     // ラジアンを度に変換
