@@ -107,6 +107,9 @@ namespace CYRERIO
         /// タイマーの動作状態
         private volatile bool mIsRunning = false;
 
+        /// Start ごとに進む世代番号。古いループは世代が変わると終了する
+        private volatile int mGeneration = 0;
+
         /// <summary>
         /// Skips a tick whose handler is still running, so handlers do not overlap when called
         /// again.
@@ -155,10 +158,11 @@ namespace CYRERIO
         {
             mBusy = false;
             mIsRunning = true;
+            int generation = ++mGeneration;
 
             // Fires immediately and then again every WaitTime ms. Stop only ends the loop after
-            // the current delay ends. Calling Start twice runs two loops that both tick.
-            while (mIsRunning)
+            // the current delay ends. Calling Start again ends any earlier loop after its delay.
+            while (mIsRunning && generation == mGeneration)
             {
                 OnTimerElapsed();
 
