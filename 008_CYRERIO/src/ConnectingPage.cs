@@ -243,8 +243,11 @@ namespace CYRERIO
 
             AbsoluteLayout.SetLayoutFlags(labelCenter, AbsoluteLayoutFlags.XProportional);
             AbsoluteLayout.SetLayoutBounds(labelCenter, new Rectangle(0.5, 63, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
-            // labelCenter was already added above; this call adds the same view a second time.
-            mLayoutAirData.Children.Add(labelCenter);
+            // labelCenter was already added above; it is added here only if it is not yet a child.
+            if (!mLayoutAirData.Children.Contains(labelCenter))
+            {
+                mLayoutAirData.Children.Add(labelCenter);
+            }
 
             // Root Layout
             AbsoluteLayout layout = new AbsoluteLayout
