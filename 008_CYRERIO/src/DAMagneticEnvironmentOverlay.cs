@@ -25,6 +25,7 @@ namespace CYRERIO
         private readonly int MINIMUM_FONTSIZE = 12;
 
         private int tapCount;
+        private int mHideCount;
         private ScrollView mScrollView;
         private AbsoluteLayout mLayout;
         private DAMagneticEnvironmentOverlay.IDAMagneticEnvironment mDAMEInterface;
@@ -947,9 +948,15 @@ namespace CYRERIO
                 Action<double> act2 = v => aLayout.TranslationY = v;
                 AnimUtils.AddAnimation(anim, act2, ANIM_MAX_TIME, 50, 200, 0, App.Model.Navigation.ContentsArea.Height);
                 // The finished callback runs whether the animation completed or was cancelled by
-                // another one on the same handle.
+                // another one on the same handle, so only the latest hide acts (the cancelled flag
+                // is also set on completion while the system has animations off).
+                int hideCount = ++mHideCount;
                 anim.Commit(this, DAMagneticEnvironmentOverlay.ANIMATION_HANDLE, 20, ANIM_MAX_TIME, null, (double arg1, bool arg2) =>
                 {
+                    if (hideCount != mHideCount)
+                    {
+                        return;
+                    }
                     // Only 0 and 1 lead anywhere: 0 (adjust or next button) runs ExecOk, 1 (close,
                     // OK or back) runs ExecCancel, and each then raises the hide event. The
                     // default of 9 matches neither, so the layout fades out with no callback and
