@@ -187,10 +187,10 @@ namespace CYRERIO
               Constraint.RelativeToView(mDescription1, (relativeLayout, view) =>
               {
                   // Predicted bottom of the content if the buttons sat right after the
-                  // description: 30 gap, then a 20 margin, minus the 24+8+10+15 offsets that the
-                  // pinned position below also subtracts, so both branches are compared on the
+                  // description: 30 gap, then a 20 margin, plus the 24+8+10+15 offsets that the
+                  // pinned position below subtracts, so both branches are compared on the
                   // same terms.
-                  var diffHeight = view.Y + view.Height + 30 + 20 - 24 - 8 - 10 - 15;
+                  var diffHeight = view.Y + view.Height + 30 + 20 + 24 + 8 + 10 + 15;
                   // Usable page height: the requested height less the platform top margin and 44
                   // for the navigation bar. On Android with a height of 700 this is 700 - 3 - 44 =
                   // 653.
