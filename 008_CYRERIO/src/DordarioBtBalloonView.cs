@@ -275,7 +275,7 @@ namespace CYRERIO
                 lParent.Commit(this, ANIMATION_HANDLE, 16, ANIMATION_DURATION, Easing.Linear,
                     (arg1, arg2) =>
                     {
-                        if (mRepeating)
+                        if (mRepeating && !arg2)
                         {
                             StartAnimationIfNecessary();
                         }
