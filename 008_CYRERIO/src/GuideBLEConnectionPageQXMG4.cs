@@ -71,7 +71,7 @@ namespace CYRERIO
                     ImagePosY       = (new WatchTopYpos(WATCH_CENTER_ABSOLUTE_Y, LINE_IMAGE_HEIGHT)).y,
                     ImageWidth      = LINE_IMAGE_WIDTH,
                     ImageHeight     = LINE_IMAGE_HEIGHT,
-                    LayoutFlags     = AbsoluteLayoutFlags.PositionProportional,}
+                    LayoutFlags     = AbsoluteLayoutFlags.XProportional,}
                 },
             };
             SetGuideContent(contents);
@@ -79,9 +79,9 @@ namespace CYRERIO
             // 腕時計部品
             var watch = new WatchViewQXMG4(WatchView.WatchMode.GuideDetail_Connect);
             // Width and height stay absolute pixels while X 0.5 centres horizontally under
-            // PositionProportional.
+            // XProportional.
             AbsoluteLayout.SetLayoutBounds(watch, new Rectangle(0.5, (new WatchTopYpos(WATCH_CENTER_ABSOLUTE_Y, WATCH_HEIGHT)).y, WATCH_WIDTH, WATCH_HEIGHT));
-            AbsoluteLayout.SetLayoutFlags(watch, AbsoluteLayoutFlags.PositionProportional);
+            AbsoluteLayout.SetLayoutFlags(watch, AbsoluteLayoutFlags.XProportional);
             SetWatchView(watch);
 
             // 文字列部品管理用
