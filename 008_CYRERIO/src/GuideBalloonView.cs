@@ -582,10 +582,12 @@ namespace CYRERIO
                     height = thinker.GetHeight2(mTitle, titleWidth) + mLineSpacing + thinker.GetHeight2(mDetail, detailWidth); ;
                     break;
                 case WinType.TitleAndLinkNoneTRver:
-                    // Both labels are measured with width -1 even if SetWidth has shrunk them.
-                    // LINE_SPACING_TRver is counted twice, once above the detail and once more
-                    // below it.
-                    height = thinker.GetHeight(mTitle, width) + LINE_SPACING_TRver + thinker.GetHeight(mDetail, width) + LINE_SPACING_TRver; ;
+                    // Each label is measured with its own WidthRequest when SetWidth has shrunk it.
+                    // LINE_SPACING_TRver is counted once, above the detail.
+                    width = mTitle.WidthRequest > 0 ? mTitle.WidthRequest : -1;
+                    height = thinker.GetHeight(mTitle, width) + LINE_SPACING_TRver;
+                    width = mDetail.WidthRequest > 0 ? mDetail.WidthRequest : -1;
+                    height += thinker.GetHeight(mDetail, width);
                     break;
                 case WinType.NoTitleAndLinkNext:
                     width = mDetail.WidthRequest > 0 ? mDetail.WidthRequest : -1;
