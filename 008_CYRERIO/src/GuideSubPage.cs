@@ -123,11 +123,19 @@ namespace CYRERIO
                 AbsoluteLayout.SetLayoutBounds(detailLayout, new Rectangle(0, 0, 1, DetailViewHeight()));
                 AbsoluteLayout.SetLayoutFlags(detailLayout, AbsoluteLayoutFlags.PositionProportional | AbsoluteLayoutFlags.WidthProportional);
                 contentLayout.Children.Add(detailLayout);
+                detailLayout.SizeChanged += (sender, e) =>
+                {
+                    double bottom = detailLayout.Y + detailLayout.Height;
+                    if (bottom > contentLayout.HeightRequest)
+                    {
+                        contentLayout.HeightRequest = bottom;
+                    }
+                };
             }
 
             // コンテンツにテキストを追加
             SetLabels();
-            // Fixed height so the ScrollView can scroll through the whole detail area.
+            // Initial height, raised when a detail layout grows, so the ScrollView can scroll through the whole detail area.
             contentLayout.HeightRequest = DetailViewHeight();
 
             ScrollView scrollView = new ScrollView()
