@@ -258,7 +258,7 @@ namespace CYRERIO
 			// The detail layout spans the full width proportionally. Its height is the absolute
 			// bottom of the last balloon, so the page scrolls far enough to show it.
 			AbsoluteLayout detailLayout = this.DetailLayouts().GetValueOrDefault(GuideContent.CateId.Detail);
-			AbsoluteLayout.SetLayoutFlags(detailLayout, AbsoluteLayoutFlags.SizeProportional);
+			AbsoluteLayout.SetLayoutFlags(detailLayout, AbsoluteLayoutFlags.WidthProportional);
 			AbsoluteLayout.SetLayoutBounds (detailLayout, new Rectangle (0, 0, 1, (startY + label4Height)));
 
             // A height of 0 gives the watch's vertical centre rather than its top, 115 in content
