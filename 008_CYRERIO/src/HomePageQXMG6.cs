@@ -95,7 +95,7 @@ namespace CYRERIO
                 {
                     // Stays false when the Android app is in the background, so the next
                     // status-card call retries. A true result blocks further tries for this page
-                    // instance.
+                    // instance unless the walkthrough push is later skipped.
                     mIsCalledWalkthrough = OneceCallWalkthroughPage();
                 }
             }
@@ -122,8 +122,8 @@ namespace CYRERIO
             if (AppSettings.Instance.GetFirstTimeWalkThrough(Watch.Identifier))
             {
                 // Touch input stays blocked until the walkthrough is pushed. If the wait times out
-                // with other pages on the stack, or the page has disappeared, it is not re-enabled
-                // here.
+                // with other pages on the stack, or the page has disappeared, it is re-enabled
+                // and a later status-card call may try again.
                 IsUserInteractionEnable = false;
 
                 // Polls off the UI thread every 400 ms for up to 10000 ms, waiting until this page
@@ -159,8 +159,20 @@ namespace CYRERIO
                                 // Cleared only after the push, so a skipped push leaves the
                                 // walkthrough pending for this watch identifier.
                                 AppSettings.Instance.SetFirstTimeWalkThrough(Watch.Identifier, false);
-                                IsUserInteractionEnable = true;
                             }
+                            else
+                            {
+                                mIsCalledWalkthrough = false;
+                            }
+                            IsUserInteractionEnable = true;
+                        });
+                    }
+                    else
+                    {
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            mIsCalledWalkthrough = false;
+                            IsUserInteractionEnable = true;
                         });
                     }
                 });
@@ -245,7 +257,7 @@ namespace CYRERIO
                 // Centres the 10-high logo on VerticalLayoutCenter, giving TopMargin + 22.5 - 5 =
                 // TopMargin + 17.5.
                 double topMargin = TopMargin + (VerticalLayoutCenter - imageLogo.HeightRequest / 2);
-                AbsoluteLayout.SetLayoutFlags(imageLogo, AbsoluteLayoutFlags.PositionProportional);
+                AbsoluteLayout.SetLayoutFlags(imageLogo, AbsoluteLayoutFlags.XProportional);
                 // Only X is proportional, where 0.5 centres the logo. Y stays an absolute offset.
                 AbsoluteLayout.SetLayoutBounds(imageLogo, new Rectangle(0.5, (double)topMargin, imageLogo.WidthRequest, imageLogo.HeightRequest));
                 Children.Add(imageLogo);
