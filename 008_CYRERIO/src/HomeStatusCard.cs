@@ -461,8 +461,10 @@ namespace CYRERIO
 			mUpdateButton.Clicked -= UpdateButton_Clicked;
 			mUpdateButton = null;
 			mUpdateVersionLabel = null;
-			// Only the battery subscription is removed here; the finalizer removes the rest.
+			// The event subscriptions are removed here so that the card is no longer referenced.
 			mOwner.OnBatteryAnimation -= HomePage_OnBatteryAnimation;
+			mOwner.OnConnected -= Watch_Connected;
+			mBLEManager.OnConnectionStateUpdated -= OnConnectionStateUpdated;
 
 			base.DisposeItem();
 		}
