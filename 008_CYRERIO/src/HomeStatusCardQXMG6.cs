@@ -412,12 +412,12 @@ namespace CYRERIO
 		}
 
 		/// <summary>
-		/// Unhooks the button and the owner event. The BLE handler is removed only in the
-		/// finaliser.
+		/// Unhooks the button, the owner event and the BLE handler.
 		/// </summary>
 		protected override void DisposeItem()
         {
 			Log.Debug("", "HomeStatusCardQXMG6.DisposeItem()");
+			mBLEManager.OnConnectionStateUpdated -= OnConnectionStateUpdated;
             mWatchStatusButton.Clicked -= AdjustButton_Clicked;
             mWatchStatusButton = null;
 			mOwner.OnBatteryAnimation -= HomePage_OnBatteryAnimation;
@@ -1661,7 +1661,7 @@ namespace CYRERIO
 			{
 				AbsoluteLayout.SetLayoutBounds(mBackground, new Rectangle(0, 0, width, height));
 				AbsoluteLayout.SetLayoutBounds(mLabel, new Rectangle(((width - mLabelWidth) / 2 ), 0.5, mLabelWidth, 14));
-				AbsoluteLayout.SetLayoutFlags(mLabel, AbsoluteLayoutFlags.PositionProportional);
+				AbsoluteLayout.SetLayoutFlags(mLabel, AbsoluteLayoutFlags.YProportional);
 			}
 
 			private DordarioShapeView mBackground;
