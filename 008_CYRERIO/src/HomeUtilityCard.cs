@@ -149,6 +149,7 @@ namespace CYRERIO
 					// The handler stays subscribed until a timer response or an unexpected target
 					// arrives. A response with an error result leaves it subscribed and the state
 					// unchanged.
+					cw.OnUpdatedResponse -= ConnectingWatch_OnUpdatedResponse;
 					cw.OnUpdatedResponse += ConnectingWatch_OnUpdatedResponse;
 					// Only the alarm is read here. The timer read starts from the response handler
 					// after alarm data arrives.
@@ -391,6 +392,11 @@ namespace CYRERIO
 
 		protected override void DisposeItem()
 		{
+			var disposingWatch = Watch as ConnectingWatch;
+			if (disposingWatch != null)
+			{
+				disposingWatch.OnUpdatedResponse -= ConnectingWatch_OnUpdatedResponse;
+			}
 			mAlarmInfoView = null;
 			mTimerInfoView = null;
 			// Unsubscribe before nulling the buttons, since the handlers are reached through them.
