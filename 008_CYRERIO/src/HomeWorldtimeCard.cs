@@ -368,7 +368,7 @@ namespace CYRERIO
 			}
 			AdobeAnalytics.AdobeMobileAnalytics amanalytics = AdobeAnalytics.AdobeMobileAnalytics.Instance;
 			// html and wtol are only set when the watch is Connecting or Registered.
-			amanalytics.ActionStartWorldTimeSetting(html.CityName, wtol.CityName);
+			amanalytics.ActionStartWorldTimeSetting(html?.CityName, wtol?.CityName);
 
 			if (!IsInSwapCity && Watch is ConnectingWatch) {
 				var page = new WorldtimePage();
@@ -393,7 +393,7 @@ namespace CYRERIO
 				}
 			}
 			AdobeAnalytics.AdobeMobileAnalytics amanalytics = AdobeAnalytics.AdobeMobileAnalytics.Instance;
-			amanalytics.ActionStartWorldTimeSwitching(html.CityName, wtol.CityName);
+			amanalytics.ActionStartWorldTimeSwitching(html?.CityName, wtol?.CityName);
 
 			ConnectingWatch watch = mWatchProvider.GetWatch() as ConnectingWatch;
 			if (watch != null) {
@@ -582,21 +582,21 @@ namespace CYRERIO
 					mTranslatedViews.Clear();
 					CardNavigation.StartSensor ();
 					CardNavigation.LightAnimationTimerStart();
-					// Clocks are re-registered and the swap state is cleared only while a watch is
-					// still connected. If none is, user input stays disabled.
+					// Clocks are re-registered only while a watch is still connected. The swap
+					// state is cleared and user input re-enabled either way.
 					ConnectingWatch watch = mWatchProvider.GetWatch() as ConnectingWatch;
 					if (watch != null) {
 						CardNavigation.RegisterClock(mHtInfoView, watch.HTCity);
 						CardNavigation.RegisterClock(mWtInfoView, watch.WTCity);
 						CardNavigation.StartClockUpdater();
-						mHtCityForSwap = null;
-						mWtCityForSwap = null;
-						mMaskView.IsVisible = false;
-						mCancelButton.IsVisible = false;
-						mMessageLabel.IsVisible = false;
-						mMaskView.TranslationY = 0;
-						CardNavigation.Owner.IsUserInteractionEnable = true;
 					}
+					mHtCityForSwap = null;
+					mWtCityForSwap = null;
+					mMaskView.IsVisible = false;
+					mCancelButton.IsVisible = false;
+					mMessageLabel.IsVisible = false;
+					mMaskView.TranslationY = 0;
+					CardNavigation.Owner.IsUserInteractionEnable = true;
 
 
 				}, 30);
@@ -620,12 +620,12 @@ namespace CYRERIO
 			Task.Run( async () => {
 				System.Diagnostics.Stopwatch sw = new System.Diagnostics.Stopwatch();
 				sw.Start();
-				await task;
+				try { await task; } catch (Exception) { }
 				Xamarin.Forms.Device.BeginInvokeOnMainThread(
 					() => { 
-						string finishAnimName = task.Result;
-						// A null capture result skips the whole cancel sequence, so the swap state
-						// is not cleared on that path.
+						string finishAnimName = task.Status == TaskStatus.RanToCompletion ? task.Result : null;
+						// A null capture result skips the cancel animation, and the views are
+						// reverted directly instead.
 						if (finishAnimName != null){
 							sw.Stop();
 							uint finishAnimTime = (uint)sw.ElapsedMilliseconds;
@@ -736,6 +736,13 @@ namespace CYRERIO
 								View bg = cl.CardNavigation.BackgroundImage;
 								bg.Opacity = 1;
 							}, 20);
+						} else {
+							// The revert shows the swapped cities, so exchange them to keep the originals.
+							var htCity = mHtCityForSwap;
+							mHtCityForSwap = mWtCityForSwap;
+							mWtCityForSwap = htCity;
+							RevertViewsAfterSwapAnimation();
+							CardNavigation.Owner.IsUserInteractionEnable = true;
 						}
 
 					});
