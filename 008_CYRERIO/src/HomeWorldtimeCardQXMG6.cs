@@ -964,21 +964,21 @@ namespace CYRERIO
 				CardNavigation.LightAnimationTimerStart();
 
 				var watch = mWatchProvider.GetWatch() as ConnectingWatch;
-				// The cleanup and re-enabling of interaction below happen only while connected.
-				// Otherwise interaction stays disabled.
+				// Clocks are re-registered only while connected. The cleanup and re-enabling of
+				// interaction below always happen.
 				if (watch != null)
 				{
 					CardNavigation.RegisterClock(mHtInfoView, watch.HTCity);
 					CardNavigation.RegisterClock(mWtInfoView, watch.WTCity);
 					CardNavigation.StartClockUpdater();
-					mHtCityForSwap = null;
-					mWtCityForSwap = null;
-					mMaskView.IsVisible = false;
-					mCancelButton.IsVisible = false;
-					mMessageLabel.IsVisible = false;
-					mMaskView.TranslationY = 0;
-					CardNavigation.Owner.IsUserInteractionEnable = true;
 				}
+				mHtCityForSwap = null;
+				mWtCityForSwap = null;
+				mMaskView.IsVisible = false;
+				mCancelButton.IsVisible = false;
+				mMessageLabel.IsVisible = false;
+				mMaskView.TranslationY = 0;
+				CardNavigation.Owner.IsUserInteractionEnable = true;
 			}, 30);
 		}
 
@@ -1017,8 +1017,8 @@ namespace CYRERIO
 				Device.BeginInvokeOnMainThread(() => {
 					var resultCaptureScreen = task.Result;
 
-					// When capture returns null, no animation is started and interaction stays
-					// disabled.
+					// When capture returns null, no animation is started; the views are restored
+					// directly and interaction is re-enabled.
 					if (resultCaptureScreen != null)
 					{
 						sw.Stop();
@@ -1156,6 +1156,15 @@ namespace CYRERIO
 							var bgImage = CardNavigation.BackgroundImage;
 							bgImage.Opacity = 1.0;
 						}, 20);
+					}
+					else
+					{
+						// The revert shows the swapped cities, so exchange them to keep the originals.
+						var htCity = mHtCityForSwap;
+						mHtCityForSwap = mWtCityForSwap;
+						mWtCityForSwap = htCity;
+						RevertViewsAfterSwapAnimation();
+						CardNavigation.Owner.IsUserInteractionEnable = true;
 					}
 				});
 			}
