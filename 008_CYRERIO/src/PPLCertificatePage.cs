@@ -148,7 +148,7 @@ namespace CYRERIO
         protected override void OnAppearingStarted()
         {
             // 基底の呼び出し
-            base.OnAppearingFinished();
+            base.OnAppearingStarted();
 
             // ステータスバー背景色を黒に変更
             Navigation.StatusBarBackgroundColor = Xamarin.Forms.Color.FromHex("000000");
