@@ -369,7 +369,7 @@ namespace CYRERIO
 			// The loading overlay is shown only on the first appearance, and only in the mode that
 			// waits for authentication. tapCount stops it from being shown again when the page
 			// reappears after a pushed page is popped.
-			if (!mIsBottomButton && tapCount == 0)
+			if (!mIsBottomButton && tapCount == 0 && mLayout == null)
 			{
 				mLoadingOverlay = new LoadingOverlay();
 				Navigation.ShowOverlay(mLoadingOverlay);
