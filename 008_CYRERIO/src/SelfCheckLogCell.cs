@@ -150,6 +150,9 @@ namespace CYRERIO
             // The first separator sits 8 below the date text, whatever height the text measured.
             positionY += height + 8;
 
+            cellWrapper.Children.Clear();
+            cellWrapper.Children.Add(dateTimeLabel);
+            cellWrapper.Children.Add(selfCheckTypeLabel);
             DordarioSeparator seperator = new DordarioSeparator();
             cellWrapper.Children.Add(seperator);
             AbsoluteLayout.SetLayoutBounds(seperator, new Rectangle(0, positionY, cellWidth, AbsoluteLayout.AutoSize));
