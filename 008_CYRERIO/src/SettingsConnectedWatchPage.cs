@@ -261,8 +261,8 @@ namespace CYRERIO
                     BLEManager.Instance.DisconnectWatch();
                     // The registered entry is looked up by identifier after disconnecting because
                     // a connected watch reaches this page as a ConnectingWatch and
-                    // mRegisteredWatch is still null; if no match is found nothing is deleted and
-                    // the loading overlay stays shown.
+                    // mRegisteredWatch is still null; if no match is found nothing is deleted,
+                    // the loading overlay is hidden and the page is closed.
                     mRegisteredWatch = BLEManager.Instance.RegisteredWatches.Find((x) => { return x.Identifier == watch.Identifier; });
                     if (mRegisteredWatch != null)
                     {
@@ -287,6 +287,12 @@ namespace CYRERIO
                             DependencyService.Get<IDependencyUtils>().CancelDataTransferNotification();
                             App.Model.GoToFirstPage(false);
                         }
+                    }
+                    else
+                    {
+                        Navigation.HideOverlay(mLoadingOverlay);
+                        mLoadingOverlay = null;
+                        Navigation.Pop();
                     }
                 }
                 else
@@ -439,15 +445,15 @@ namespace CYRERIO
                 {
                     // Models that always stay connected read the nickname from mRegisteredWatch
                     // when disconnected and from mConnectingWatch when connected; the constructor
-                    // sets only one of them, so the watch passed in must match
-                    // App.Model.IsConnected or this throws.
-                    entryWatchName.Text = mRegisteredWatch.NickName;
-                    entryWatchName.Placeholder = mRegisteredWatch.NickName;
+                    // sets only one of them, so the other one is used when the preferred one is
+                    // not set.
+                    entryWatchName.Text = mRegisteredWatch != null ? mRegisteredWatch.NickName : mConnectingWatch.NickName;
+                    entryWatchName.Placeholder = entryWatchName.Text;
                 }
                 else
                 {
-                    entryWatchName.Text = mConnectingWatch.NickName;
-                    entryWatchName.Placeholder = mConnectingWatch.NickName;
+                    entryWatchName.Text = mConnectingWatch != null ? mConnectingWatch.NickName : mRegisteredWatch.NickName;
+                    entryWatchName.Placeholder = entryWatchName.Text;
 
                 }
             }
