@@ -470,6 +470,12 @@ namespace CYRERIO
 
 		private void ShowBtOnOverlay()
 		{
+			var connectingWatch = mBLEManager.ConnectingWatch;
+			if (connectingWatch == null)
+			{
+				return;
+			}
+
 			//反応しない
 			App.Model.SetWatchSettingMode();
 
@@ -481,9 +487,9 @@ namespace CYRERIO
 				new Rectangle(0, 0, Navigation.ContentsArea.Width, Navigation.ContentsArea.Height));
 
 			mBtOnOverlay.ListRegisteredWatch = BLEManager.Instance.RegisteredWatches;
-			// ConnectingWatch is read without a null check; this path is reached only through the
-			// "connect to a different watch" row, which is built only while a watch is connecting.
-			mBtOnOverlay.BehindWatch = mBLEManager.ConnectingWatch.Identifier;
+			// The watch may have dropped after the "connect to a different watch" row was built;
+			// the overlay is then not shown.
+			mBtOnOverlay.BehindWatch = connectingWatch.Identifier;
 
 			Navigation.ShowOverlay(mBtOnOverlay);
 
