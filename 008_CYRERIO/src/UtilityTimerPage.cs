@@ -44,7 +44,7 @@ namespace CYRERIO
 		private uint mChangeTimerMin;
 
 		/// <summary>
-		/// May arrive from the caller; when null it is built from the first successful read.
+		/// May arrive from the caller; it is rebuilt from each successful read.
 		/// </summary>
 		private WatchSettingForTMRData mTMRData = null;
 
@@ -81,7 +81,7 @@ namespace CYRERIO
 
 
         /// <summary>
-        /// When not connected, no UI is built and mWatch stays null, which OnAppearingFinished uses
+        /// When not connected, no UI is built and mWatch is set to null, which OnAppearingFinished uses
         /// to go back home.
         /// </summary>
         protected override void OnAppearingStarted()
@@ -92,6 +92,7 @@ namespace CYRERIO
             if (App.Model.IsConnected){
                 this.mWatch = BLEManager.Instance.ConnectingWatch;
             } else {
+                this.mWatch = null;
                 return;
             }
 
@@ -253,7 +254,7 @@ namespace CYRERIO
             base.OnAppearingFinished();
 
             // Connection lost after the UI was built leaves the page as it is; only a page that
-            // never got a watch returns home.
+            // appeared without a watch returns home.
             if (!App.Model.IsConnected)
             {
                 // 未接続の場合は HOME へ戻る
@@ -328,11 +329,9 @@ namespace CYRERIO
 
 			if (e.Result == WatchConstants.GattResult.Success)
 			{
-                // A caller-supplied object is kept and its values shown; e.Value is parsed only
-                // when none was passed in.
-                if (this.mTMRData == null) {
-                    this.mTMRData = new WatchSettingForTMRData(e.Value);
-                }
+                // The watch's value is parsed on every successful read, replacing any
+                // caller-supplied object.
+                this.mTMRData = new WatchSettingForTMRData(e.Value);
 				this.mSelectTimerHour = this.mTMRData.Hour;
 				this.mSelectTimerMin = this.mTMRData.Minute;
 				this.mSelectTimerSec = this.mTMRData.Second;
