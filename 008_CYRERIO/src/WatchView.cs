@@ -1239,6 +1239,10 @@ namespace CYRERIO
         public void FlashHands(double aAlpha)
         {
             var hand_image_map = mModeChangeHandSetMap.GetValueOrDefault(GetWatchDisplayMode());
+            if (hand_image_map == null)
+            {
+                return;
+            }
             var hand_types = FlashHandTypes();
             foreach (HandType hand_type in hand_types)
             {
