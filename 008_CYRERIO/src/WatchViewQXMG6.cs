@@ -1889,6 +1889,9 @@ namespace CYRERIO
             // #リソース定義18
             mPartsResources.Add(PartsId.L5_w_mojiban, "qx_mg6_watch_mojiban");
 
+            // #リソース定義 ワールドタイム盤
+            mPartsResources.Add(PartsId.L4_w_worldwheel, "qx_mg6_watch_worldwheel");
+
             // #リソース定義23
             mPartsResources.Add(PartsId.L3_w_datewheel, "qx_mg6_watch_calwheel");
             mPartsResources.Add(PartsId.L3_w_datewheel_white, "qx_mg6_watch_calwheel_white");
