@@ -742,7 +742,7 @@ namespace CYRERIO.Droid
         /// <inheritdoc/>
         Task<string> IDependencyUtils.CaptureScreen(string filename)
         {
-            return Task.Run(() =>
+            return Task.Run(async () =>
             {
                 // この内容をUIスレッドで実行すると高頻度で垂直同期(VSync)の待機中(app state:stop)と判定され、
                 // bitmap変換時にtimeoutが発生する為、Task.Runへ変更します。
@@ -755,9 +755,9 @@ namespace CYRERIO.Droid
                 Java.IO.File file = new Java.IO.File(context.GetDir("drawing_cache", FileCreationMode.Private), filename);
                 string absoluteFilepath = file.AbsolutePath;
 
-                // View access must run on the UI thread. This callback is only queued, so the path
-                // below is returned before the PNG has been written, and callers cannot assume the
-                // file exists yet.
+                // View access must run on the UI thread. This callback is queued, and the path
+                // below is returned only after the PNG has been written.
+                TaskCompletionSource<bool> written = new TaskCompletionSource<bool>();
                 Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
                 {
                     Activity activity = Xamarin.Forms.Forms.Context as Activity;
@@ -795,8 +795,10 @@ namespace CYRERIO.Droid
                     bitmap?.Recycle();
                     bitmap?.Dispose();
                     bitmap = null;
+                    written.SetResult(true);
                 });
 
+                await written.Task;
                 return absoluteFilepath;
             });
         }
