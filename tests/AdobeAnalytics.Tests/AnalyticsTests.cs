@@ -33,5 +33,23 @@ namespace Analytics.Tests
 			analytics.TrackState(AdobeTrackState.HomeTop);
 			Assert.Equal("HomeTop", ACPCore.Sent.Last().Name);
 		}
+
+		[Fact]
+		public void TrackLocation_WithLocationServicesOff_DoesNotThrow()
+		{
+			Android.App.HostSwitches.DataDirectory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "analytics-" + System.Guid.NewGuid().ToString("N"));
+			Forms.Init(new global::Android.App.Application(), null);
+			Android.App.HostSwitches.GrantedPermissions.Add(global::Android.Manifest.Permission.AccessFineLocation);
+			Android.App.HostSwitches.LocationEnabled = false;
+			try
+			{
+				DependencyService.Get<AdobeAnalytics.Native.IAdobeAnalytics>().TrackLocation();
+			}
+			finally
+			{
+				Android.App.HostSwitches.LocationEnabled = true;
+				Android.App.HostSwitches.GrantedPermissions.Remove(global::Android.Manifest.Permission.AccessFineLocation);
+			}
+		}
 	}
 }
