@@ -120,6 +120,18 @@ namespace BraroVex.Tests
 			Assert.Equal("07", clock.SecondView.Text);
 		}
 
+		[Fact]
+		public void NavigationBarWithoutAThemeShowsOneSpinnerAndRemovesItWhenWaitingEnds()
+		{
+			var bar = new DordarioNavigationBar();
+
+			bar.IsWaiting = true;
+			bar.IsWaiting = true;
+			bar.IsWaiting = false;
+
+			Assert.DoesNotContain(((Layout<View>)bar.Content).Children, v => v is DordarioActivityIndicator);
+		}
+
 		class Group : IRadioGroupObserver
 		{
 			public int Changes;
