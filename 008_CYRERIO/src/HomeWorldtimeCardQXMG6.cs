@@ -682,8 +682,7 @@ namespace CYRERIO
 
 			//Adobeアネリティック用
 			var Adobe = AdobeMobileAnalytics.Instance;
-			// Throws when no watch is known, because the cities stay null.
-			Adobe.ActionStartWorldTimeSetting(htCity.CityName, wtCity.CityName);
+			Adobe.ActionStartWorldTimeSetting(htCity?.CityName, wtCity?.CityName);
 
 			if (IsInSwapCity == false && Watch is ConnectingWatch)
 			{
@@ -715,7 +714,7 @@ namespace CYRERIO
 
 			//Adobeアネリティック用
 			var Adobe = AdobeMobileAnalytics.Instance;
-			Adobe.ActionStartWorldTimeSwitching(htCity.CityName, wtCity.CityName);
+			Adobe.ActionStartWorldTimeSwitching(htCity?.CityName, wtCity?.CityName);
 
 			var connectingWatch = mWatchProvider.GetWatch() as ConnectingWatch;
 			if (connectingWatch != null)
