@@ -146,9 +146,8 @@ namespace CYRERIO
 				{
 					SetDataRetrievalState(DataRetrievalState.NoData);
 
-					// The handler stays subscribed until a timer response or an unexpected target
-					// arrives. A response with an error result leaves it subscribed and the state
-					// unchanged.
+					// The handler stays subscribed until a timer response, an unexpected target or
+					// an error result arrives.
 					cw.OnUpdatedResponse -= ConnectingWatch_OnUpdatedResponse;
 					cw.OnUpdatedResponse += ConnectingWatch_OnUpdatedResponse;
 					// Only the alarm is read here. The timer read starts from the response handler
@@ -200,7 +199,7 @@ namespace CYRERIO
 		{
 			// アラームのデータ
 			var connectingWatch = mWatchProvider.GetWatch() as ConnectingWatch;
-			// Responses whose result is not NoError are ignored entirely.
+			// A response whose result is not NoError ends the chain.
 			if (e.Result == WatchConstants.GattResult.NoError)
 			{
 				if (e.Target == ALARM_TYPE)
@@ -238,6 +237,14 @@ namespace CYRERIO
 					{
 						connectingWatch.OnUpdatedResponse -= ConnectingWatch_OnUpdatedResponse;
 					}
+				}
+			}
+			else
+			{
+				SetDataRetrievalState(DataRetrievalState.Error);
+				if (connectingWatch != null)
+				{
+					connectingWatch.OnUpdatedResponse -= ConnectingWatch_OnUpdatedResponse;
 				}
 			}
 		}
