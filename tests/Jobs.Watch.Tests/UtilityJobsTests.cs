@@ -87,6 +87,25 @@ namespace Jobs.Watch.Tests
 		}
 
 		[Fact]
+		public void CardsAlarmReadFailed_TimerPageShowsTheWatchsTimer()
+		{
+			Home();
+			// A new Home whose card's own read of the alarm fails; the timer page is opened next.
+			WatchPhone.Phone.Do("watch away");
+			Assert.True(Until(() => CYRERIO.App.Model.ConnectingWatch == null), Screen());
+			Reconnect();
+			WatchPhone.Phone.Do("watch fail read ALM");
+			Card(AppResources.utility_a);
+			Tap(AppResources.timer_b);
+			WaitFor("UtilityTimerPage");
+			Assert.True(Until(() => !HasOverlay()), Screen());
+			byte[] tmr = global::Watch.WatchRange.Watches.Last().Get("TMR");
+			Assert.Contains("Label: " + tmr[0] + ":" + tmr[1].ToString("00"), Screen());
+			Tap(BACK);
+			WaitFor("HomePage");
+		}
+
+		[Fact]
 		public void AlarmWriteFails_UnableToCompleteSetting_WatchUnchanged()
 		{
 			Home();
