@@ -250,7 +250,7 @@ namespace CYRERIO
             // point.Y holds the top of the last balloon until here; adding its height and the 30
             // margin gives the description's top.
             point.Y += views_height4 + DESCRIPTION_MARGIN_TOP;
-            AbsoluteLayout.SetLayoutFlags(lblDescription, AbsoluteLayoutFlags.XProportional);
+            AbsoluteLayout.SetLayoutFlags(lblDescription, AbsoluteLayoutFlags.WidthProportional);
             AbsoluteLayout.SetLayoutBounds(
                 lblDescription,
                 new Rectangle(0, point.Y, 1, AbsoluteLayout.AutoSize));
@@ -262,7 +262,7 @@ namespace CYRERIO
             AbsoluteLayout detailLayout = DetailLayouts().GetValueOrDefault(GuideContent.CateId.Detail);
             AbsoluteLayout.SetLayoutFlags(
                 detailLayout,
-                AbsoluteLayoutFlags.XProportional);
+                AbsoluteLayoutFlags.WidthProportional);
             AbsoluteLayout.SetLayoutBounds(
                 detailLayout,
                 new Rectangle(0, 0, 1, point.Y + viewHeight_lblDescription + lblDescription.Margin.Bottom));
