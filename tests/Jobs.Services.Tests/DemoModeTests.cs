@@ -61,5 +61,25 @@ namespace Jobs.Tests
 			Assert.False(App.Model.IsDemoMode);
 			Assert.DoesNotContain(AppResources.unset, phone.Show());
 		}
+
+		[Fact]
+		public void DemoMode_DeletePairingOfTheDemoWatch_LoadingEnds_BackToSettings()
+		{
+			Scenario.Run<DemoModeTests>(nameof(DemoMode_DeletePairingOfTheDemoWatch_LoadingEnds_BackToSettingsJob));
+		}
+
+		internal static void DemoMode_DeletePairingOfTheDemoWatch_LoadingEnds_BackToSettingsJob()
+		{
+			JobPhone phone = StartDemo();
+			phone.Tap("(image cmn_barbutton_setting)");
+			phone.WaitFor("SettingsPage");
+			phone.Tap("CYRERIO B2000");
+			phone.WaitFor("SettingsConnectedWatchPage");
+			phone.Tap(AppResources.delete_pairing_registration);
+			ServicesPhone.TapAlert(phone, AppResources.ok);
+
+			// The demo watch has no registration to delete: the loading overlay goes and the page closes.
+			phone.WaitFor("SettingsPage", 10);
+		}
 	}
 }
