@@ -487,14 +487,4 @@ namespace Jobs.Tests
 			Assert.Equal("not touchable now", TapAnswer(phone, AppResources.set_the_time_for_connecting));
 		}
 	}
-
-	/// <summary>Runs the tests of a class in the order of their names.</summary>
-	public class NameOrderer : Xunit.Sdk.ITestCaseOrderer
-	{
-		public System.Collections.Generic.IEnumerable<TTestCase> OrderTestCases<TTestCase>(System.Collections.Generic.IEnumerable<TTestCase> testCases)
-			where TTestCase : Xunit.Abstractions.ITestCase
-		{
-			return testCases.OrderBy(t => t.TestMethod.Method.Name, StringComparer.Ordinal);
-		}
-	}
 }

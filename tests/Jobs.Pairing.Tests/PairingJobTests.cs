@@ -14,7 +14,7 @@ namespace Jobs.Tests
 	/// Issue 8: first launch, pairing a new watch, reconnecting and losing it; from the start, through
 	/// the host, as a user would.
 	/// </summary>
-	[TestCaseOrderer("Jobs.Tests.ByName", "Jobs.Pairing.Tests")]
+	[TestCaseOrderer("Jobs.Tests.NameOrderer", "Jobs.Pairing.Tests")]
 	public class PairingJobTests
 	{
 		// ---- the user's steps, reused by the tests of this project ----
@@ -467,15 +467,6 @@ namespace Jobs.Tests
 			{
 				CopyFolder(folder, System.IO.Path.Combine(to, System.IO.Path.GetFileName(folder)));
 			}
-		}
-	}
-
-	/// <summary>Runs the tests of a class in the order of their names (they go on from one app run).</summary>
-	public class ByName : Xunit.Sdk.ITestCaseOrderer
-	{
-		public System.Collections.Generic.IEnumerable<TTestCase> OrderTestCases<TTestCase>(System.Collections.Generic.IEnumerable<TTestCase> testCases) where TTestCase : Xunit.Abstractions.ITestCase
-		{
-			return testCases.OrderBy(t => t.TestMethod.Method.Name, StringComparer.Ordinal);
 		}
 	}
 }

@@ -4,20 +4,9 @@ using System.Linq;
 using AndroidHost;
 using CYRERIO.Resx;
 using Xunit;
-using Xunit.Abstractions;
-using Xunit.Sdk;
 
 namespace Jobs.Tests
 {
-	/// <summary>Runs the tests in the order of their names (they share the one app of the process).</summary>
-	public sealed class ByNameOrderer : ITestCaseOrderer
-	{
-		public IEnumerable<TTestCase> OrderTestCases<TTestCase>(IEnumerable<TTestCase> testCases) where TTestCase : ITestCase
-		{
-			return testCases.OrderBy(t => t.TestMethod.Method.Name, StringComparer.Ordinal);
-		}
-	}
-
 	/// <summary>
 	/// The jobs of watch status, self-check and digital attention, through the host as a user
 	/// does. The app's statics allow one app per process, so the tests share it: the first pairs
@@ -25,7 +14,7 @@ namespace Jobs.Tests
 	/// connected. They run in the order of their names, as the watch's findings build on each
 	/// other (a finding once shown stays quiet for 30 days).
 	/// </summary>
-	[TestCaseOrderer("Jobs.Tests.ByNameOrderer", "Jobs.Status.Tests")]
+	[TestCaseOrderer("Jobs.Tests.NameOrderer", "Jobs.Status.Tests")]
 	public class StatusJobTests
 	{
 		private static JobPhone sPhone;
