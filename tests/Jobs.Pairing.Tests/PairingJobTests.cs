@@ -174,7 +174,7 @@ namespace Jobs.Tests
 		// ---- 8.2 pair a new watch, and its mistakes ----
 
 		[Fact]
-		public void J2a_BluetoothOff_ShowsBtOffPopup_WhoseOkOpensBluetoothSettings()
+		public void C_BluetoothOff_ShowsBtOffPopup_WhoseOkOpensBluetoothSettings()
 		{
 			JobPhone phone = App();
 			phone.WaitFor("ModelSelectPage");
@@ -188,7 +188,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J2b_LocationOff_ShowsTheLocationAlert()
+		public void D_LocationOff_ShowsTheLocationAlert()
 		{
 			JobPhone phone = App();
 			phone.WaitFor("ModelSelectPage");
@@ -200,7 +200,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J2c_FailedConnection_TellsFailedToConnect_AndGoesBack()
+		public void E_FailedConnection_TellsFailedToConnect_AndGoesBack()
 		{
 			JobPhone phone = App();
 			phone.WaitFor("ModelSelectPage");
@@ -224,7 +224,7 @@ namespace Jobs.Tests
 		private static StandInWatch sPaired;
 
 		[Fact]
-		public void J2d_PairNewWatch_RegistersItAndShowsItsHomeWithBattery()
+		public void F_PairNewWatch_RegistersItAndShowsItsHomeWithBattery()
 		{
 			JobPhone phone = App();
 			StandInWatch watch = sPaired = PairNewWatch(phone, "QXMG4");
@@ -241,7 +241,7 @@ namespace Jobs.Tests
 		// ---- 8.3 restart with a registered watch, lose it ----
 
 		[Fact]
-		public void J3a_BluetoothOffWhileRunning_GoesToFirstPageWithBtOffPopup()
+		public void G_BluetoothOffWhileRunning_GoesToFirstPageWithBtOffPopup()
 		{
 			JobPhone phone = App();
 			Assert.NotNull(sPaired);
@@ -255,7 +255,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J3b_Restart_ShowsHomeOfLastWatch_AndReconnectsOnItsButton()
+		public void H_Restart_ShowsHomeOfLastWatch_AndReconnectsOnItsButton()
 		{
 			JobPhone phone = App();
 			Assert.NotNull(sPaired);
@@ -285,7 +285,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J3c_WatchOutOfRange_BackToHomeWithCommunicationsTerminated()
+		public void I_WatchOutOfRange_BackToHomeWithCommunicationsTerminated()
 		{
 			JobPhone phone = App();
 			Assert.True(sPaired != null && sPaired.IsConnected);
@@ -318,7 +318,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J9c_Rename_KeepsAValidName_RefusesATooLongOne_AndAnEmptyOneGivesThePreviousName()
+		public void J_Rename_KeepsAValidName_RefusesATooLongOne_AndAnEmptyOneGivesThePreviousName()
 		{
 			JobPhone phone = App();
 			Assert.True(sPaired != null && sPaired.IsConnected);
@@ -353,7 +353,7 @@ namespace Jobs.Tests
 		// ---- 9.1 switch to another registered watch, or add one ----
 
 		[Fact]
-		public void J9d_Switch_NewWatchThroughTheOverlay_ThenBackToTheFirst()
+		public void K_Switch_NewWatchThroughTheOverlay_ThenBackToTheFirst()
 		{
 			JobPhone phone = App();
 			Assert.True(sPaired != null && sPaired.IsConnected);
@@ -393,7 +393,7 @@ namespace Jobs.Tests
 		// ---- 9.2 delete a pairing ----
 
 		[Fact]
-		public void J0_DeleteTheOnlyWatch_AlwaysConnectedModel_GoesToModelSelect()
+		public void A_DeleteTheOnlyWatch_AlwaysConnectedModel_GoesToModelSelect()
 		{
 			// QXMG6 keeps the link open (WatchUtils.IsAlwaysConnectWatchModel): its red button
 			// disconnects and deletes; with no other watch left the app starts over. Named to run
@@ -411,7 +411,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J9e_DeletePairing_AsksFirst_CancelKeepsIt_OkDeletesIt()
+		public void L_DeletePairing_AsksFirst_CancelKeepsIt_OkDeletesIt()
 		{
 			JobPhone phone = App();
 			RegisteredWatch other = BLEManager.Instance.RegisteredWatches.FirstOrDefault(w => w.Identifier != sPaired.Identifier);
@@ -439,7 +439,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J1_SecondStart_GoesStraightPastTheTerms()
+		public void B_SecondStart_GoesStraightPastTheTerms()
 		{
 			string data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jobs-second-" + Guid.NewGuid().ToString("N"));
 			using (HostProcess first = HostProcess.Start(data))

@@ -292,7 +292,7 @@ namespace Jobs.Tests
 
 		// J7: Home's status card → HomeSatusPage and its three tabs, from what the watch reported.
 		[Fact]
-		public void J07_WatchStatus_TabsShowTheWatchsAdjustmentChargeAndUpdates()
+		public void A_WatchStatus_TabsShowTheWatchsAdjustmentChargeAndUpdates()
 		{
 			Home();
 			// The watch's clock went 5 s off and its battery down to level 4 of 7 until it
@@ -346,7 +346,7 @@ namespace Jobs.Tests
 
 		// J8: Start → the explanation (don't show again) → the check → verdicts → the log.
 		[Fact]
-		public void J08a_SelfCheck_StartGivesVerdictsFromTheWatchAndTheLogKeepsThem()
+		public void B_SelfCheck_StartGivesVerdictsFromTheWatchAndTheLogKeepsThem()
 		{
 			Home();
 			// The watch's battery ran low and its hands were moved by a magnet.
@@ -395,7 +395,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J08b_SelfCheck_WithoutAConnectedWatchAsksToConnectIt()
+		public void C_SelfCheck_WithoutAConnectedWatchAsksToConnectIt()
 		{
 			Home();
 			Do("watch away");
@@ -410,7 +410,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J08c_SelfCheck_DisconnectDuringTheCheckCancelsIt()
+		public void D_SelfCheck_DisconnectDuringTheCheckCancelsIt()
 		{
 			Home();
 			int logs = CYRERIO.AppSettings.Instance.GetSelfCheckList(WatchId).Count;
@@ -425,7 +425,7 @@ namespace Jobs.Tests
 
 		// J9: a reconnection with the watch's time off → the automatic check → "Sync now".
 		[Fact]
-		public void J09a_AutoSelfCheck_TimeOutOfSync_SyncNowSetsTheWatchsTime()
+		public void E_AutoSelfCheck_TimeOutOfSync_SyncNowSetsTheWatchsTime()
 		{
 			Home();
 			Reconnect("watch drift 5");
@@ -439,7 +439,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J09b_AutoSelfCheck_SyncNowWithTheWatchGoneShowsTheSyncError()
+		public void F_AutoSelfCheck_SyncNowWithTheWatchGoneShowsTheSyncError()
 		{
 			Home();
 			// (Its hands are back in place: the check clears the magnetic finding.)
@@ -452,7 +452,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J09c_AutoSelfCheck_ChargeAndMagneticOverlaysStayOverHomeAndTheirButtonsWork()
+		public void G_AutoSelfCheck_ChargeAndMagneticOverlaysStayOverHomeAndTheirButtonsWork()
 		{
 			Home();
 			Reconnect("watch solar 5", "watch magnet 2");
@@ -474,7 +474,7 @@ namespace Jobs.Tests
 
 		// J10: the digital-attention warnings after a connection, their buttons and their history.
 		[Fact]
-		public void J10_DigitalAttention_WarningsLeadToSupportAndHandsAndAreListed()
+		public void H_DigitalAttention_WarningsLeadToSupportAndHandsAndAreListed()
 		{
 			Home();
 			// A QXMG5 whose battery ran low and whose hands were moved by a magnet is paired too.
@@ -533,7 +533,7 @@ namespace Jobs.Tests
 		}
 
 		[Fact]
-		public void J10b_DigitalAttention_StillLowAfter30Days_HaveMyWatchCheckedLeadsToRepair()
+		public void I_DigitalAttention_StillLowAfter30Days_HaveMyWatchCheckedLeadsToRepair()
 		{
 			Home();
 			Assert.StartsWith("HomePageQXMG5", mPhone.PageName);
@@ -560,7 +560,7 @@ namespace Jobs.Tests
 		// J7 on a QXMG5's Home: its status card's buttons lie under transparent ones that take
 		// the touch; each opens HomeSatusPage on its own tab.
 		[Fact]
-		public void J11_WatchStatus_QXMG5HomeButtonsOpenTheirTabs()
+		public void J_WatchStatus_QXMG5HomeButtonsOpenTheirTabs()
 		{
 			Home();
 			Assert.StartsWith("HomePageQXMG5", mPhone.PageName);
