@@ -5,7 +5,7 @@ using Xunit;
 namespace CYRERIO.Tests
 {
 	/// <summary>
-	/// J23: "Later" on the data-transfer notice keeps it from showing by itself; a week after it
+	/// "Later" on the data-transfer notice keeps it from showing by itself; a week after it
 	/// was last shown, coming back to the app shows it again (AppModel.UpdateHomePageForShowDataTransfer).
 	/// The app runs on the test platform with the model select page on top, no watch registered.
 	/// </summary>

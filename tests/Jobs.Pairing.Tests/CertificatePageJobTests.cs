@@ -8,7 +8,7 @@ using Xunit;
 namespace Jobs.Tests
 {
 	/// <summary>
-	/// Issue 20: the certificate page stays while it is open when the watch goes away. Runs the
+	/// The certificate page stays while it is open when the watch goes away. Runs the
 	/// host as a child process on its own data (a first launch), so it needs no order with the
 	/// other tests of this project.
 	/// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace Jobs.Tests
 {
 	/// <summary>
-	/// Issue 19: a connection that fails after the link, and deleting the connected watch while
+	/// A connection that fails after the link, and deleting the connected watch while
 	/// another is registered. Each test runs the host program on its own data (HostProcess), so the
 	/// app that PairingJobTests share is not touched.
 	/// </summary>

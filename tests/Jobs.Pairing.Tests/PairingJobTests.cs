@@ -11,7 +11,7 @@ using Xunit;
 namespace Jobs.Tests
 {
 	/// <summary>
-	/// Issue 8: first launch, pairing a new watch, reconnecting and losing it; from the start, through
+	/// First launch, pairing a new watch, reconnecting and losing it; from the start, through
 	/// the host, as a user would.
 	/// </summary>
 	[TestCaseOrderer("Jobs.Tests.NameOrderer", "Jobs.Pairing.Tests")]
@@ -171,7 +171,7 @@ namespace Jobs.Tests
 				|| page.StartsWith("Walkthrough", StringComparison.Ordinal) || page.StartsWith("HomePage", StringComparison.Ordinal));
 		}
 
-		// ---- 8.2 pair a new watch, and its mistakes ----
+		// ---- pair a new watch, and its mistakes ----
 
 		[Fact]
 		public void C_BluetoothOff_ShowsBtOffPopup_WhoseOkOpensBluetoothSettings()
@@ -238,7 +238,7 @@ namespace Jobs.Tests
 			Assert.Empty(MainThread.Errors);
 		}
 
-		// ---- 8.3 restart with a registered watch, lose it ----
+		// ---- restart with a registered watch, lose it ----
 
 		[Fact]
 		public void G_BluetoothOffWhileRunning_GoesToFirstPageWithBtOffPopup()
@@ -299,7 +299,7 @@ namespace Jobs.Tests
 			Assert.True(phone.Phone.RunUntil(() => sPaired.IsConnected, TimeSpan.FromSeconds(10)), phone.Show());
 		}
 
-		// ---- 9.3 rename the watch ----
+		// ---- rename the watch ----
 
 		/// <summary>From Home: Settings, then the connected watch's row.</summary>
 		internal static void OpenConnectedWatchSettings(JobPhone phone, string rowText)
@@ -350,7 +350,7 @@ namespace Jobs.Tests
 			Assert.Contains("name 'Kitchen'", phone.Do("watch show " + sPaired.Identifier));
 		}
 
-		// ---- 9.1 switch to another registered watch, or add one ----
+		// ---- switch to another registered watch, or add one ----
 
 		[Fact]
 		public void K_Switch_NewWatchThroughTheOverlay_ThenBackToTheFirst()
@@ -385,12 +385,12 @@ namespace Jobs.Tests
 			Assert.True(phone.Phone.RunUntil(() => phone.PageName == "HomePageQXMG4", TimeSpan.FromSeconds(20)), phone.Show());
 			Assert.False(second.IsConnected);
 			Assert.Equal(sPaired.Identifier, BLEManager.Instance.LastConnectedWatch.Identifier);
-			// The Home built again for the first watch still shows the name given it (9.3).
+			// The Home built again for the first watch still shows the name given it (J_Rename).
 			phone.Tap(AppResources.guide_a);
 			Assert.True(Shows(phone, first), phone.Show());
 		}
 
-		// ---- 9.2 delete a pairing ----
+		// ---- delete a pairing ----
 
 		[Fact]
 		public void A_DeleteTheOnlyWatch_AlwaysConnectedModel_GoesToModelSelect()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Jobs.Tests
 {
-	/// <summary>Issue 19: Find Me pressed on a registered watch that is not connected.</summary>
+	/// <summary>Find Me pressed on a registered watch that is not connected.</summary>
 	public class LibraryFixTests
 	{
 		[Fact]

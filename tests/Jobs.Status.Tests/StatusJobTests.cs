@@ -290,7 +290,7 @@ namespace Jobs.Tests
 			return null;
 		}
 
-		// J7: Home's status card → HomeSatusPage and its three tabs, from what the watch reported.
+		// Home's status card → HomeSatusPage and its three tabs, from what the watch reported.
 		[Fact]
 		public void A_WatchStatus_TabsShowTheWatchsAdjustmentChargeAndUpdates()
 		{
@@ -344,7 +344,7 @@ namespace Jobs.Tests
 			get { return Xamarin.Forms.Application.Current.MainPage; }
 		}
 
-		// J8: Start → the explanation (don't show again) → the check → verdicts → the log.
+		// Start → the explanation (don't show again) → the check → verdicts → the log.
 		[Fact]
 		public void B_SelfCheck_StartGivesVerdictsFromTheWatchAndTheLogKeepsThem()
 		{
@@ -423,7 +423,7 @@ namespace Jobs.Tests
 			Assert.Equal(logs, CYRERIO.AppSettings.Instance.GetSelfCheckList(WatchId).Count);
 		}
 
-		// J9: a reconnection with the watch's time off → the automatic check → "Sync now".
+		// A reconnection with the watch's time off → the automatic check → "Sync now".
 		[Fact]
 		public void E_AutoSelfCheck_TimeOutOfSync_SyncNowSetsTheWatchsTime()
 		{
@@ -472,7 +472,7 @@ namespace Jobs.Tests
 			BackTo("HomePage");
 		}
 
-		// J10: the digital-attention warnings after a connection, their buttons and their history.
+		// The digital-attention warnings after a connection, their buttons and their history.
 		[Fact]
 		public void H_DigitalAttention_WarningsLeadToSupportAndHandsAndAreListed()
 		{
@@ -557,7 +557,7 @@ namespace Jobs.Tests
 			WaitPage("DAContactSupportPage");
 		}
 
-		// J7 on a QXMG5's Home: its status card's buttons lie under transparent ones that take
+		// A_WatchStatus on a QXMG5's Home: its status card's buttons lie under transparent ones that take
 		// the touch; each opens HomeSatusPage on its own tab.
 		[Fact]
 		public void J_WatchStatus_QXMG5HomeButtonsOpenTheirTabs()

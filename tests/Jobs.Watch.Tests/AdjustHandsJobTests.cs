@@ -6,7 +6,7 @@ using static Jobs.Watch.Tests.WatchPhone;
 
 namespace Jobs.Watch.Tests
 {
-	/// <summary>J11: the hands' home positions adjusted from the watch's settings.</summary>
+	/// <summary>The hands' home positions adjusted from the watch's settings.</summary>
 	public class AdjustHandsJobTests
 	{
 		const string STEP_BACK = "(image cmn_zure_btn_back)";

@@ -6,7 +6,7 @@ using static Jobs.Watch.Tests.WatchPhone;
 
 namespace Jobs.Watch.Tests
 {
-	/// <summary>J14, J15: the alarm and the timer of the Utility card, set on the watch.</summary>
+	/// <summary>The alarm and the timer of the Utility card, set on the watch.</summary>
 	public class UtilityJobsTests
 	{
 		[Fact]

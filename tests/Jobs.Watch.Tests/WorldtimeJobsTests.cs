@@ -6,7 +6,7 @@ using static Jobs.Watch.Tests.WatchPhone;
 
 namespace Jobs.Watch.Tests
 {
-	/// <summary>J12, J13: the world-time card swaps home and world time and picks the world city.</summary>
+	/// <summary>The world-time card swaps home and world time and picks the world city.</summary>
 	public class WorldtimeJobsTests
 	{
 		const int LONDON = 160;

@@ -5,7 +5,7 @@ using static Jobs.Watch.Tests.WatchPhone;
 
 namespace Jobs.Watch.Tests
 {
-	/// <summary>Issue 20: the world-time city page after a failed write of the city.</summary>
+	/// <summary>The world-time city page after a failed write of the city.</summary>
 	public class WorldtimeWriteFailsJobTests
 	{
 		// Paris, not London: the other world-time test of this app sets London.
