@@ -10,7 +10,7 @@ namespace Jobs.Tests
 	/// another is registered. Each test runs the host program on its own data (HostProcess), so the
 	/// app that PairingJobTests share is not touched.
 	/// </summary>
-	public class LibraryFixTests
+	public class FailedConnectionAndDeletionJobTests
 	{
 		/// <summary>A first start up to ModelSelectPage: terms, privacy notice, data transfer notice closed.</summary>
 		private static HostProcess StartToModelSelect(string data)

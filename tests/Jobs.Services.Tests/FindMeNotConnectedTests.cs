@@ -7,12 +7,12 @@ using Xunit;
 namespace Jobs.Tests
 {
 	/// <summary>Find Me pressed on a registered watch that is not connected.</summary>
-	public class LibraryFixTests
+	public class FindMeNotConnectedTests
 	{
 		[Fact]
 		public void FindMeFromARegisteredWatchNotConnected_AlertOverTheConnection_OkStopsRinging_BackToHome()
 		{
-			Scenario.Run<LibraryFixTests>(nameof(FindMeNotConnectedJob));
+			Scenario.Run<FindMeNotConnectedTests>(nameof(FindMeNotConnectedJob));
 		}
 
 		internal static void FindMeNotConnectedJob()
