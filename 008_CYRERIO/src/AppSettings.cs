@@ -328,8 +328,8 @@ namespace CYRERIO {
 						flag = info.First();
 					}
 					flag.Value = value;
-					var flag2 = realm.Add(flag, isUpdate);
-					Log.Debug(string.Empty, "AppSettings.SetFlagValue(key={0}, value={1}) succeed.", flag2.Id, flag2.Value);
+					var stored = realm.Add(flag, isUpdate);
+					Log.Debug(string.Empty, "AppSettings.SetFlagValue(key={0}, value={1}) succeed.", stored.Id, stored.Value);
 				});
 			}
 		}
@@ -354,8 +354,8 @@ namespace CYRERIO {
 						date = info.First();
 					}
 					date.Value = dateTime;
-					var date2 = realm.Add(date, isUpdate);
-					Log.Debug("AppSettings", "AppSettings.SetDateTimeValue() => {0} value={1}", date2.Id, date2.Value);
+					var stored = realm.Add(date, isUpdate);
+					Log.Debug("AppSettings", "AppSettings.SetDateTimeValue() => {0} value={1}", stored.Id, stored.Value);
 				});
 			}
 		}
@@ -376,8 +376,8 @@ namespace CYRERIO {
 				int count = info.Count();
 
 				if (count > 0) {
-					var flag = info.First();
-					result = flag.Value;
+					var date = info.First();
+					result = date.Value;
 				} else {
 					Log.Warn(string.Empty, "AppSettings.IsFlagValue(key={0}) not found.", key);
 				}
@@ -553,8 +553,8 @@ namespace CYRERIO {
 						info = address.First();
 					}
 					info.SerialNo = serialNo;
-					var info2 = realm.Add(info, isUpdate);
-					Log.Debug(string.Empty, "AppSettings.SetWatchSerialNo({0}, {1})", info2.Identifier, info2.SerialNo);
+					var stored = realm.Add(info, isUpdate);
+					Log.Debug(string.Empty, "AppSettings.SetWatchSerialNo({0}, {1})", stored.Identifier, stored.SerialNo);
 				});
 			}
 		}
@@ -609,8 +609,8 @@ namespace CYRERIO {
 			using (var realm = Realm.GetInstance(mRealmConfig)) {
 				realm.Write(() => {
 					var history = new DAHistory() { Identifier = identifier, DateTime = datetime, Type = type };
-					var history2 = realm.Add(history, false);
-					Log.Debug("AppSettings", "AppSettings.AddDAHistory() => {0}", history2.ToString());
+					var stored = realm.Add(history, false);
+					Log.Debug("AppSettings", "AppSettings.AddDAHistory() => {0}", stored.ToString());
 				});
 			}
 		}
