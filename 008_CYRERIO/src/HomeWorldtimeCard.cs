@@ -1092,8 +1092,7 @@ namespace CYRERIO
 
 			// Only TranslationY is cleared here. TranslationX keeps the value set by the parallax
 			// elsewhere.
-			WatchView temp = CardNavigation.WatchView;
-			temp.TranslationY = 0;
+			CardNavigation.WatchView.TranslationY = 0;
 
 
 			mFadedInViews.Clear ();
