@@ -1156,7 +1156,7 @@ namespace CYRERIO
       if (!string.IsNullOrEmpty(str))
         return (float)DependencyService.Get<IDependencyUtils>().GetMeasureText(str, fontName, textSize);
       else
-        return (float)0.0;
+        return 0f;
     }
 
     public sealed class PitchRollYaw

@@ -32,7 +32,7 @@ namespace CYRERIO
             // The arrow x position is computed from this width in the constructor, so changing
             // WidthRequest later does not move the arrow.
             WidthRequest = 248;
-            HeightRequest = (int)78;
+            HeightRequest = 78;
 
             // The 6 top margin leaves a band above the frame for the 6-high arrow, so the arrow
             // sits on the frame's top edge.

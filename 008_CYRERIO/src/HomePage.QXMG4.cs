@@ -143,13 +143,13 @@ namespace CYRERIO
 			// including no watch, shows the hold-to-connect hint.
 			if (Watch is DORDARIO_Lib.ConnectingWatch)
 			{
-				mPopPointer.Source = (string)"cmn_figure_attention_disconnect";
+				mPopPointer.Source = "cmn_figure_attention_disconnect";
 				balloonTitle = AppResources.shortpress;
 				balloonMessage = AppResources.to_cancel_the_connection_please_press_connect_button;
 			}
 			else
 			{
-				mPopPointer.Source = (string)"cmn_figure_attention_connect_animetarget";
+				mPopPointer.Source = "cmn_figure_attention_connect_animetarget";
 				balloonTitle = AppResources.hold_35_s;
 				balloonMessage = AppResources.hold_down_the_connect_button_and_connect_to_the_watch_c;
 			}
