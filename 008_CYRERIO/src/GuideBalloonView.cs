@@ -591,9 +591,8 @@ namespace CYRERIO
                     break;
                 case WinType.NoTitleAndLinkNext:
                     width = mDetail.WidthRequest > 0 ? mDetail.WidthRequest : -1;
-                    // Eight is the value of OUT_MARGIN, which is used here for the top and bottom
-                    // margins of the detail.
-                    height = thinker.GetHeight2(mDetail, width) + 8 + 8;
+                    // OUT_MARGIN is the top and bottom margin of the detail.
+                    height = thinker.GetHeight2(mDetail, width) + OUT_MARGIN + OUT_MARGIN;
                     break;
                 case WinType.H_TitleAndLinkNone:
                     double titleWidth2 = mTitle.WidthRequest > 0 ? mTitle.WidthRequest : -1;
@@ -701,10 +700,10 @@ namespace CYRERIO
             switch (mWinType)
             {
                 case WinType.NoTitleAndLinkNext:
-                    // Only the no-title link layout applies a height. The eight-point top and
+                    // Only the no-title link layout applies a height. The OUT_MARGIN top and
                     // bottom margins are taken off so that the label plus its margins equals
                     // balloon_height.
-                    mDetail.HeightRequest = balloon_height - 8 - 8;
+                    mDetail.HeightRequest = balloon_height - OUT_MARGIN - OUT_MARGIN;
                     break;
                 default:
                     break;
