@@ -323,9 +323,7 @@ namespace CYRERIO
                 LineSpacingExtra = 20 - 15
             };
             var wSerialLayout = CreateSerialLayout(aSerialNo);
-            // The measuring width of 260 must stay equal to standardContentWidth, or the measured
-            // height will not fit the laid-out label.
-            var wMeasureTextHeight = wDependencyUtils.GetHeight2(wText, 260);
+            var wMeasureTextHeight = wDependencyUtils.GetHeight2(wText, standardContentWidth);
             // Height is the top gap, text, gap, serial box and bottom margin. For example, 60 of
             // text gives 20 + 60 + 30 + 43 + 30 = 183.
             var wContentHeight = standardCersB + wMeasureTextHeight + standardMSerial + standardSerialBoxHeight + standardYMargin;
@@ -433,7 +431,7 @@ namespace CYRERIO
                 FontSize = 11,
                 LineSpacingExtra = 20 - 15
             };
-            var wMeasureTextHeight = wDependencyUtils.GetHeight2(wText, 260);
+            var wMeasureTextHeight = wDependencyUtils.GetHeight2(wText, standardContentWidth);
             // Same as the certificate layout minus the serial gap and box. For example, 60 of text
             // gives 20 + 60 + 30 = 110.
             var wContentHeight = standardCersB + wMeasureTextHeight + standardYMargin;
