@@ -73,8 +73,7 @@ namespace CYRERIO
             Type type = Type.GetType(aClassName);
             // The class name must resolve through Type.GetType and the type must have a
             // parameterless constructor, or this throws.
-            DordarioContentPage page = (DordarioContentPage)Activator.CreateInstance(type);
-            return page;
+            return (DordarioContentPage)Activator.CreateInstance(type);
         }
 
         public static void UpdateScreenType()

@@ -1087,8 +1087,7 @@ namespace CYRERIO
         private bool IsBtOffPopup()
         {
             GarrezoAppPage page = this.CurrentPage;
-            bool result = ((page != null) ? page.IsBtOffPopup() : false);
-            return result;
+            return ((page != null) ? page.IsBtOffPopup() : false);
         }
 
         private void ShowBtOffPopup()

@@ -423,8 +423,7 @@ namespace CYRERIO
         {
             // A fixed en-US culture keeps month and weekday names in English whatever the device
             // language is.
-            string formattedtime = dateTime.ToString("MMM.dd,yyyy (ddd) HH:mm", new CultureInfo("en-US"));
-            return formattedtime;
+            return dateTime.ToString("MMM.dd,yyyy (ddd) HH:mm", new CultureInfo("en-US"));
         }
 
 

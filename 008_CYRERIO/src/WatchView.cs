@@ -1791,8 +1791,7 @@ namespace CYRERIO
         /// </summary>
         protected WatchMode GetWatchDisplayMode(WatchMode watchMode = WatchMode.Default)
         {
-            WatchMode display_mode = (watchMode == WatchMode.Default) ? mCurrentWatchDisplayMode : watchMode;
-            return display_mode;
+            return (watchMode == WatchMode.Default) ? mCurrentWatchDisplayMode : watchMode;
         }
 
         private void ChangeHandMapsVisibleProperty(Dictionary<HandType, DordarioImage> hand_map, bool isVisible)
@@ -2103,8 +2102,7 @@ namespace CYRERIO
         protected double GetWorldWheelAngle(CityId city_id)
         {
             int scale = mCityScaleTable.GetValueOrDefault(city_id);
-            double angle = scale * FuncDiscAngles.SCALE_ANGLE;
-            return angle;
+            return scale * FuncDiscAngles.SCALE_ANGLE;
         }
 
         protected abstract double GetBatteryAngle(WatchConstants.BatteryLevel aLevel);
@@ -2158,8 +2156,7 @@ namespace CYRERIO
             Dictionary<HandType, DordarioImage> map;
             if (mModeChangeHandSetMap.TryGetValue(display_watch_mode, out map))
             {
-                var hand_keys = new List<HandType>(map.Keys);
-                return hand_keys;
+                return new List<HandType>(map.Keys);
             }
 
             return null;

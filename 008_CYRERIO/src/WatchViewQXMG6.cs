@@ -1543,8 +1543,7 @@ namespace CYRERIO
         {
             // Each weekday advances 18° (3 steps of 6°) from Sunday at 51 × 6 − 360 = −54°.
             // Wednesday (3) gives −54 + 54 = 0°, and Saturday (6) gives 54°.
-            double angle = FuncHandAngles.SUN_ANGLE + (FuncHandAngles.WEEK_SCALE * (int)(aDayOfWeek));
-            return angle;
+            return FuncHandAngles.SUN_ANGLE + (FuncHandAngles.WEEK_SCALE * (int)(aDayOfWeek));
         }
         #endregion
 
