@@ -6,7 +6,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
 {
 	public partial class RemoteDordarioWatchFeaturesService {
 		// The onReadCityName(int, byte[]) callback of the listener: its handler (GetOnReadCityName_IarrayBHandler,
-		// in api.2.cs) names n_OnReadCityName_IarrayB, which no piece held; written like its neighbour onReadBLEFeatures.
+		// in RemoteDordarioWatchFeaturesService.ListenerBase.OnChangedToReadBLE.cs) names n_OnReadCityName_IarrayB, which no piece held; written like its neighbour onReadBLEFeatures.
 		public abstract partial class RemoteWatchFeatureServiceListenerBase {
 
 			static void n_OnReadCityName_IarrayB (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)

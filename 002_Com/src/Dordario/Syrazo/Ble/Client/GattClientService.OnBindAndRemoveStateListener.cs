@@ -6,7 +6,7 @@ namespace Com.Dordario.Syrazo.Ble.Client
 {
 	// Two bound methods of GattClientService that no piece held although the class needs them: onBind,
 	// which Service declares abstract, and removeOnConnectionStateChangeListener, which the
-	// connection-state events (GattClientService.6.cs, .7.cs) call. Their callback fields are in GattClientService.cs.
+	// connection-state events (GattClientService.RemoveToUpdateAndEvents.cs, .EventsAndAirDataBase.cs) call. Their callback fields are in GattClientService.cs.
 	public partial class GattClientService : global::Com.Dordario.Syrazo.Ble.Common.ScheduledTaskService {
 
 #pragma warning disable 0169
