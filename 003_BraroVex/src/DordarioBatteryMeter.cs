@@ -496,11 +496,11 @@ namespace BraroVex {
                         // A tick-based name gives each cycle its own handle, so aborting one cycle
                         // does not name any other.
                         mAnimationHandle = string.Format("status_batt_{0}", System.DateTime.Now.Ticks);
-                        animation.Commit(mAnimatable, mAnimationHandle, 16, (uint)ANIM_DURATION, Easing.Linear, (double arg1, bool arg2) => {
+                        animation.Commit(mAnimatable, mAnimationHandle, 16, (uint)ANIM_DURATION, Easing.Linear, (double finalValue, bool cancelled) => {
                             // The handle is cleared before the restart, so StopBlinkAnimationImpl
                             // does not abort the finished cycle.
                             mAnimationHandle = null;
-                            if (mRepeat && !arg2) {
+                            if (mRepeat && !cancelled) {
                                 StartBlinkAnimationIfNecessary();
                             }
                         }, null);
@@ -521,10 +521,10 @@ namespace BraroVex {
                         animation.Add((1267 / ANIM_DURATION), (1433 / ANIM_DURATION), new Animation(callback, 0.0, 1.0, Easing.Linear, null));
 
                         mAnimationHandle = string.Format("status_batt_{0}", System.DateTime.Now.Ticks);
-                        animation.Commit(mAnimatable, mAnimationHandle, 16, (uint)ANIM_DURATION, Easing.Linear, (double arg1, bool arg2) => {
+                        animation.Commit(mAnimatable, mAnimationHandle, 16, (uint)ANIM_DURATION, Easing.Linear, (double finalValue, bool cancelled) => {
                             mAnimationHandle = null;
                             // In mini state the cycle restarts unless it was aborted, without checking mRepeat.
-                            if (!arg2) {
+                            if (!cancelled) {
                                 StartBlinkAnimationIfNecessary();
                             }
                         }, null);

@@ -630,12 +630,12 @@ namespace CYRERIO
                 anim_max_time,
                 null,
                 // Finished時間
-                new Action<double, bool>((arg1, arg2) =>
+                new Action<double, bool>((finalValue, cancelled) =>
                 {
                     // The page navigates only through this callback, so aborting
                     // ANIMATION_COMPLETE_HANDLE in OnDisappearingFinished skips the remaining
                     // frames.
-                    aFinish.Invoke(arg1, arg2);
+                    aFinish.Invoke(finalValue, cancelled);
                 }));
         }
 

@@ -79,7 +79,7 @@ namespace CYRERIO
 				};
 				// The finished callback restarts the cycle while mRepeat is set, so the pulse
 				// loops until StopAnimation clears the flag.
-				animation.Commit(this, ANIMATION_HANDLE, length: ANIMATION_DURATION, easing: Easing.Linear, finished: (arg1, arg2) => {
+				animation.Commit(this, ANIMATION_HANDLE, length: ANIMATION_DURATION, easing: Easing.Linear, finished: (finalValue, cancelled) => {
 					if (mRepeat) {
 						StartAnimationIfNecessary();
 					}

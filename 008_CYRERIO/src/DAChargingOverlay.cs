@@ -279,7 +279,7 @@ namespace CYRERIO
             Animation anim = new Animation();
             anim.AddAnimation(v => aLayout.Opacity = v, aLength, 50, 200, 1.0, 0.0);
             anim.AddAnimation(v => aLayout.TranslationY = v, aLength, 50, 200, 0, App.Model.Navigation.ContentsArea.Height);
-            anim.Commit(aOwner, aHandle, 20, aLength, null, (double arg1, bool arg2) => aFinished(), null);
+            anim.Commit(aOwner, aHandle, 20, aLength, null, (double finalValue, bool cancelled) => aFinished(), null);
         }
     }
 }

@@ -951,7 +951,7 @@ namespace CYRERIO
                 // another one on the same handle, so only the latest hide acts (the cancelled flag
                 // is also set on completion while the system has animations off).
                 int hideCount = ++mHideCount;
-                anim.Commit(this, DAMagneticEnvironmentOverlay.ANIMATION_HANDLE, 20, ANIM_MAX_TIME, null, (double arg1, bool arg2) =>
+                anim.Commit(this, DAMagneticEnvironmentOverlay.ANIMATION_HANDLE, 20, ANIM_MAX_TIME, null, (double finalValue, bool cancelled) =>
                 {
                     if (hideCount != mHideCount)
                     {

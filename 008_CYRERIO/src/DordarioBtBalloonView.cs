@@ -273,9 +273,9 @@ namespace CYRERIO
                 // Each 10 s cycle restarts itself from its finished callback while mRepeating is
                 // true; StopAnimation clears the flag so the loop ends.
                 lParent.Commit(this, ANIMATION_HANDLE, 16, ANIMATION_DURATION, Easing.Linear,
-                    (arg1, arg2) =>
+                    (finalValue, cancelled) =>
                     {
-                        if (mRepeating && !arg2)
+                        if (mRepeating && !cancelled)
                         {
                             StartAnimationIfNecessary();
                         }

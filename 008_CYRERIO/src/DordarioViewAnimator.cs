@@ -120,7 +120,7 @@ namespace CYRERIO
                     IsRunning = true;
                     // Steps every 16 ms, about 60 frames per second. The callback clears state
                     // before calling finished, so finished can queue and run a new animation.
-                    mAnimation.Commit(mOwner, "ViewAnimator", 16, Duration, Easing, (double arg1, bool arg2) =>
+                    mAnimation.Commit(mOwner, "ViewAnimator", 16, Duration, Easing, (double finalValue, bool cancelled) =>
                     {
                         mAnimation = null;
                         IsRunning = false;

@@ -623,7 +623,7 @@ namespace CYRERIO
                 , 20        // アニメ更新間隔[msec]
                 , time     // アニメ実行時間[msec]
                 , null      // イージング関数(本アニメーションでは未使用のため不問)
-                , (arg1, arg2) =>
+                , (finalValue, cancelled) =>
                 {
                     // 非表示にするカテゴリ
                     foreach (GuideContent.CateId cateId in Categories())
