@@ -117,9 +117,9 @@ namespace CYRERIO
 			{
                 // 日時設定
                 var currentUtcTime = TimeZoneInfo.ConvertTimeToUtc(DateTime.Now);
-                // Both timestamps receive the same UTC time in a fixed culture-invariant pattern
-                // with a literal Z suffix, for example 2024/01/02 03:04:05.678Z is the shape
-                // produced.
+                // Both timestamps receive the same UTC time in this pattern with a literal Z
+                // suffix, for example 2024/01/02 03:04:05.678Z, written in the current culture,
+                // which DataMigration parses them back with.
                 string dataTime = currentUtcTime.ToString("yyyy/MM/dd HH:mm:ss.fff'Z'");
                 GarrezoAppPage.SetDataMigrationInfo(0, dataTime, dataTime, "", "");
 
