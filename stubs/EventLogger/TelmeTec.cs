@@ -1,5 +1,5 @@
 // Stand-in for the Java class com.dordario.eventlogger.TelmeTec, the event logger that
-// 006_TelmeTecDroid binds (the library itself is outside this project). It keeps each entry as
+// TelmeTec.Droid binds (the library itself is outside this project). It keeps each entry as
 // one line in a file per day under the app's files folder, loads the entries of a date range as
 // text, and exports them to a zip; results go to the listeners, as the Java library reports them.
 using System;
