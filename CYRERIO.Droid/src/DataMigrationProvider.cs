@@ -3,12 +3,16 @@ using Android.Database;
 using Android.Net;
 using Android.Util;
 
+// Only apps signed with this app's key (the maker's app that takes the data over) may use the provider.
+[assembly: Android.App.Permission(Name = CYRERIO.Droid.DataMigrationProvider.PERMISSION, ProtectionLevel = Android.Content.PM.Protection.Signature)]
+
 namespace CYRERIO.Droid
 {
-    [ContentProvider(new string[] { AUTHORITY }, Exported = true)]
+    [ContentProvider(new string[] { AUTHORITY }, Exported = true, Permission = PERMISSION)]
     public class DataMigrationProvider : ContentProvider
     {
         public const string AUTHORITY = "com.dordario.premium.cyrerio.provider.transfer";
+        public const string PERMISSION = "com.dordario.premium.cyrerio.permission.TRANSFER";
         public const string WAC_AUTHORITY = "com.dordario.wac_app.provider.transfer";
         public const int WAC_DATA_MIGRATION_VERSION = 1;
         public const string WAC_VERSION = "version";

@@ -3,7 +3,8 @@
 // in this project. Once installed it handles its transfer link (watches-transfer:) and answers its
 // data-transfer version through its provider, as DataMigration.CheckDordarioWatchAppInstall asks;
 // it reports how the transfer ended by writing the status into this app's provider, as
-// DataMigrationProvider expects (2: it took the data over). Host commands:
+// DataMigrationProvider expects (2: it took the data over); signed by the same maker, it holds the
+// provider's permission. Host commands:
 //   newapp install [VERSION]   install it (VERSION: its data-transfer version, 1 by default;
 //                              this app counts it as installed from 1)
 //   newapp finish              it took the data over (status 2)

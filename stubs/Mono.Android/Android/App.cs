@@ -485,6 +485,13 @@ namespace Android.App
 		public string Theme { get; set; }
 	}
 
+	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true, Inherited = false)]
+	public sealed partial class PermissionAttribute : Attribute
+	{
+		public string Name { get; set; }
+		public Android.Content.PM.Protection ProtectionLevel { get; set; }
+	}
+
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class ActivityAttribute : Attribute
 	{

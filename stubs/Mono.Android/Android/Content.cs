@@ -711,6 +711,11 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
+	public enum Protection
+	{
+		Signature = 2,
+	}
+
 	public enum Permission
 	{
 		Denied = -1,
