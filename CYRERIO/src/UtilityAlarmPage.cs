@@ -312,8 +312,8 @@ namespace CYRERIO
             }
 
             // mPickerView is built only when the watch was connected on appearing; if that early
-            // return was taken, this call has no picker to act on.
-            mPickerView.Unfocus();
+            // return was taken, there is no picker to unfocus.
+            mPickerView?.Unfocus();
             base.OnDisappearingStarted();
         }
 
