@@ -1822,6 +1822,8 @@ namespace CYRERIO
         /// </summary>
         protected override void InitWatchModelResources()
         {
+            mPartsResources.Add(PartsId.L99_w_overlay_sample, "qx_mg6_watch_is_sample");
+
             // #リソース定義01 ホーム時刻の秒針
             mPartsResources.Add(PartsId.L26_w_hand_main_s, "qx_mg6_watch_hand_main_s");
             mPartsResources.Add(PartsId.L26_w_hand_main_s_white, "qx_mg6_watch_hand_main_s_wh");
